@@ -63,7 +63,6 @@ namespace ZenlaRix
 
         public MainForm()
         {
-            var test = System.Windows.DataFormats.FileDrop;
 
             InitializeComponent();
 

@@ -8,11 +8,11 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using PictorCommon.ArtNet;
-using PictorCommon.Utils;
-using PictorCommonXam.Enums;
-using PictorCommunication;
-using PictorCommunication.Utils;
+using EltenoCommon.ArtNet;
+using EltenoCommon.Utils;
+using EltenoCommonXam.Enums;
+using EltenoCommunication;
+using EltenoCommunication.Utils;
 using ZenlaRix.Config;
 using ZenlaRix.Utils;
 

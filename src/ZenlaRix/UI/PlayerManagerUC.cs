@@ -7,18 +7,18 @@ using DevExpress.XtraBars;
 using ZenlaRix.UI;
 using ZenlaRix.UI.LazyTabs;
 using ZenlaRix.Config;
-using PictorCommonXam;
-using PictorCommonXam.XmlTypes;
-using PictorCommonXam.License;
+using EltenoCommonXam;
+using EltenoCommonXam.XmlTypes;
+using EltenoCommonXam.License;
 using System.Threading.Tasks;
 using ZenlaRix.UI.PlayerViews;
-using PictorCommunication;
-using PictorCommunication.Utils;
+using EltenoCommunication;
+using EltenoCommunication.Utils;
 using DevExpress.XtraBars.Navigation;
 using ZenlaRix.Utils;
 using ZenlaRix.UI.Calculation;
 using ZenlaRix.UI.Calculation.Utils;
-using PictorCommonXam.XmlTypes.Layout;
+using EltenoCommonXam.XmlTypes.Layout;
 
 
 namespace ZenlaRix.UI
@@ -30,7 +30,7 @@ namespace ZenlaRix.UI
     /// </summary>
     public class PlayerManagerUC : CommunicationUC
     {
-        public PictorCommunication.Messages.StatusResponse statusResponse = null;
+        public EltenoCommunication.Messages.StatusResponse statusResponse = null;
         public RegionsInfoData regionsInfoData = null;
         public LayoutData defLayoutData = null;
         public GeneralConfigData GeneralConfigData
@@ -203,7 +203,7 @@ namespace ZenlaRix.UI
             xtraTabControl1.SelectedTabPage = xtpConnections;
             SkinManager.Instance.SelectButton(tileNavPane1, btStart);
 
-            PictorCommunication.Messages.StatusRequest req = new PictorCommunication.Messages.StatusRequest();
+            EltenoCommunication.Messages.StatusRequest req = new EltenoCommunication.Messages.StatusRequest();
             req.RegionsInfoData = true;
             // The reply comes on the communication thread. OnResponceNotSafe moves it to the UI
             // thread.
@@ -214,7 +214,7 @@ namespace ZenlaRix.UI
         /// The status seen last time. It lets the login logic run only on the transition into
         /// Connected, not on repeated Connected notifications.
         /// </summary>
-        PictorCommunication.Utils.StatusEnum lastMemStatus = StatusEnum.NotConnected;
+        EltenoCommunication.Utils.StatusEnum lastMemStatus = StatusEnum.NotConnected;
         private void OnConnectionStatusChanged(StatusEnum status, CommClient client)
         {
             xtraTabControl1.SelectedTabPage = xtpConnections;
@@ -339,22 +339,22 @@ namespace ZenlaRix.UI
             if (e.Element.Name == tnsiRestart.Name)
             {
                 tileNavPane1.HideDropDownWindow();
-                CommandQuestion(PictorCommonXam.Enums.PlayerCommandType.Restart);
+                CommandQuestion(EltenoCommonXam.Enums.PlayerCommandType.Restart);
             }
             if (e.Element.Name == tnsiRestartImmediately.Name)
             {
                 tileNavPane1.HideDropDownWindow();
-                CommandQuestion(PictorCommonXam.Enums.PlayerCommandType.RestartImmediately);
+                CommandQuestion(EltenoCommonXam.Enums.PlayerCommandType.RestartImmediately);
             }
             if (e.Element.Name == tnsiShutdown.Name)
             {
                 tileNavPane1.HideDropDownWindow();
-                CommandQuestion(PictorCommonXam.Enums.PlayerCommandType.Shutdown);
+                CommandQuestion(EltenoCommonXam.Enums.PlayerCommandType.Shutdown);
             }
             if (e.Element.Name == tnsiGetSysInfo.Name)
             {
                 tileNavPane1.HideDropDownWindow();
-                CommandQuestion(PictorCommonXam.Enums.PlayerCommandType.GetIpAddress);
+                CommandQuestion(EltenoCommonXam.Enums.PlayerCommandType.GetIpAddress);
             }
             if (e.Element.Name == tniEventLog.Name)
             {
@@ -384,14 +384,14 @@ namespace ZenlaRix.UI
         /// Player commands need an administrator and an explicit confirmation. Nothing is sent if
         /// either is missing.
         /// </summary>
-        private void CommandQuestion(PictorCommonXam.Enums.PlayerCommandType playerCommandType)
+        private void CommandQuestion(EltenoCommonXam.Enums.PlayerCommandType playerCommandType)
         {
             if (!UserData.IsAdministrator)
             {
                 AccessDeniedMsg();
                 return;
             }
-            PictorCommunication.Messages.CommandRequest req = new PictorCommunication.Messages.CommandRequest();
+            EltenoCommunication.Messages.CommandRequest req = new EltenoCommunication.Messages.CommandRequest();
             req.CommandType = playerCommandType;
             if (!FlyoutUtils.FlyoutQuestion(ParentForm, Translator.Instance.Translate("Question", "Question"), Translator.Instance.Translate("CommandConfirmation") + ": " + req.CommandType.GetEnumDescription(), Translator.Instance.Translate("Yes"), Translator.Instance.Translate("No")))
             {
@@ -470,7 +470,7 @@ namespace ZenlaRix.UI
             xtraTabControl1.SelectedTabPage = xtpRegionSelection;
             playerRegionSelectionUC.RefreshView();
         }
-        public void ItemAdd(PictorCommonXam.XmlTypes.PlaylistItem playlistItem)
+        public void ItemAdd(EltenoCommonXam.XmlTypes.PlaylistItem playlistItem)
         {
             // Items are forwarded only while connected and while the playlist view of the region
             // page exists. Otherwise the error is recorded on the monitor and the item is dropped.
@@ -540,7 +540,7 @@ namespace ZenlaRix.UI
         /// </summary>
         public void SendGeneralConfigData()
         {
-            PictorCommunication.Messages.GeneralConfigSetRequest req = new PictorCommunication.Messages.GeneralConfigSetRequest();
+            EltenoCommunication.Messages.GeneralConfigSetRequest req = new EltenoCommunication.Messages.GeneralConfigSetRequest();
             req.GeneralConfigData = GeneralConfigData;
             SendRequest(req, OnResponceNotSafe);
         }
@@ -548,9 +548,9 @@ namespace ZenlaRix.UI
         /// Asks with Number = -1. The reply goes to the given callback only. defLayoutData is set
         /// only when a LayoutResponse passes through OnResponce.
         /// </summary>
-        public void SendDefLayoutRequest(Action<PictorCommunication.Messages.ResponseMessageBase> callback)
+        public void SendDefLayoutRequest(Action<EltenoCommunication.Messages.ResponseMessageBase> callback)
         {
-            PictorCommunication.Messages.LayoutRequest req = new PictorCommunication.Messages.LayoutRequest();
+            EltenoCommunication.Messages.LayoutRequest req = new EltenoCommunication.Messages.LayoutRequest();
             req.Number = -1;
             SendRequest(req, callback);
         }
@@ -558,7 +558,7 @@ namespace ZenlaRix.UI
         /// Invoke blocks the calling communication thread until the UI thread has handled the
         /// reply. Replies are therefore applied one at a time, in arrival order.
         /// </summary>
-        private void OnResponceNotSafe(PictorCommunication.Messages.ResponseMessageBase responce)
+        private void OnResponceNotSafe(EltenoCommunication.Messages.ResponseMessageBase responce)
         {
             Action call = () =>
             {
@@ -566,7 +566,7 @@ namespace ZenlaRix.UI
             };
             this.Invoke(call);
         }
-        private void OnResponce(PictorCommunication.Messages.ResponseMessageBase responce)
+        private void OnResponce(EltenoCommunication.Messages.ResponseMessageBase responce)
         {
             // Replies carrying an error are dropped here with no message to the user.
             if (responce.HasError)
@@ -574,9 +574,9 @@ namespace ZenlaRix.UI
                 return;
             }
             Type type = responce.GetType();
-            if (type == typeof(PictorCommunication.Messages.StatusResponse))
+            if (type == typeof(EltenoCommunication.Messages.StatusResponse))
             {
-                statusResponse = (PictorCommunication.Messages.StatusResponse)responce;
+                statusResponse = (EltenoCommunication.Messages.StatusResponse)responce;
                 // A status reply without region data keeps the regions from the previous reply, or
                 // the defaults.
                 if (statusResponse.RegionsInfoData != null)
@@ -606,9 +606,9 @@ namespace ZenlaRix.UI
                     
                 }
             }
-            if (type == typeof(PictorCommunication.Messages.CommandResponse))
+            if (type == typeof(EltenoCommunication.Messages.CommandResponse))
             {
-                PictorCommunication.Messages.CommandResponse res = (PictorCommunication.Messages.CommandResponse)responce;
+                EltenoCommunication.Messages.CommandResponse res = (EltenoCommunication.Messages.CommandResponse)responce;
                 if (!res.HasError)
                 {
                     if (String.IsNullOrEmpty(res.ResponceData))
@@ -621,7 +621,7 @@ namespace ZenlaRix.UI
                     }
                 }
             }
-            if (type == typeof(PictorCommunication.Messages.GeneralConfigSetResponse))
+            if (type == typeof(EltenoCommunication.Messages.GeneralConfigSetResponse))
             {
                 // A config-set reply carries no data. The locally held GeneralConfigData, which
                 // was just sent, is stored instead, with no status object.
@@ -640,9 +640,9 @@ namespace ZenlaRix.UI
                 }
 
             }
-            if (type == typeof(PictorCommunication.Messages.LayoutResponse))
+            if (type == typeof(EltenoCommunication.Messages.LayoutResponse))
             {
-                PictorCommunication.Messages.LayoutResponse res = (PictorCommunication.Messages.LayoutResponse)responce;
+                EltenoCommunication.Messages.LayoutResponse res = (EltenoCommunication.Messages.LayoutResponse)responce;
                 // The region count is recomputed before the layout becomes the default layout used
                 // elsewhere.
                 res.LayoutData.RefreshRegionCount();

@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PictorCommonXam.XmlTypes.Layout;
+using EltenoCommonXam.XmlTypes.Layout;
 
-using PictorCommon.Utils;
+using EltenoCommon.Utils;
 using ZenlaRix.UI.PlayerViews.Utils;
 
 namespace ZenlaRix.UI.PlayerViews

@@ -4,11 +4,11 @@ using System.Net.NetworkInformation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils.Controls;
-using Http = PictorCommonXam.Http;
+using Http = EltenoCommonXam.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using DevExpress.XtraMap;
-using PictorCommonXam;
+using EltenoCommonXam;
 using ZenlaRix.UI.MessagesForms;
 using System.Net;
 using System.Net.Http;
@@ -20,7 +20,7 @@ namespace ZenlaRix.UI.PlayerViews
         /// <summary>
         /// Null until the first SetData, which stores the caller's object here.
         /// </summary>
-        PictorCommonXam.XmlTypes.GeneralConfigData generalConfigData = null;
+        EltenoCommonXam.XmlTypes.GeneralConfigData generalConfigData = null;
         /// <summary>
         /// Stays null until ShowOnMap first builds the map layers.
         /// </summary>
@@ -201,18 +201,18 @@ namespace ZenlaRix.UI.PlayerViews
             // index equals the enum value. SetData relies on this when it assigns (int)FtpSyncType
             // to SelectedIndex. Every integer in that range is given an entry whether or not a
             // member is defined for it.
-            int max = ((PictorCommonXam.Enums.FtpSyncType[])Enum.GetValues(typeof(PictorCommonXam.Enums.FtpSyncType))).Cast<int>().Max();
+            int max = ((EltenoCommonXam.Enums.FtpSyncType[])Enum.GetValues(typeof(EltenoCommonXam.Enums.FtpSyncType))).Cast<int>().Max();
             for (int i = 0; i <= max; i++)
             {
-                cbFtpSyncType.Properties.Items.Add(ZenlaRix.Utils.LangUtils.GetEnumDescription((PictorCommonXam.Enums.FtpSyncType)i));
+                cbFtpSyncType.Properties.Items.Add(ZenlaRix.Utils.LangUtils.GetEnumDescription((EltenoCommonXam.Enums.FtpSyncType)i));
             }
 
             // Same index-equals-value rule for FtpProtocolType, which SetData relies on when it
             // assigns cbFtpProtocolType.SelectedIndex.
-            max = ((PictorCommonXam.Enums.FtpProtocolType[])Enum.GetValues(typeof(PictorCommonXam.Enums.FtpProtocolType))).Cast<int>().Max();
+            max = ((EltenoCommonXam.Enums.FtpProtocolType[])Enum.GetValues(typeof(EltenoCommonXam.Enums.FtpProtocolType))).Cast<int>().Max();
             for (int i = 0; i <= max; i++)
             {
-                cbFtpProtocolType.Properties.Items.Add(ZenlaRix.Utils.LangUtils.GetEnumDescription((PictorCommonXam.Enums.FtpProtocolType)i));
+                cbFtpProtocolType.Properties.Items.Add(ZenlaRix.Utils.LangUtils.GetEnumDescription((EltenoCommonXam.Enums.FtpProtocolType)i));
             }
 
             // Item 0 is the primary screen and items 1 to 4 are numbered screens, five items in
@@ -298,7 +298,7 @@ namespace ZenlaRix.UI.PlayerViews
         /// Loads one player's configuration into the editors. The form keeps a reference to the
         /// given object rather than a copy, and may change FullScreenSelectMonitor on it.
         /// </summary>
-        public void SetData(PictorCommonXam.XmlTypes.GeneralConfigData generalConfigData)
+        public void SetData(EltenoCommonXam.XmlTypes.GeneralConfigData generalConfigData)
         {
             // Every editor assignment below runs while this flag is true, and it returns to false
             // only at the end. New fields should be loaded before that final reset so they are

@@ -1,10 +1,10 @@
 using DevExpress.XtraEditors;
-using PictorCommon.Utils;
-using PictorCommonXam.Consts;
-using PictorCommonXam.Enums;
-using PictorCommonXam.Utils;
-using PictorCommonXam.XmlTypes;
-using PictorCommonXam.XmlTypes.Layout;
+using EltenoCommon.Utils;
+using EltenoCommonXam.Consts;
+using EltenoCommonXam.Enums;
+using EltenoCommonXam.Utils;
+using EltenoCommonXam.XmlTypes;
+using EltenoCommonXam.XmlTypes.Layout;
 using ZenlaRix.Consts;
 using ZenlaRix.UI.PlayerViews.Utils;
 using ZenlaRix.Utils;
@@ -13,7 +13,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using PictorCommon.Utils.Settings;
+using EltenoCommon.Utils.Settings;
 
 namespace ZenlaRix.UI.PlayerViews
 {
@@ -44,7 +44,7 @@ namespace ZenlaRix.UI.PlayerViews
                     // branch sends them back to the coordinate picker. For example, lat 52.23 and
                     // lon 21.01 are stored as "52.23;21.01".
                     edExtraData.Text = observation.lat + ";" + observation.lon;
-                    teYourItemName.Text = PictorCommon.Utils.StringUtils.JoinWith(observation.name, observation.country, ",");
+                    teYourItemName.Text = EltenoCommon.Utils.StringUtils.JoinWith(observation.name, observation.country, ",");
                     teTitle.Text = observation.name;
                 }
             }
@@ -68,7 +68,7 @@ namespace ZenlaRix.UI.PlayerViews
                     if (observation != null)
                     {
                         edExtraData.Text = observation.lat + ";" + observation.lon;
-                        teYourItemName.Text = PictorCommon.Utils.StringUtils.JoinWith(observation.name, observation.country, ",");
+                        teYourItemName.Text = EltenoCommon.Utils.StringUtils.JoinWith(observation.name, observation.country, ",");
                         teTitle.Text = observation.name;
                     }
                 }
@@ -271,7 +271,7 @@ namespace ZenlaRix.UI.PlayerViews
             }
 
             synth.SetOutputToDefaultAudioDevice();
-            synth.SpeakAsync(PictorCommonXam.Utils.TextMarkupUtil.ReplaceText(memTextToRead.Text.Trim(), 0));
+            synth.SpeakAsync(EltenoCommonXam.Utils.TextMarkupUtil.ReplaceText(memTextToRead.Text.Trim(), 0));
         }
 
         private void sbstop_Click(object sender, EventArgs e)
@@ -290,7 +290,7 @@ namespace ZenlaRix.UI.PlayerViews
         private void sbDownload_Click(object sender, EventArgs e)
         {
 
-            if (PictorCommonXam.Utils.StringUtils.IsUrl(edExtraData.Text))
+            if (EltenoCommonXam.Utils.StringUtils.IsUrl(edExtraData.Text))
             {
                 System.Exception er;
                 var path = FileUtils.DownloadFileFromUrl(edExtraData.Text, out er);
@@ -316,7 +316,7 @@ namespace ZenlaRix.UI.PlayerViews
         {
             // Download is available only for a non-empty URL. The click handler checks again,
             // because the text can change before the click.
-            lciDownload.Enabled = !string.IsNullOrEmpty(edExtraData.Text) && PictorCommonXam.Utils.StringUtils.IsUrl(edExtraData.Text);
+            lciDownload.Enabled = !string.IsNullOrEmpty(edExtraData.Text) && EltenoCommonXam.Utils.StringUtils.IsUrl(edExtraData.Text);
         }
 
 
