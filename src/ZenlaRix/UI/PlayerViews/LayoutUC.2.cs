@@ -380,7 +380,7 @@ namespace ZenlaRix.UI.PlayerViews
             TextSurfaceDataConfigForm dlg = new TextSurfaceDataConfigForm();
 
             dlg.textSurfaceDataConfigUC().Set(textSurfaceLayoutData, true,
-                ManagerUC.statusResponse.PlayerVersion);
+                ManagerUC.statusResponse.PlayerVersion, null);
 
             dlg.ShowDialog(this);
             // Values are taken back from the dialog only on OK; any other result leaves the layout
@@ -479,6 +479,8 @@ namespace ZenlaRix.UI.PlayerViews
                 // and after GetColCount columns x goes back to the margin and y moves down one
                 // row. Example: margin 10, width 100, space 5 and 2 columns gives x = 10, 115,
                 // then 10 on the next row.
+                // Keeps the open region's unsaved edits before the positions are rewritten.
+                layoutpanel1.GetData();
                 int col = 0;
                 int posY = dlg.GetVerticalMargin();
                 int posX = dlg.GetHorizontalMargin();
@@ -513,7 +515,7 @@ namespace ZenlaRix.UI.PlayerViews
                     // reloaded to show the new positions.
                     int regionTag = (int)tbRegions.SelectedItem.Tag;
                     this.layoutpanel1.SetData(layoutData.RegionLayoutDataItems[regionTag - 1], regionTag, 
-                        layoutData.layoutType == LayoutType.FullLayout, this, ManagerUC.statusResponse.PlayerVersion);
+                        layoutData.layoutType == LayoutType.FullscreenMode, this, ManagerUC.statusResponse.PlayerVersion);
                 }
 
                 SetEdited(true);
