@@ -501,13 +501,13 @@ namespace ZenlaRix.UI.PlayerViews
         /// <param name="e">Event data</param>
         private void edFilename_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Clear empties the field, Plus picks from the repository, and SpinDown opens the
+            // Delete empties the field, Plus picks from the repository, and Search opens the
             // image browser. Any other button opens a file dialog.
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
                 ClearFileName((DevExpress.XtraEditors.ButtonEdit)sender);
             else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
                 SelectFileFromRepo((DevExpress.XtraEditors.ButtonEdit)sender);
-            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.SpinDown)
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
                 SelectFileFromPixabay((DevExpress.XtraEditors.ButtonEdit)sender);
             else
                 OpenFile((DevExpress.XtraEditors.ButtonEdit)sender, false);
@@ -520,11 +520,11 @@ namespace ZenlaRix.UI.PlayerViews
         /// <param name="e">Event data</param>
         private void edFilename2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
                 ClearFileName((DevExpress.XtraEditors.ButtonEdit)sender);
             else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
                 SelectFileFromRepo((DevExpress.XtraEditors.ButtonEdit)sender);
-            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.SpinDown)
+            else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Search)
                 SelectFileFromPixabay((DevExpress.XtraEditors.ButtonEdit)sender);
             else
                 OpenFile((DevExpress.XtraEditors.ButtonEdit)sender, true);

@@ -137,7 +137,7 @@ namespace ZenlaRix.UI.PlayerViews
 
             var uc = new TextSurfaceDataConfigForm();
 
-            uc.textSurfaceDataConfigUC().Set(playlistItem.textSurfaceLayoutData, false, playerVersion, regionLayoutData.textSurfaceLayoutData, 0);
+            uc.textSurfaceDataConfigUC().Set(playlistItem.textSurfaceLayoutData, false, playerVersion, regionLayoutData?.textSurfaceLayoutData, 0);
 
             uc.ShowDialog(this);
 

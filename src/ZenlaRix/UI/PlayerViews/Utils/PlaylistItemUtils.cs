@@ -271,7 +271,7 @@ namespace ZenlaRix.UI.PlayerViews.Utils
             if (showItemWnd)
             {
                 var playlistItemForm = new PlaylistItemForm();
-                playlistItemForm.playlistItemUC().SetData(newPlaylistItem, playlistData, repositoryData, onlyMusic, userData, regionLayoutData, "");
+                playlistItemForm.playlistItemUC().SetData(newPlaylistItem, playlistData, repositoryData, onlyMusic, userData, regionLayoutData, playerVersion);
                 playlistItemForm.ShowDialog(form);
                 if (playlistItemForm.DialogResult != DialogResult.OK)
                     return null;
