@@ -3,14 +3,11 @@ using DevExpress.XtraEditors;
 using EltenoCommon.Utils;
 
 using EltenoCommonXam;
-using EltenoCommonXam.Blocks;
 using EltenoCommonXam.Enums;
-using EltenoCommonXam.FileVersion;
 using EltenoCommonXam.License;
 using EltenoCommonXam.Utils;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
-using EltenoCommonXam.XmlTypes.Schedule;
 
 using EltenoCommunication;
 using EltenoCommunication.Messages;

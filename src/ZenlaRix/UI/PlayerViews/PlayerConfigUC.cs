@@ -4,7 +4,6 @@ using System.Net.NetworkInformation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils.Controls;
-using Http = EltenoCommonXam.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using DevExpress.XtraMap;

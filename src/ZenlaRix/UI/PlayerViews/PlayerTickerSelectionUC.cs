@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using EltenoCommonXam.Types.Layout;
 using EltenoCommonXam.XmlTypes.Layout;
 using ZenlaRix.Utils;
 using DevExpress.XtraBars.Navigation;

@@ -26,7 +26,6 @@ using EltenoCommonXam.XmlTypes.Layout;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using ZenlaRix.UI.AudioUploadForms;
-using EltenoCommonXam.XmlTypes.Input;
 using ZenlaRix.UI.PlayerViews.Utils;
 
 namespace ZenlaRix.UI.PlayerViews

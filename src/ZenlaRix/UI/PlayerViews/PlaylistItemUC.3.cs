@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using EltenoCommon.Utils;
-using EltenoCommonXam.Consts;
 using EltenoCommonXam.Enums;
 using EltenoCommonXam.Utils;
 using EltenoCommonXam.XmlTypes;

@@ -9,7 +9,6 @@ using EltenoCommonXam.Enums;
 using EltenoCommonXam.License;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
-using EltenoCommonXam.XmlTypes.Windows;
 using System;
 using System.Linq;
 using System.Windows.Forms;
