@@ -5,7 +5,7 @@ namespace EltenoCommonXam.Enums
     /// <summary>
     /// Item types, 0..max without gaps: the value is the combo index and the bit number in
     /// UserData.DisableItemTypes. The names at the end are other names of the same types
-    /// (they share the value, and the description of the first name).
+    /// (they share the value and its description).
     /// </summary>
     public enum PlaylistItemType
     {
@@ -77,23 +77,23 @@ namespace EltenoCommonXam.Enums
         [Description("Karaoke")] Karaoke,
 
         // Other names of the types above (notes: one concept, several names in the views).
-        ImageFile = Image,
-        VideoFile = Video,
-        WebUrl = WebPage,
-        Html5Content = WebPage,
-        OWMap = WeatherForecast,
-        AirQuality = Air,
-        AirPollution = Air,
-        MeasuringStation = Air,
-        IPCam = LiveStreamMjpeg,
-        SurfaceToScreenCast = LiveStreamRTSP,
-        HDMI = ExternalDeviceScreenStreaming,
-        AppScreenRecord = ExternalDeviceScreenStreaming,
-        Pdf = PdfDocument,
-        HtmlVideoToSurface = Widget,
-        CSVChart = TextForDayOfYear,
-        EducationChannelStats = EduChannel,
-        InteractiveMenu = Navigation,
-        Datasheet = DataSheet
+        [Description("Image")] ImageFile = Image,
+        [Description("Video")] VideoFile = Video,
+        [Description("WebPage")] WebUrl = WebPage,
+        [Description("WebPage")] Html5Content = WebPage,
+        [Description("WeatherForecast")] OWMap = WeatherForecast,
+        [Description("AirQualityGios")] AirQuality = Air,
+        [Description("AirQualityGios")] AirPollution = Air,
+        [Description("AirQualityGios")] MeasuringStation = Air,
+        [Description("IPCamera")] IPCam = LiveStreamMjpeg,
+        [Description("LiveStreamRTSP")] SurfaceToScreenCast = LiveStreamRTSP,
+        [Description("ExternalDeviceScreenStreaming")] HDMI = ExternalDeviceScreenStreaming,
+        [Description("ExternalDeviceScreenStreaming")] AppScreenRecord = ExternalDeviceScreenStreaming,
+        [Description("PdfDocument")] Pdf = PdfDocument,
+        [Description("HTMLWidget")] HtmlVideoToSurface = Widget,
+        [Description("TextsForDayOfYear")] CSVChart = TextForDayOfYear,
+        [Description("EducationalChannels")] EducationChannelStats = EduChannel,
+        [Description("InteractiveMenu")] InteractiveMenu = Navigation,
+        [Description("DataSheet")] Datasheet = DataSheet
     }
 }
