@@ -1,19 +1,14 @@
-using DevExpress.Data.Utils.ServiceModel;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.Utils.Helpers;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWaitForm;
 using ZenlaRix.Config;
 using ZenlaRix.UI;
 using ZenlaRix.UI.MainUserControls;
-using ZenlaRix.UI.Preferences;
 using ZenlaRix.Utils;
 using EltenoCommon.ArtNet;
 using EltenoCommon.Config;
@@ -407,7 +402,7 @@ namespace ZenlaRix
         private void bbiRemoteServerAddress_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string s = RegistrySettings.ServerAddress;
-            if (FlyoutUtils.FlyoutInputDef(ParentForm, Translator.Instance.Translate("strEnterCommunicationServerAddress", "Enter communication server address") + Environment.NewLine + Translator.Instance.Translate("strLeaveBlankToUseDefault", "leave blank to use default"), Translator.Instance.Translate("strSave", "Save"), Translator.Instance.Translate("strCancel", "Cancel"), ref s, null, false))
+            if (FlyoutUtils.FlyoutInputDef(this, Translator.Instance.Translate("strEnterCommunicationServerAddress", "Enter communication server address") + Environment.NewLine + Translator.Instance.Translate("strLeaveBlankToUseDefault", "leave blank to use default"), Translator.Instance.Translate("strSave", "Save"), Translator.Instance.Translate("strCancel", "Cancel"), ref s, null, false))
             {
                 // Surrounding whitespace is trimmed, so input made only of spaces is stored as an
                 // empty string, which the prompt calls the default. The user is only told to
@@ -431,7 +426,7 @@ namespace ZenlaRix
         private void bbiAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
             ZenlaRix.UI.MainUserControls.AboutUC aboutUC = new ZenlaRix.UI.MainUserControls.AboutUC();
-            FlyoutUtils.FlyoutBox(ParentForm, Translator.Instance.Translate("About"), Translator.Instance.Translate("OK"), aboutUC, null);
+            FlyoutUtils.FlyoutBox(this, Translator.Instance.Translate("About"), Translator.Instance.Translate("OK"), aboutUC, null);
         }
 
         private void btClose_Click(object sender, EventArgs e)
@@ -554,6 +549,7 @@ namespace ZenlaRix
         private BarButtonItem bbiCheckForUpdates;
         private BarButtonItem bbiAbout;
         private PictureBox pictureBox1;
+        private SimpleButton btClose;
         private BarSubItem bsiLanguage;
         private BarSubItem barSubItem2;
         private BarButtonItem bbiEnglish;
@@ -607,6 +603,7 @@ namespace ZenlaRix
             tileBarItem2 = new TileBarItem();
             panelControl2 = new PanelControl();
             pictureBox1 = new PictureBox();
+            btClose = new SimpleButton();
             tileBar2 = new TileBar();
             tileBarGroup2 = new TileBarGroup();
             tbiYourPlayers = new TileBarItem();
@@ -863,6 +860,7 @@ namespace ZenlaRix
             //
             // panelControl2
             //
+            panelControl2.Controls.Add(btClose);
             panelControl2.Controls.Add(pictureBox1);
             panelControl2.Controls.Add(tileBar2);
             panelControl2.Dock = DockStyle.Top;
@@ -884,6 +882,16 @@ namespace ZenlaRix
             pictureBox1.TabIndex = 1;
             pictureBox1.TabStop = false;
             pictureBox1.Click += new EventHandler(pictureBox1_Click);
+            //
+            // btClose
+            //
+            btClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            btClose.Location = new Point(1539, 80);
+            btClose.Name = "btClose";
+            btClose.Size = new Size(63, 30);
+            btClose.TabIndex = 2;
+            btClose.Text = "Close";
+            btClose.Click += new EventHandler(btClose_Click);
             //
             // tileBar2
             //

@@ -12,8 +12,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraWaitForm;
 using EltenoCommonXam.Enums;
 using System;
@@ -56,11 +54,9 @@ namespace ZenlaRix
             {
                 langCode = CultureInfo.CurrentCulture.Name;
             }
-            if (!langCode.Equals("pl-PL"))
-            {
-                CultureInfo ci = CultureInfo.CreateSpecificCulture("en-US");
-                Thread.CurrentThread.CurrentUICulture = ci;
-            }
+            // The saved choice is applied in both cases: pl-PL, or English for any other code.
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(langCode.Equals("pl-PL") ? "pl-PL" : "en-US");
+            Thread.CurrentThread.CurrentUICulture = ci;
             EltenoCommon.Config.RegistrySettings.LangCode = langCode;
         }
         public string GetLang()

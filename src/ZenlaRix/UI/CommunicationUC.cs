@@ -5,7 +5,6 @@ using EltenoCommunication.Utils;
 using System;
 using System.Windows;
 using System.Windows.Forms;
-using System.Windows.Threading;
 
 namespace ZenlaRix.UI {
 	public partial class CommunicationUC : DevExpress.XtraEditors.XtraUserControl {
@@ -19,7 +18,7 @@ namespace ZenlaRix.UI {
 		private DevExpress.XtraEditors.ProgressBarControl progressBarControl1;
 		private DevExpress.XtraWaitForm.ProgressPanel progressPanel1;
 		private bool RememberUserIfLoginOk = false;
-		private DispatcherTimer waitResponceTimer;
+		private System.Windows.Forms.Timer waitResponceTimer;
 		private DevExpress.XtraEditors.SimpleButton btCancel;
 		private bool isClosing;
 		private bool isCancelled;
@@ -47,9 +46,9 @@ namespace ZenlaRix.UI {
 
 			WaitPanelHide();
 
-			waitResponceTimer = new DispatcherTimer();
+			waitResponceTimer = new System.Windows.Forms.Timer();
 			waitResponceTimer.Tick += new EventHandler(waitResponceTimer_Tick);
-			waitResponceTimer.Interval = TimeSpan.FromSeconds(15);
+			waitResponceTimer.Interval = 15000;
 
 			progressPanel1.Caption = Translator.Instance.Translate("PleaseWait");
 		}

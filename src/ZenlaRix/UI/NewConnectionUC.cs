@@ -183,7 +183,7 @@ namespace ZenlaRix.UI
                 return;
             }
 
-            MonitorData monitorData = GetMonitorData();
+            MonitorData monitorData = GetTestMonitorData();
 
             if (monitorData != null)
             {
@@ -206,16 +206,30 @@ namespace ZenlaRix.UI
                 ShowMessage(Translator.Instance.Translate("EmptyAddressMsg"));
                 return;
             }
-            MonitorData monitorData = GetMonitorData();
+            MonitorData monitorData = GetTestMonitorData();
             if (monitorData != null)
             {
-                // The direct test zeroes the ServerId so the connection goes by address and port.
+                // The direct test zeroes the ServerId and forces the direct route, so the
+                // connection goes by address and port.
                 monitorData.ServerId = 0;
+                monitorData.DefaultConnectionByIp = true;
                 MonitorData = monitorData;
 
                 SetOnStatusChangeCallback(OnConnectionStatusChangedNotSafeLocal);
                 StartConnection();
             }
+        }
+
+        /// <summary>
+        /// The tests work on a copy of the fields, so Cancel leaves the edited player unchanged.
+        /// </summary>
+        private MonitorData GetTestMonitorData()
+        {
+            MonitorData edited = monitorData;
+            monitorData = null;
+            MonitorData copy = GetMonitorData();
+            monitorData = edited;
+            return copy;
         }
 
         public void SetMonitorData(MonitorData monitorData, bool onlyExternalConnection = false)

@@ -16,8 +16,6 @@ using EltenoCommunication;
 using EltenoCommunication.Utils;
 using DevExpress.XtraBars.Navigation;
 using ZenlaRix.Utils;
-using ZenlaRix.UI.Calculation;
-using ZenlaRix.UI.Calculation.Utils;
 using EltenoCommonXam.XmlTypes.Layout;
 
 
@@ -291,14 +289,14 @@ namespace ZenlaRix.UI
             }
         }
         /// <summary>
-        /// Waits one second before reconnecting. The continuation is not marshalled to the UI
-        /// thread.
+        /// Waits one second before reconnecting. The continuation is marshalled to the UI
+        /// thread, which owns the controls ConnectIfDisconnected changes.
         /// </summary>
         public void TryLoginDelay()
         {
             Task tt = Task.Delay(1000).ContinueWith(t =>
             {
-                ConnectIfDisconnected();
+                BeginInvoke(new Action(ConnectIfDisconnected));
             });
         }
         public void ConnectIfDisconnected()

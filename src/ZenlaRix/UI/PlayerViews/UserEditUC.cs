@@ -133,7 +133,7 @@ namespace ZenlaRix.UI.PlayerViews
             {
                 // Only a fully checked item sets its bit; any other check state leaves the type
                 // allowed.
-                if (clbDisableItemTypes.Items[aPlaylistItemType].CheckState == CheckState.Checked) userData.DisableItemTypes |= 1 << aPlaylistItemType;
+                if (clbDisableItemTypes.Items[aPlaylistItemType].CheckState == CheckState.Checked) userData.DisableItemTypes |= 1L << aPlaylistItemType;
             }
             return userData;
         }
