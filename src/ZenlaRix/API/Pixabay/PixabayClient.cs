@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EltenoCommon.Utils;
@@ -7,19 +8,32 @@ namespace ZenlaRix.API.Pixabay
 {
     public class PixabayClient
     {
+        readonly string apiUrl;
+        readonly string apiKey;
+
+        /// <summary>
+        /// The API address and key come from the settings PixabayApiUrl and PixabayApiKey unless
+        /// given here.
+        /// </summary>
+        public PixabayClient(string apiUrl = null, string apiKey = null)
+        {
+            this.apiUrl = apiUrl ?? ConfigurationManager.AppSettings["PixabayApiUrl"] ?? "https://pixabay.com/api/";
+            this.apiKey = apiKey ?? ConfigurationManager.AppSettings["PixabayApiKey"] ?? "YOUR_PIXABAY_API_KEY";
+        }
+
         /// <summary>
         /// Returns null on a non-success status or any exception. Enum Description texts are
-        /// lowercased to form the parameter values. Colors None and sizes of 0 or less are left out
+        /// lowercased to form the parameter values. Colors ALL and sizes of 0 or less are left out
         /// of the query.
         /// </summary>
         public async Task<PixabayRoot> SearchPhoto(string query, int page, PixabayImageType pixabayImageType, PixabayOrientation pixabayOrientation, PixabayColors colors, PixabayOrder order, int minHeight, int minWidth)
         {
             // Only the query text is escaped.
-            string request = $"https://pixabay.com/api/?key=YOUR_PIXABAY_API_KEY&q={ Uri.EscapeDataString(query)}";
+            string request = $"{apiUrl}?key={apiKey}&q={ Uri.EscapeDataString(query)}";
             request += $"&image_type={StringUtils.GetEnumDescription(pixabayImageType).ToLower()}";
             request += $"&orientation={StringUtils.GetEnumDescription(pixabayOrientation).ToLower()}";
             request += $"&order={StringUtils.GetEnumDescription(order).ToLower()}";
-            if (colors != PixabayColors.None) {
+            if (colors != PixabayColors.ALL) {
                 request += $"&colors={StringUtils.GetEnumDescription(colors).ToLower()}";
             }
             if (minHeight > 0) {
@@ -36,7 +50,7 @@ namespace ZenlaRix.API.Pixabay
                 using (var httpClient = new System.Net.Http.HttpClient { BaseAddress = new Uri(request) }) {
                     var response = httpClient.GetAsync("").Result;
                     if (response.IsSuccessStatusCode) {
-                        var resultStr = await response.Content.ReadAsStringAsync();
+                        var resultStr = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                         return JsonConvert.DeserializeObject<PixabayRoot>(resultStr);
                     }
                 };

@@ -23,21 +23,21 @@ namespace ZenlaRix.API.Pixabay
         [Description("Green")]
         green = 6,
         [Description("Turquoise")]
-        turquoise = 3,
+        turquoise = 7,
         [Description("Blue")]
-        blue = 7,
+        blue = 8,
         [Description("Lilac")]
-        lilac = 8,
+        lilac = 9,
         [Description("Pink")]
-        pink = 9,
+        pink = 10,
         [Description("White")]
-        white = 10,
+        white = 11,
         [Description("Gray")]
-        gray = 11,
+        gray = 12,
         [Description("Black")]
-        black = 12,
+        black = 13,
         [Description("Brown")]
-        brown = 13
+        brown = 14
     }
 
     /// <summary>
