@@ -30,11 +30,14 @@ namespace EltenoCommonXam.Enums
     }
 }
 
-namespace EltenoCommonXam
+namespace EltenoCommonXam.XmlTypes
 {
+    /// <summary>
+    /// For the files that see XmlTypes but not Enums. Where both are seen, the generic
+    /// Enums.EnumExtensions.GetEnumDescription is the better match, so the call is not ambiguous.
+    /// </summary>
     public static class EnumDescriptionExtensions
     {
-        /// <summary>The [Description] text of the value (see Enums.EnumExtensions).</summary>
         public static string GetEnumDescription(this Enum value)
         {
             return Enums.EnumExtensions.Description(value);

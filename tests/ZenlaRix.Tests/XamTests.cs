@@ -1,0 +1,117 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using System.Xml;
+using EltenoCommonXam.Enums;
+using EltenoCommonXam.License;
+using EltenoCommonXam.Utils;
+using EltenoCommonXam.XmlTypes;
+using EltenoCommonXam.XmlTypes.Layout;
+using Xunit;
+
+namespace ZenlaRix.Tests
+{
+    public class XamTests
+    {
+        [Fact]
+        public void ExportedLayoutComesBackEqual()
+        {
+            var layout = new LayoutData { Number = 7, Name = "Hall", layoutType = LayoutType.FullscreenMode, ShowClock = true, LogoOpacity = 40 };
+            layout.tickerLayoutData2.Active = true;
+            layout.tickerLayoutData2.TickerType = TickerType.DateAndTime;
+            layout.tickerLayoutData2.FontData.Style = FontStyleType.Italic;
+            layout.textSurfaceLayoutData3.TitleFont = new FontData { Name = "Arial", Size = 18, Color = "#FF112233" };
+            layout.RefreshRegionCount();
+            layout.RegionLayoutDataItems.Add(new RegionLayoutData { Name = "Fifth", PosX = 10, PosW = 640 });
+            string file = Path.GetTempFileName();
+            try
+            {
+                layout.ToFile(file);
+                LayoutData imported = LayoutData.FromFileImport(file);
+
+                Assert.Equal(layout.ToXmlString(), imported.ToXmlString());
+                Assert.Equal(5, imported.RegionLayoutDataItems.Count);
+                Assert.Equal(640, imported.GetRegionLayoutData(5).PosW);
+                Assert.Equal(FontStyleType.Italic, imported.tickerLayoutData2.FontData.Style);
+                Assert.Equal("Arial", imported.textSurfaceLayoutData3.TitleFont.Name);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ImportOfAnotherTypesFileFails()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                new TextSurfaceLayoutData().ToFile(file);
+                Assert.Null(LayoutData.FromFileImport(file));
+                File.WriteAllText(file, "not xml");
+                Assert.NotNull(new TextSurfaceLayoutData().FromFile(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void UnpaidPlansAreRefusedPaidFeatures()
+        {
+            LicensePlan required;
+            Assert.False(LicensePlanUtils.IsLayoutAvaliable(LicensePlan.Free, LayoutType.FullscreenMode, out required));
+            Assert.Equal(LicensePlan.Premium, required);
+            // A trial gets no more than the unpaid plan.
+            Assert.False(LicensePlanUtils.IsTickerAvaliable(LicensePlan.Trial, 2, out required));
+            Assert.Equal(LicensePlan.Basic, required);
+            Assert.False(LicensePlanUtils.IsRegionTypeAvaliable(LicensePlan.Trial, RegionType.Interactive, out required));
+            // A layout index not in the combo (-1) is not let through.
+            Assert.False(LicensePlanUtils.IsLayoutAvaliable(LicensePlan.Standard, (LayoutType)(-1), out required));
+            LicensePlan itemPlan = LicensePlan.Free;
+            Assert.False(LicensePlanUtils.IsItemAvaliable(LicensePlan.Basic, PlaylistItemType.HDMI, ref itemPlan));
+            Assert.Equal(LicensePlan.Premium, itemPlan);
+            Assert.True(LicensePlanUtils.IsItemAvaliable(LicensePlan.Free, PlaylistItemType.Image, ref itemPlan));
+        }
+
+        [Fact]
+        public void ReadingKeepsDefaultsForMissingOrUnreadableValues()
+        {
+            var doc = new XmlDocument();
+            XmlNode node = XmlUtils.AddNode(doc, "Item");
+            XmlUtils.SetString(node, "Port", "sixty");
+            Assert.Equal(6003, XmlUtils.GetInt(node, "Port", 6003));
+            Assert.Equal("x", XmlUtils.GetString(node, "Missing", "x"));
+
+            // Numbers are written and read culture-free.
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                XmlUtils.SetDouble(node, "Latitude", 52.25);
+                Assert.Equal("52.25", node["Latitude"].InnerText);
+                Assert.Equal(52.25, XmlUtils.GetDouble(node, "Latitude", 0));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = old;
+            }
+
+            // A saved item read into a fresh one keeps what the file lacks at its default.
+            var item = new PlaylistItem { ItemName = "News", PlaylistItemType = PlaylistItemType.Datasheet };
+            item.SetDaysLimitsTo(2, new DateTime(2020, 1, 1, 18, 30, 0));
+            XmlDocument saved = item.ToXmlDocument();
+            saved.DocumentElement.RemoveChild(saved.DocumentElement["StaticDisplayTimeSec"]);
+            var read = new PlaylistItem();
+            read.FromXml(saved.DocumentElement);
+            Assert.Equal("News", read.ItemName);
+            Assert.Equal(PlaylistItemType.DataSheet, read.PlaylistItemType);
+            Assert.Equal(18, read.GetDaysLimitsToHour(2));
+            Assert.Equal(30, read.GetDaysLimitsToMinute(2));
+            Assert.Equal(10, read.StaticDisplayTimeSec);
+        }
+    }
+}
