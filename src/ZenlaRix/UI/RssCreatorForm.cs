@@ -275,10 +275,9 @@ namespace ZenlaRix.UI
             this.lueLanguage.Location = new System.Drawing.Point(140, 131);
             this.lueLanguage.Name = "lueLanguage";
             this.lueLanguage.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "Language")});
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "Language", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default)});
             this.lueLanguage.Properties.DisplayMember = "DisplayName";
             this.lueLanguage.Properties.ValueMember = "This";
-            this.lueLanguage.Properties.ShowHeader = false;
             this.lueLanguage.Size = new System.Drawing.Size(300, 26);
             this.lueLanguage.TabIndex = 7;
             // 
@@ -295,10 +294,9 @@ namespace ZenlaRix.UI
             this.lueEncoding.Location = new System.Drawing.Point(140, 163);
             this.lueEncoding.Name = "lueEncoding";
             this.lueEncoding.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "Encoding")});
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "Encoding", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default)});
             this.lueEncoding.Properties.DisplayMember = "DisplayName";
             this.lueEncoding.Properties.ValueMember = "This";
-            this.lueEncoding.Properties.ShowHeader = false;
             this.lueEncoding.Size = new System.Drawing.Size(300, 26);
             this.lueEncoding.TabIndex = 9;
             // 

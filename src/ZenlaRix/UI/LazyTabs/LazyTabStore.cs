@@ -34,10 +34,11 @@ namespace ZenlaRix.UI.LazyTabs
             }
         }
 
-        private void TabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+        private void TabControl_SelectedPageChanged(object sender, EventArgs e)
         {
             LazyTab lazyTab;
-            if (e.Page != null && tabs.TryGetValue(e.Page, out lazyTab))
+            XtraTabPage page = tabControl?.SelectedTabPage;
+            if (page != null && tabs.TryGetValue(page, out lazyTab))
             {
                 lazyTab.EnsureBuilt();
             }

@@ -3,12 +3,10 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.Utils.Controls;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using DevExpress.XtraMap;
 using EltenoCommonXam;
-using ZenlaRix.UI.MessagesForms;
 using System.Net;
 using System.Net.Http;
 
