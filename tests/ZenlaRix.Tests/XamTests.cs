@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Xml;
 using EltenoCommonXam.Enums;
@@ -57,6 +58,22 @@ namespace ZenlaRix.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void ComboFilledEnumsRunFromZeroWithoutGaps()
+        {
+            // The views fill combos with (T)0..(T)max and cast the index back; item types are
+            // also bit numbers of the 64-bit UserData.DisableItemTypes.
+            foreach (Type type in typeof(PlaylistItemType).Assembly.GetTypes())
+            {
+                if (!type.IsEnum) continue;
+                int[] values = Enum.GetValues(type).Cast<int>().Distinct().OrderBy(v => v).ToArray();
+                Assert.True(values.SequenceEqual(Enumerable.Range(0, values.Length)), type.Name);
+            }
+            Assert.True(Enum.GetValues(typeof(PlaylistItemType)).Cast<int>().Max() < 64);
+            Assert.Equal(PlaylistItemType.Image, PlaylistItemType.ImageFile);
+            Assert.Equal("InternetRadio", PlaylistItemType.AudioStream.GetEnumDescription());
         }
 
         [Fact]

@@ -4,8 +4,8 @@ namespace EltenoCommonXam.Enums
 {
     /// <summary>
     /// Item types, 0..max without gaps: the value is the combo index and the bit number in
-    /// UserData.DisableItemTypes. The names at the end are other names of the same types
-    /// (they share the value and its description).
+    /// UserData.DisableItemTypes, so there are at most 64 values. The names at the end are other
+    /// names of the same types (they share the value and its description).
     /// </summary>
     public enum PlaylistItemType
     {
@@ -57,13 +57,10 @@ namespace EltenoCommonXam.Enums
         [Description("HorizontalBooklet")] HorizontalBooklet,
         [Description("HtmlFile")] HtmlFile,
         [Description("DataSheet")] DataSheet,
-        [Description("AudioStream")] AudioStream,
         [Description("TemperatureData")] TemperatureData,
         [Description("VideoStream")] VideoStream,
         [Description("WeekCalendar")] Calendar,
         [Description("VideoUpload")] VideoUpload,
-        [Description("AudioUpload")] AudioUpload,
-        [Description("AudioFile")] AudioFile,
         [Description("AudioTTS")] AudioTTS,
         [Description("Artnet")] Artnet,
         [Description("Countdown")] Countdown,
@@ -94,6 +91,9 @@ namespace EltenoCommonXam.Enums
         [Description("TextsForDayOfYear")] CSVChart = TextForDayOfYear,
         [Description("EducationalChannels")] EducationChannelStats = EduChannel,
         [Description("InteractiveMenu")] InteractiveMenu = Navigation,
-        [Description("DataSheet")] Datasheet = DataSheet
+        [Description("DataSheet")] Datasheet = DataSheet,
+        [Description("InternetRadio")] AudioStream = Radio,
+        [Description("Music")] AudioFile = Music,
+        [Description("Music")] AudioUpload = Music
     }
 }

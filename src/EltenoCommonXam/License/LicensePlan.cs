@@ -29,7 +29,6 @@ namespace EltenoCommonXam.License
             { PlaylistItemType.Html, LicensePlan.Basic },
             { PlaylistItemType.Rss, LicensePlan.Basic },
             { PlaylistItemType.Radio, LicensePlan.Basic },
-            { PlaylistItemType.AudioStream, LicensePlan.Basic },
             { PlaylistItemType.VideoStream, LicensePlan.Basic },
             { PlaylistItemType.Weather, LicensePlan.Basic },
             { PlaylistItemType.WeatherForecast, LicensePlan.Standard },
