@@ -61,6 +61,19 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void TextLookCopyTakesUnsetFontsToo()
+        {
+            // The layout's shared look replaces an item's own, fonts it leaves unset included.
+            var own = new TextSurfaceLayoutData { TitleFont = new FontData { Name = "Arial" }, Margin = 5 };
+            var shared = new TextSurfaceLayoutData { Margin = 12 };
+            own.Copy(shared);
+            Assert.Null(own.TitleFont);
+            Assert.Equal(12, own.Margin);
+            shared.Margin = 3;
+            Assert.Equal(12, own.Margin);
+        }
+
+        [Fact]
         public void ComboFilledEnumsRunFromZeroWithoutGaps()
         {
             // The views fill combos with (T)0..(T)max and cast the index back; item types are

@@ -12,23 +12,20 @@ namespace EltenoCommonXam.XmlTypes
     /// <summary>
     /// Base of the player data types. ToXml writes every public field and read/write property
     /// (except [XmlIgnore]) as a child element named after it, in XmlUtils style; FromXml reads
-    /// them back the same way. A missing element (also a null value, which is not written)
-    /// leaves the member as it is. Lists and arrays hold one "Item" element per entry.
+    /// them back the same way. A null is an element with Null="true"; a missing element leaves
+    /// the member as it is. Lists and arrays hold one "Item" element per entry.
     /// </summary>
     [Serializable]
     public abstract class XmlData
     {
         const string ItemName = "Item";
+        const string NullAttribute = "Null";
 
         public virtual void ToXml(XmlNode node)
         {
             foreach (MemberInfo m in Members(GetType()))
             {
-                object value = Get(m, this);
-                if (value != null)
-                {
-                    WriteValue(XmlUtils.AddNode(node, m.Name), value);
-                }
+                WriteValue(XmlUtils.AddNode(node, m.Name), Get(m, this));
             }
         }
 
@@ -117,7 +114,11 @@ namespace EltenoCommonXam.XmlTypes
 
         static void WriteValue(XmlNode el, object value)
         {
-            if (value is XmlData data)
+            if (value == null)
+            {
+                ((XmlElement)el).SetAttribute(NullAttribute, "true");
+            }
+            else if (value is XmlData data)
             {
                 data.ToXml(el);
             }
@@ -125,8 +126,7 @@ namespace EltenoCommonXam.XmlTypes
             {
                 foreach (object item in list)
                 {
-                    XmlNode itemEl = XmlUtils.AddNode(el, ItemName);
-                    if (item != null) WriteValue(itemEl, item);
+                    WriteValue(XmlUtils.AddNode(el, ItemName), item);
                 }
             }
             else
@@ -137,6 +137,10 @@ namespace EltenoCommonXam.XmlTypes
 
         static object ReadValue(XmlElement el, Type type, object current)
         {
+            if (el.GetAttribute(NullAttribute) == "true" && !type.IsValueType)
+            {
+                return null;
+            }
             if (typeof(XmlData).IsAssignableFrom(type))
             {
                 XmlData data = (XmlData)(current ?? Activator.CreateInstance(type));
@@ -151,8 +155,7 @@ namespace EltenoCommonXam.XmlTypes
                 {
                     if (child is XmlElement itemEl && itemEl.Name == ItemName)
                     {
-                        items.Add(itemEl.HasChildNodes || !typeof(XmlData).IsAssignableFrom(itemType)
-                            ? ReadValue(itemEl, itemType, null) : Activator.CreateInstance(itemType));
+                        items.Add(ReadValue(itemEl, itemType, null));
                     }
                 }
                 if (!type.IsArray) return items;
