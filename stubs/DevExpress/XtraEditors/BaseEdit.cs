@@ -55,11 +55,12 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// Asks EditValueChanging first; when nobody cancels, stores the new value, shows it and raises
-        /// EditValueChanged. Returns false when the change was cancelled.
+        /// EditValueChanged. Returns false when the change was cancelled. An equal value changes nothing
+        /// unless force is set.
         /// </summary>
-        protected bool ChangeEditValue(object value)
+        protected bool ChangeEditValue(object value, bool force = false)
         {
-            if (Equals(editValue, value)) return true;
+            if (!force && Equals(editValue, value)) return true;
             var e = new ChangingEventArgs(editValue, value);
             OnEditValueChanging(e);
             if (e.Cancel)

@@ -1,12 +1,13 @@
 // Stand-in for the DevExpress WinForms suite: an editor's settings (its Properties).
 using System;
+using System.ComponentModel;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem
+    public class RepositoryItem : Component, ISupportInitialize
     {
         bool readOnly;
         string nullText = "";
@@ -49,6 +50,9 @@ namespace DevExpress.XtraEditors.Repository
         {
             return value == null || value is DBNull ? NullText : value.ToString();
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         protected void OnPropertiesChanged()
         {
