@@ -2,7 +2,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 
 namespace DevExpress.XtraBars.Navigation
 {

@@ -3,7 +3,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Navigation

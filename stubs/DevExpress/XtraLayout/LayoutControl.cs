@@ -30,7 +30,7 @@ namespace DevExpress.XtraLayout
         const int HeaderHeight = 24, ItemPadding = 2;
 
         LayoutControlGroup root;
-        bool initializing, arranging;
+        bool initializing, arranging, arrangeBeforePaint;
         readonly List<TabHeader> tabHeaders = new List<TabHeader>();
         readonly Dictionary<Control, bool> shownSet = new Dictionary<Control, bool>();
         readonly Dictionary<Control, bool> enabledSet = new Dictionary<Control, bool>();
@@ -99,11 +99,19 @@ namespace DevExpress.XtraLayout
             ArrangeItems();
         }
 
+        /// <summary>A caption changed: the places are worked out again before the next paint.</summary>
+        internal void ArrangeBeforePaint()
+        {
+            arrangeBeforePaint = true;
+            Invalidate();
+        }
+
         /// <summary>Places, shows and hides the item controls and repaints captions, frames and tabs.</summary>
         internal void ArrangeItems()
         {
             if (initializing || arranging || root == null) return;
             arranging = true;
+            arrangeBeforePaint = false;
             try
             {
                 tabHeaders.Clear();
@@ -121,7 +129,6 @@ namespace DevExpress.XtraLayout
         {
             shown &= item.Visibility != LayoutVisibility.Never;
             enabled &= item.Enabled;
-            item.Shown = shown;
             item.Bounds = new Rectangle(at, item.Size);
 
             if (item is LayoutControlItem lci && lci.Control != null)
@@ -218,10 +225,11 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            if (arrangeBeforePaint) ArrangeItems();
             if (root != null) Paint(e.Graphics, root, false);
             foreach (TabHeader tab in tabHeaders)
             {
-                if (tab.Selected) e.Graphics.FillRectangle(SystemBrushes.ControlLight, tab.Rect);
+                if (tab.Selected) e.Graphics.FillRectangle(SystemBrushes.Window, tab.Rect);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, tab.Rect);
                 TextRenderer.DrawText(e.Graphics, tab.Text, Font, tab.Rect, tab.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             }
@@ -249,7 +257,7 @@ namespace DevExpress.XtraLayout
 
         void Paint(Graphics g, BaseLayoutItem item, bool isPage)
         {
-            if (!item.Shown) return;
+            if (!item.Visible) return;
             Rectangle b = item.Bounds;
             if (item is LayoutControlItem lci && lci.TextVisible && lci.Control != null)
             {

@@ -46,9 +46,8 @@ namespace DevExpress.XtraLayout
         bool enabled = true;
 
         internal BaseLayoutItem Parent;
-        /// <summary>Set by the last arrangement: where the item is and whether it is shown.</summary>
+        /// <summary>Set by the last arrangement: where the item is.</summary>
         internal Rectangle Bounds;
-        internal bool Shown;
 
         public string Name { get; set; }
         public string CustomizationFormText { get; set; }
@@ -57,7 +56,7 @@ namespace DevExpress.XtraLayout
         public Locations TextLocation { get; set; }
 
         /// <summary>The caption; until set, the item's Name.</summary>
-        public string Text { get { return text ?? Name ?? ""; } set { text = value ?? ""; Changed(); } }
+        public string Text { get { return text ?? Name ?? ""; } set { text = value ?? ""; Owner?.ArrangeBeforePaint(); } }
         public Point Location { get { return location; } set { location = value; Changed(); } }
         public Size Size { get { return size; } set { size = value; Changed(); } }
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
@@ -65,7 +64,15 @@ namespace DevExpress.XtraLayout
         public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
 
         /// <summary>Whether the item is shown now (its own and its groups' visibility, the selected tab).</summary>
-        public bool Visible => Shown;
+        public bool Visible
+        {
+            get
+            {
+                if (visibility == LayoutVisibility.Never) return false;
+                if (Parent is TabbedControlGroup tabbed && tabbed.SelectedTabPage != this) return false;
+                return Parent == null || Parent.Visible;
+            }
+        }
 
         internal LayoutControl Owner => Parent != null ? Parent.Owner : (this as LayoutControlGroup)?.RootOf;
 
