@@ -60,7 +60,7 @@ namespace DevExpress.XtraBars.Navigation
 
         public OwnedList<NavigationPageBase> Pages { get; } = new OwnedList<NavigationPageBase>();
         public TransitionAnimationProperties TransitionAnimationProperties { get; } = new TransitionAnimationProperties();
-        // TODO-TRANSITION
+        public DevExpress.Utils.Animation.Transitions TransitionType { get; set; }
 
         /// <summary>The page shown; the others are hidden.</summary>
         public INavigationPage SelectedPage
