@@ -506,7 +506,7 @@ namespace ZenlaRix
         {
             // Opens %AppData%\<CompanyName>\<ProductName> only when the folder already exists.
             // Otherwise the click does nothing.
-            string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.CompanyName + "\\" + Application.ProductName);
+            string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.CompanyName, Application.ProductName);
             if (Directory.Exists(folderPath))
             {
                 Process.Start(folderPath);

@@ -54,16 +54,16 @@ namespace ZenlaRix.Config
 
 
         /// <summary>
-        /// The path is ApplicationData\CompanyName\ProductName\ManagerConfig.xml. The folder is
-        /// created when missing so that Save can write the file.
+        /// The path is ApplicationData/CompanyName/ProductName/ManagerConfig.xml, joined with the
+        /// system's separator. The folder is created when missing so that Save can write the file.
         /// </summary>
         private static String ConfigFileName()
         {
-            String ts = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), System.Windows.Forms.Application.CompanyName + @"\" + System.Windows.Forms.Application.ProductName);
+            String ts = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), System.Windows.Forms.Application.CompanyName, System.Windows.Forms.Application.ProductName);
             if (!System.IO.Directory.Exists(ts)) {
                 System.IO.Directory.CreateDirectory(ts);
             }
-            return System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), System.Windows.Forms.Application.CompanyName + @"\" + System.Windows.Forms.Application.ProductName + @"\" + @"ManagerConfig.xml");
+            return System.IO.Path.Combine(ts, @"ManagerConfig.xml");
         }
 
         /// <summary>
