@@ -56,7 +56,7 @@ namespace DevExpress.XtraBars.Navigation
             Groups.Removed = group => { group.Owner = null; RefreshTiles(); };
         }
 
-        public OwnedList<TileGroup> Groups { get; } = new OwnedList<TileGroup>();
+        public OwnedList<TileBarGroup> Groups { get; } = new OwnedList<TileBarGroup>();
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public TileBarDropDownOptions DropDownOptions { get; } = new TileBarDropDownOptions();
         public bool AllowDrag { get; set; }
