@@ -159,25 +159,33 @@ namespace EltenoCommonXam.XmlTypes.Layout
 
         /// <summary>
         /// Brings RegionLayoutDataItems in line with the scheme: a fixed scheme uses
-        /// regionLayoutData1..n; FullscreenMode keeps its own list (at most 20, at least the
-        /// four fixed regions when empty).
+        /// regionLayoutData1..n, each with the layout's text look n (textSurfaceLayoutData..4);
+        /// FullscreenMode keeps its own list (at most 20, the four fixed regions when empty).
         /// </summary>
         public void RefreshRegionCount()
         {
-            var fixedRegions = new List<RegionLayoutData> { regionLayoutData1, regionLayoutData2, regionLayoutData3, regionLayoutData4 };
             if (layoutType != LayoutType.FullscreenMode)
             {
-                RegionLayoutDataItems = fixedRegions.GetRange(0, RegionCountOf(layoutType));
+                RegionLayoutDataItems = FixedRegions().GetRange(0, RegionCountOf(layoutType));
                 return;
             }
             if (RegionLayoutDataItems == null || RegionLayoutDataItems.Count == 0)
             {
-                RegionLayoutDataItems = fixedRegions;
+                RegionLayoutDataItems = FixedRegions();
             }
             if (RegionLayoutDataItems.Count > MaxRegions)
             {
                 RegionLayoutDataItems.RemoveRange(MaxRegions, RegionLayoutDataItems.Count - MaxRegions);
             }
+        }
+
+        List<RegionLayoutData> FixedRegions()
+        {
+            regionLayoutData1.textSurfaceLayoutData = textSurfaceLayoutData;
+            regionLayoutData2.textSurfaceLayoutData = textSurfaceLayoutData2;
+            regionLayoutData3.textSurfaceLayoutData = textSurfaceLayoutData3;
+            regionLayoutData4.textSurfaceLayoutData = textSurfaceLayoutData4;
+            return new List<RegionLayoutData> { regionLayoutData1, regionLayoutData2, regionLayoutData3, regionLayoutData4 };
         }
 
         /// <summary>Region counts from 1; null when the layout has no such region.</summary>
