@@ -86,9 +86,11 @@ namespace ZenlaRix.UI.PlayerViews
                 return;
             }
             Image old = pePreview.Image;
+            // A copy, since an image read from a stream needs that stream for its lifetime.
             using (MemoryStream stream = new MemoryStream(image))
+            using (Image received = Image.FromStream(stream))
             {
-                pePreview.Image = new Bitmap(stream);
+                pePreview.Image = new Bitmap(received);
             }
             old?.Dispose();
         }
