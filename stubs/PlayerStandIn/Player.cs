@@ -119,7 +119,8 @@ namespace PlayerStandIn
             UserData user = session.User;
             if (user != null && !(adminOnly && !user.IsAdministrator)
                 && !(request is PlaylistSetRequest && !user.HasRegionRights(((PlaylistSetRequest)request).Region))
-                && !(request is TickerSetRequest && !user.HasTickerRights(((TickerSetRequest)request).Ticker))) return null;
+                && !(request is TickerSetRequest && !user.HasTickerRights(((TickerSetRequest)request).Ticker))
+                && !(request is RegionSetRequest && !user.HasRegionRights(((RegionSetRequest)request).Region))) return null;
             AddEvent("Refused " + request.GetType().Name + " (" + session.From + ", " + (session.User == null ? "not logged in" : session.User.Name) + ")");
             ResponseMessageBase refused = Reply(request);
             refused.Exception = new Exception(session.User == null ? WrongLogin : NoPermission);
@@ -197,6 +198,22 @@ namespace PlayerStandIn
                     Save(tickerSet.PlaylistData ?? new PlaylistData(), TickerFile(tickerSet.Ticker));
                     AddEvent("Ticker " + tickerSet.Ticker + " set by " + user);
                     return new TickerSetResponse { Ticker = tickerSet.Ticker };
+                case RegionSetRequest regionSet:
+                    if (regionSet.RegionData == null) throw new ArgumentException("No region");
+                    regionSet.RegionData.RegionNo = regionSet.Region;
+                    Save(regionSet.RegionData, RegionFile(regionSet.Region));
+                    AddEvent("Settings of region " + regionSet.Region + " set by " + user);
+                    return new RegionSetResponse { Region = regionSet.Region, RegionData = Load(new RegionData { RegionNo = regionSet.Region }, RegionFile(regionSet.Region)) };
+                case RepositoryRequest repository:
+                    return new RepositoryResponse
+                    {
+                        Region = repository.Region,
+                        RepositoryData = new RepositoryData
+                        {
+                            Images = Directory.GetFiles(FilesDir).Where(f => !f.EndsWith(".part")).Select(Path.GetFileName).OrderBy(f => f).ToList(),
+                            PlaylistData = Load(new PlaylistData(), PlaylistFile(repository.Region, 0))
+                        }
+                    };
                 case FileBodySendRequest part:
                     FileBodySendResponse partResponse = new FileBodySendResponse { PartIndex = part.PartIndex, PartCount = part.PartCount };
                     if (session.WritePart(part))
@@ -239,10 +256,17 @@ namespace PlayerStandIn
             return Layout(number);
         }
 
+        /// <summary>Region 0 is the background music; playlist 0 is the region's repository.</summary>
         private static string PlaylistFile(int region, int playlist)
         {
-            if (region < 1 || region > LayoutData.MaxRegions || playlist < 0) throw new ArgumentOutOfRangeException("region", "No playlist " + playlist + " of region " + region);
+            if (region < 0 || region > LayoutData.MaxRegions || playlist < 0) throw new ArgumentOutOfRangeException("region", "No playlist " + playlist + " of region " + region);
             return Path.Combine("Playlists", "Region" + region + "Playlist" + playlist + ".xml");
+        }
+
+        private static string RegionFile(int region)
+        {
+            if (region < 1 || region > LayoutData.MaxRegions) throw new ArgumentOutOfRangeException("region", "No region " + region);
+            return Path.Combine("Regions", "Region" + region + ".xml");
         }
 
         private static string TickerFile(int ticker)
@@ -269,7 +293,7 @@ namespace PlayerStandIn
             for (int r = 1; r <= layout.RegionLayoutDataItems.Count; r++)
             {
                 RegionData region = new RegionData { RegionNo = r };
-                Load(region, Path.Combine("Regions", "Region" + r + ".xml"));
+                Load(region, RegionFile(r));
                 info.RegionsInfo.Add(new RegionInfoData { Name = layout.RegionLayoutDataItems[r - 1].Name, RegionData = region });
             }
             return info;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ZenlaRix.Model;
-using ZenlaRix.UI.Children;
 using ZenlaRix.UI.PlayerViews.Utils;
 using ZenlaRix.Utils;
 using EltenoCommon.Utils;

@@ -1,8 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
-using ZenlaRix.Controls;
-using ZenlaRix.Enums;
 using EltenoCommon.Utils;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommunication;

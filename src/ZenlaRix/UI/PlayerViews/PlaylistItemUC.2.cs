@@ -1,17 +1,10 @@
 using CsvHelper;
-using EltenoCommon.ExternalData.Poll;
-using EltenoCommon.Lang;
 using EltenoCommon.Utils;
-using EltenoCommon.Utils.Caching;
 using EltenoCommonXam.Enums;
 using EltenoCommonXam.Utils;
 using EltenoCommunication;
-using EltenoCommunication.Requests;
-using EltenoCommunication.Responses;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using ZenlaRix.Utils;
-using ZenlaRix.Utils.RepositoryImages;
 using EltenoCommonXam.XmlTypes;
 using System;
 using System.Collections.Generic;
@@ -25,7 +18,6 @@ using Formatting = Newtonsoft.Json.Formatting;
 using EltenoCommonXam.XmlTypes.Layout;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
-using ZenlaRix.UI.AudioUploadForms;
 using ZenlaRix.UI.PlayerViews.Utils;
 
 namespace ZenlaRix.UI.PlayerViews
@@ -356,7 +348,7 @@ namespace ZenlaRix.UI.PlayerViews
         {
             // A download happens only for a non-empty text that is not an existing file and that
             // StringUtils.IsUrl accepts. Local paths and repository names stay unchanged.
-            if (!string.IsNullOrEmpty(btFile.Text.Trim()) && !File.Exists(btFile.Text.Trim()) && StringUtils.IsUrl(btFile.Text.Trim()))
+            if (!string.IsNullOrEmpty(btFile.Text.Trim()) && !File.Exists(btFile.Text.Trim()) && EltenoCommonXam.Utils.StringUtils.IsUrl(btFile.Text.Trim()))
             {
                 // DownloadFile returns null on any failure, so the typed URL is replaced and not
                 // kept.

@@ -4,7 +4,6 @@ using EltenoCommonXam.Enums;
 using EltenoCommonXam.Utils;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
-using ZenlaRix.Consts;
 using ZenlaRix.UI.PlayerViews.Utils;
 using ZenlaRix.Utils;
 using System;
@@ -12,7 +11,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using EltenoCommon.Utils.Settings;
 
 namespace ZenlaRix.UI.PlayerViews
 {

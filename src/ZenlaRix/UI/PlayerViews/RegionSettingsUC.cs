@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ZenlaRix.UI.PlayerViews.Utils;
 using ZenlaRix.Utils;

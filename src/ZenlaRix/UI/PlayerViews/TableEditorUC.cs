@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Office.Utils;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet;
-using EltenoCommon.ControlsXam;
 using EltenoCommon.Utils;
 
 namespace ZenlaRix.UI.PlayerViews

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EltenoCommon.FileSelector;
 using EltenoCommon.Utils;
 using EltenoCommonXam.Enums;
 using ZenlaRix.UI.PlayerViews.Utils;

@@ -2,6 +2,7 @@ using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using ZenlaRix.API.Pixabay;
+using EltenoCommonXam.Enums;
 using ZenlaRix.Utils;
 using System;
 using System.Collections.Generic;
