@@ -87,7 +87,7 @@ namespace DevExpress.XtraBars.Docking2010.Customization
             for (int i = Action.Commands.Count - 1; i >= 0; i--)
             {
                 var command = Action.Commands[i];
-                var button = new CommandButton { Text = command.Text ?? "", AutoSize = true, MinimumSize = new Size(80, 0) };
+                var button = new Button { TabStop = false, Text = command.Text ?? "", AutoSize = true, MinimumSize = new Size(80, 0) };
                 button.Size = button.PreferredSize;
                 x -= button.Width;
                 button.Location = new Point(x, y);
@@ -102,22 +102,15 @@ namespace DevExpress.XtraBars.Docking2010.Customization
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            FlyoutControl?.Focus();
+            // Keys go to the hosted control, or to the dialog itself when there is none.
+            if (FlyoutControl != null) FlyoutControl.Focus();
+            else ActiveControl = null;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
             if (!e.Cancel && CanClose != null && !CanClose(DialogResult)) e.Cancel = true;
-        }
-
-        /// <summary>A button that takes no focus, so keys go to the hosted control and the dialog.</summary>
-        class CommandButton : Button
-        {
-            public CommandButton()
-            {
-                SetStyle(ControlStyles.Selectable, false);
-            }
         }
     }
 }
