@@ -48,16 +48,31 @@ namespace DevExpress.XtraEditors
         protected override void ShowValue()
         {
             var combo = Combo;
-            combo.BeginUpdate();
-            combo.Items.Clear();
-            foreach (var item in Properties.Items) combo.Items.Add(item);
+            if (!SameItems(combo))
+            {
+                combo.BeginUpdate();
+                combo.Items.Clear();
+                foreach (var item in Properties.Items) combo.Items.Add(item);
+                combo.EndUpdate();
+            }
             combo.Sorted = Properties.Sorted;
-            combo.EndUpdate();
             combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             int index = EditValue == null ? -1 : combo.Items.IndexOf(EditValue);
             combo.SelectedIndex = index;
             if (index < 0 && combo.DropDownStyle == ComboBoxStyle.DropDown) combo.Text = Properties.GetDisplayText(EditValue);
             combo.Enabled = Enabled && !Properties.ReadOnly;
+        }
+
+        /// <summary>Whether the inner combo already lists Properties.Items (in any order when sorted).</summary>
+        bool SameItems(ComboBox combo)
+        {
+            var items = Properties.Items;
+            if (combo.Items.Count != items.Count) return false;
+            for (int i = 0; i < items.Count; i++)
+            {
+                if (combo.Sorted ? !combo.Items.Contains(items[i]) : !Equals(combo.Items[i], items[i])) return false;
+            }
+            return true;
         }
 
         protected override void OnEnabledChanged(System.EventArgs e)
