@@ -19,7 +19,7 @@ namespace EltenoCommon.Utils
         /// <summary>
         /// Reads "#RRGGBB", "#AARRGGBB" or a colour name; anything else gives the default.
         /// </summary>
-        public static Color FromString(string text, Color defaultColor)
+        public static Color FromString(this string text, Color defaultColor)
         {
             if (string.IsNullOrWhiteSpace(text))
                 return defaultColor;
