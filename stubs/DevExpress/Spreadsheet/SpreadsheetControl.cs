@@ -186,7 +186,7 @@ namespace DevExpress.XtraSpreadsheet
             {
                 var column = Grid.Columns[c];
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
-                column.HeaderText = ColumnName(c);
+                column.Name = column.HeaderText = ColumnName(c);
                 column.Width = Pixels(ActiveWorksheet.Columns[c].Width);
             }
             for (int r = 0; r < rowCount; r++)

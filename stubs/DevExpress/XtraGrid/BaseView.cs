@@ -27,7 +27,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumn Column { get; }
         public int ListSourceRowIndex { get; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
         public object Value { get; set; }
     }
 
@@ -101,8 +100,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public abstract int FocusedRowHandle { get; set; }
 
         internal UnboundSource Source => GridControl?.DataSource as UnboundSource;
-
-        public int RowCount => Rows.Count;
 
         public int GetDataSourceRowIndex(int rowHandle)
         {

@@ -16,10 +16,6 @@ namespace DevExpress.XtraMap
 
     public class GeoPoint : CoordPoint
     {
-        public GeoPoint()
-        {
-        }
-
         public GeoPoint(double latitude, double longitude)
         {
             Latitude = latitude;
@@ -28,12 +24,6 @@ namespace DevExpress.XtraMap
 
         public double Latitude { get; set; }
         public double Longitude { get; set; }
-
-        public override string ToString()
-        {
-            return Latitude.ToString("0.######", System.Globalization.CultureInfo.InvariantCulture) + ", "
-                + Longitude.ToString("0.######", System.Globalization.CultureInfo.InvariantCulture);
-        }
     }
 
     public class MapWebRequestEventArgs : EventArgs
