@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum TileBarItemSize { Default, Small, Medium, Wide }
+    public enum TileBarItemSize { Default, Medium, Wide }
 
     public enum SelectionColorMode { Default, Legacy, Custom, Background, UseItemBackColor }
 
@@ -111,7 +111,7 @@ namespace DevExpress.XtraBars.Navigation
                         item.Button.Click += (s, e) => OnTileClick((TileItem)((Control)s).Tag);
                     }
                     var size = (item as TileBarItem)?.ItemSize ?? TileBarItemSize.Default;
-                    item.Button.Size = new Size(size == TileBarItemSize.Medium || size == TileBarItemSize.Small ? itemSize : wideTileWidth, itemSize);
+                    item.Button.Size = new Size(size == TileBarItemSize.Medium ? itemSize : wideTileWidth, itemSize);
                     item.Refresh();
                     Controls.Add(item.Button);
                 }

@@ -13,7 +13,7 @@ namespace DevExpress.XtraBars
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
     [Flags]
-    public enum BarLinkUserDefines { None = 0, Caption = 1, Width = 2 }
+    public enum BarLinkUserDefines { None = 0, Width = 2 }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -53,18 +53,15 @@ namespace DevExpress.XtraBars
         /// <summary>visible and beginGroup count only where userDefines says so (None: neither).</summary>
         public LinkPersistInfo(BarLinkUserDefines userDefines, bool visible, BarItem item, bool beginGroup) : this(item, false)
         {
-            UserDefines = userDefines;
         }
 
         public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width) : this(item, beginGroup)
         {
-            UserDefines = userDefines;
             Width = (userDefines & BarLinkUserDefines.Width) != 0 ? width : 0;
         }
 
         public BarItem Item { get; }
         public bool BeginGroup { get; }
-        public BarLinkUserDefines UserDefines { get; }
         public int Width { get; }
     }
 

@@ -25,14 +25,6 @@ namespace DevExpress.XtraBars
             Added?.Invoke(item);
         }
 
-        protected override void SetItem(int index, T item)
-        {
-            T old = this[index];
-            base.SetItem(index, item);
-            Removed?.Invoke(old);
-            Added?.Invoke(item);
-        }
-
         protected override void RemoveItem(int index)
         {
             T old = this[index];
