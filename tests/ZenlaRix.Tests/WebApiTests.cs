@@ -15,6 +15,7 @@ using PexelsDotNetSDK.Api;
 using PexelsDotNetSDK.Models;
 using WebApis;
 using Xunit;
+using ZenlaRix.API.Pixabay;
 
 namespace ZenlaRix.Tests
 {
@@ -121,6 +122,21 @@ namespace ZenlaRix.Tests
 
             Assert.Equal(new[] { "Astronomy picture of the day", "Word of the day" }, channels.Select(c => c.title));
             Assert.Equal(EduChannelDisplayType.Tiles, channels[1].DisplayType);
+        }
+
+        [Fact]
+        public void PixabayColourChoiceFindsItsOwnImagesAndAllLeavesColoursOut()
+        {
+            var client = new PixabayClient(url + "api/", "key");
+
+            // as PixabayBrowserUC passes the colour combo's index
+            var turquoise = client.SearchPhoto("", 1, PixabayImageType.ALL, PixabayOrientation.ALL, (PixabayColors)7, PixabayOrder.popular, 0, 0).Result;
+            var anyColour = client.SearchPhoto("flower", 1, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
+            var pastTheEnd = client.SearchPhoto("flower", 2, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
+
+            Assert.Equal(103, Assert.Single(turquoise.hits).id);
+            Assert.Equal(4, anyColour.totalHits);
+            Assert.Null(pastTheEnd);
         }
 
         [Fact]
