@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using EltenoCommonXam.XmlTypes;
+using EltenoCommonXam.XmlTypes.Layout;
+using Xunit;
+using ZenlaRix.UI;
+using ZenlaRix.UI.PlayerViews;
+
+namespace ZenlaRix.Tests
+{
+    public class GridAndSheetTests
+    {
+        /// <summary>Runs act on its own UI thread with a shown form to host the control.</summary>
+        static void OnUiThread(Action<Form> act)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var form = new Form())
+                    {
+                        form.Show();
+                        act(form);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(60000), "the UI thread did not finish");
+            if (error != null) throw error;
+        }
+
+        static DataGridView FindGrid(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var grid = c as DataGridView ?? FindGrid(c);
+                if (grid != null) return grid;
+            }
+            return null;
+        }
+
+        static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(false);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+        }
+
+        [Fact]
+        public void TableEditorGivesBackTheTableItWasGiven()
+        {
+            OnUiThread(form =>
+            {
+                var editor = new TableEditorUC { Dock = DockStyle.Fill };
+                form.Controls.Add(editor);
+                editor.RefreshSheetFormat();
+                // Bold, left, border, size, column widths, row heights, the maximum font size and a
+                // two-column merge, each written in the order GetExtraDataFromSheet writes them.
+                const string table = "<B><CW=300><RH=40><FSDef=50>Name;<L><CW=500>Time\\<RH=30>Alice;<FS=14><BR=LRTB>12:30\\<RH=30><CC=2><RC=1>Total;";
+
+                editor.SetExtraDataToSheet(table);
+
+                Assert.Equal(table, editor.GetExtraDataFromSheet());
+            });
+        }
+
+        [Fact]
+        public void TableEditorSavesTheCellStillBeingTyped()
+        {
+            OnUiThread(form =>
+            {
+                var editor = new TableEditorUC { Dock = DockStyle.Fill };
+                form.Controls.Add(editor);
+                editor.RefreshSheetFormat();
+                editor.SetExtraDataToSheet("<CW=300><RH=40><FSDef=50>Name\\<RH=30>Ann");
+                var grid = FindGrid(editor);
+
+                Type(grid, 1, "A", "Bob");
+
+                Assert.Equal("<CW=300><RH=40><FSDef=50>Name\\<RH=30>Bob", editor.GetExtraDataFromSheet());
+            });
+        }
+
+        [Fact]
+        public void RegionSettingsPlaylistTableEditsComeBackFromGetData()
+        {
+            OnUiThread(form =>
+            {
+                var settings = new RegionSettingsUC(3, new RegionLayoutData()) { Dock = DockStyle.Fill };
+                settings.ManagerUC = new PlayerManagerUC();
+                form.Controls.Add(settings);
+                var region = new RegionData();
+                region.PlaylistConfigDataItems.Add(new PlaylistConfigData { Name = "Morning" });
+                settings.SetData(region, null, new RegionsInfoData());
+                var grid = FindGrid(settings);
+                Assert.Equal(20, grid.RowCount);
+                Assert.Equal("Morning", grid.Rows[0].Cells["colName"].FormattedValue);
+
+                // Unticking "Enabled" stores the inverse flag; a name still being typed is taken
+                // by GetData and stored trimmed.
+                grid.Rows[0].Cells["colEnabled"].Value = false;
+                Type(grid, 1, "colName", "  Evening  ");
+                var back = settings.GetData();
+
+                Assert.Equal(20, back.PlaylistConfigDataItems.Count);
+                Assert.True(back.PlaylistConfigDataItems[0].Disabled);
+                Assert.Equal("Evening", back.PlaylistConfigDataItems[1].Name);
+            });
+        }
+    }
+}
