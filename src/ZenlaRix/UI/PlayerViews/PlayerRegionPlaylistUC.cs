@@ -30,6 +30,10 @@ namespace ZenlaRix.UI.PlayerViews
         /// <summary>Uploads still to make before the playlist is sent: the item and whether it is its second file.</summary>
         private readonly Queue<KeyValuePair<PlaylistItem, bool>> uploads = new Queue<KeyValuePair<PlaylistItem, bool>>();
         private string uploadedName;
+        /// <summary>The playlist on its way to the player; a playlist read before it arrives is not shown.</summary>
+        private PlaylistData sending;
+        private int sendingRegion;
+        private int sendingPlaylist;
 
         public PlayerRegionSelectionUC PlayerRegionSelectionUC { get; set; }
 
@@ -138,6 +142,9 @@ namespace ZenlaRix.UI.PlayerViews
         /// <summary>Uploads what the items name on this computer, then sends the playlist (SendNext).</summary>
         private void SendPlaylist()
         {
+            sending = playlistData;
+            sendingRegion = Region;
+            sendingPlaylist = Playlist;
             uploads.Clear();
             foreach (PlaylistItem item in playlistData.Items)
             {
@@ -163,12 +170,12 @@ namespace ZenlaRix.UI.PlayerViews
                 ManagerUC.SendRequest(new FileSendRequest
                 {
                     FileNameWithPath = upload.Value ? upload.Key.FileName2 : upload.Key.FileName,
-                    Region = Region,
-                    Playlist = Playlist
+                    Region = sendingRegion,
+                    Playlist = sendingPlaylist
                 }, OnResponceNotSafe, true);
                 return;
             }
-            ManagerUC.SendRequest(new PlaylistSetRequest { Region = Region, Playlist = Playlist, PlaylistData = playlistData }, OnResponceNotSafe, true);
+            ManagerUC.SendRequest(new PlaylistSetRequest { Region = sendingRegion, Playlist = sendingPlaylist, PlaylistData = sending }, OnResponceNotSafe, true);
         }
 
         private void sbRepository_Click(object sender, EventArgs e)
@@ -208,6 +215,7 @@ namespace ZenlaRix.UI.PlayerViews
             {
                 // A failed upload stops the send, so the playlist never names a file the player lacks.
                 uploads.Clear();
+                sending = null;
                 FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate(responce.Exception.Message));
                 return;
             }
@@ -215,7 +223,7 @@ namespace ZenlaRix.UI.PlayerViews
             if (responce is PlaylistResponse)
             {
                 PlaylistResponse res = (PlaylistResponse)responce;
-                if (res.Region == Region && res.Playlist == Playlist)
+                if (res.Region == Region && res.Playlist == Playlist && !(sending != null && res.Region == sendingRegion && res.Playlist == sendingPlaylist))
                 {
                     playlistData = res.PlaylistData ?? new PlaylistData();
                     ShowItems();
@@ -245,6 +253,7 @@ namespace ZenlaRix.UI.PlayerViews
             }
             else if (responce is PlaylistSetResponse)
             {
+                sending = null;
                 ShowItems();
                 RequestRepository();
             }
