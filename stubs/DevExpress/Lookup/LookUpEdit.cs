@@ -134,6 +134,8 @@ namespace DevExpress.XtraEditors
                     ChangeEditValue(list[combo.SelectedIndex].Key);
                 }
             };
+            // The rows are read again each time the list opens, as the suite reads them when shown.
+            combo.DropDown += (s, e) => RefreshDisplay();
             AttachInner(combo);
             Controls.Add(combo);
             Size = new Size(100, 20);
