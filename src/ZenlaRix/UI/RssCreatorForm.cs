@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
+using DevExpress.Data;
 using DevExpress.XtraEditors;
 using ZenlaRix.Utils;
 
@@ -29,6 +31,8 @@ namespace ZenlaRix.UI
         }
 
         private readonly BindingList<RssItem> items = new BindingList<RssItem>();
+        private List<CultureComboItem> cultures;
+        private List<EncodingComboItem> encodings;
 
         private System.ComponentModel.IContainer components;
         private GroupControl gcRssChannel;
@@ -53,6 +57,8 @@ namespace ZenlaRix.UI
         private DevExpress.XtraGrid.Columns.GridColumn colDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colAuthor;
         private DevExpress.XtraGrid.Columns.GridColumn colPublishDate;
+        private UnboundSource languageSource;
+        private UnboundSource encodingSource;
 
         public RssCreatorForm()
         {
@@ -62,18 +68,35 @@ namespace ZenlaRix.UI
                 return;
             }
 
-            var cultures = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(x => new CultureComboItem(x)).OrderBy(x => x.DisplayName).ToList();
-            lueLanguage.Properties.DataSource = cultures;
+            // The pickers' rows are the items themselves ("This"), shown by DisplayName.
+            cultures = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(x => new CultureComboItem(x)).OrderBy(x => x.DisplayName).ToList();
+            languageSource.Count = cultures.Count;
             lueLanguage.EditValue = cultures.FirstOrDefault(x => x.Name == CultureInfo.CurrentUICulture.Name);
 
-            var encodings = Encoding.GetEncodings().Select(x => new EncodingComboItem(x)).OrderBy(x => x.DisplayName).ToList();
-            lueEncoding.Properties.DataSource = encodings;
+            encodings = Encoding.GetEncodings().Select(x => new EncodingComboItem(x)).OrderBy(x => x.DisplayName).ToList();
+            encodingSource.Count = encodings.Count;
             lueEncoding.EditValue = encodings.FirstOrDefault(x => x.Value.CodePage == Encoding.UTF8.CodePage);
 
             gridControl1.DataSource = items;
 
             Translator.Instance.Translate(this, false);
             Text = Translator.Instance.Translate("RssCreator");
+        }
+
+        private void languageSource_ValueNeeded(object sender, UnboundSourceValueNeededEventArgs e)
+        {
+            if (e.RowIndex < cultures.Count)
+            {
+                e.Value = e.PropertyName == "This" ? (object)cultures[e.RowIndex] : cultures[e.RowIndex].DisplayName;
+            }
+        }
+
+        private void encodingSource_ValueNeeded(object sender, UnboundSourceValueNeededEventArgs e)
+        {
+            if (e.RowIndex < encodings.Count)
+            {
+                e.Value = e.PropertyName == "This" ? (object)encodings[e.RowIndex] : encodings[e.RowIndex].DisplayName;
+            }
         }
 
         private void sbAdd_Click(object sender, EventArgs e)
@@ -163,6 +186,12 @@ namespace ZenlaRix.UI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            DevExpress.Data.UnboundSourceProperty unboundSourceProperty1 = new DevExpress.Data.UnboundSourceProperty();
+            DevExpress.Data.UnboundSourceProperty unboundSourceProperty2 = new DevExpress.Data.UnboundSourceProperty();
+            DevExpress.Data.UnboundSourceProperty unboundSourceProperty3 = new DevExpress.Data.UnboundSourceProperty();
+            DevExpress.Data.UnboundSourceProperty unboundSourceProperty4 = new DevExpress.Data.UnboundSourceProperty();
+            this.languageSource = new DevExpress.Data.UnboundSource(this.components);
+            this.encodingSource = new DevExpress.Data.UnboundSource(this.components);
             this.gcRssChannel = new DevExpress.XtraEditors.GroupControl();
             this.lcTitle = new DevExpress.XtraEditors.LabelControl();
             this.teTitle = new DevExpress.XtraEditors.TextEdit();
@@ -196,7 +225,33 @@ namespace ZenlaRix.UI
             this.panelButtons.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.languageSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.encodingSource)).BeginInit();
             this.SuspendLayout();
+            // 
+            // languageSource
+            // 
+            unboundSourceProperty1.DisplayName = null;
+            unboundSourceProperty1.Name = "This";
+            unboundSourceProperty1.PropertyType = typeof(object);
+            unboundSourceProperty2.DisplayName = null;
+            unboundSourceProperty2.Name = "DisplayName";
+            unboundSourceProperty2.PropertyType = typeof(string);
+            this.languageSource.Properties.Add(unboundSourceProperty1);
+            this.languageSource.Properties.Add(unboundSourceProperty2);
+            this.languageSource.ValueNeeded += new System.EventHandler<DevExpress.Data.UnboundSourceValueNeededEventArgs>(this.languageSource_ValueNeeded);
+            // 
+            // encodingSource
+            // 
+            unboundSourceProperty3.DisplayName = null;
+            unboundSourceProperty3.Name = "This";
+            unboundSourceProperty3.PropertyType = typeof(object);
+            unboundSourceProperty4.DisplayName = null;
+            unboundSourceProperty4.Name = "DisplayName";
+            unboundSourceProperty4.PropertyType = typeof(string);
+            this.encodingSource.Properties.Add(unboundSourceProperty3);
+            this.encodingSource.Properties.Add(unboundSourceProperty4);
+            this.encodingSource.ValueNeeded += new System.EventHandler<DevExpress.Data.UnboundSourceValueNeededEventArgs>(this.encodingSource_ValueNeeded);
             // 
             // gcRssChannel
             // 
@@ -276,6 +331,7 @@ namespace ZenlaRix.UI
             this.lueLanguage.Name = "lueLanguage";
             this.lueLanguage.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "Language", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default)});
+            this.lueLanguage.Properties.DataSource = this.languageSource;
             this.lueLanguage.Properties.DisplayMember = "DisplayName";
             this.lueLanguage.Properties.ValueMember = "This";
             this.lueLanguage.Size = new System.Drawing.Size(300, 26);
@@ -295,6 +351,7 @@ namespace ZenlaRix.UI
             this.lueEncoding.Name = "lueEncoding";
             this.lueEncoding.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", "Encoding", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default)});
+            this.lueEncoding.Properties.DataSource = this.encodingSource;
             this.lueEncoding.Properties.DisplayMember = "DisplayName";
             this.lueEncoding.Properties.ValueMember = "This";
             this.lueEncoding.Size = new System.Drawing.Size(300, 26);
@@ -429,6 +486,8 @@ namespace ZenlaRix.UI
             this.panelButtons.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.languageSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.encodingSource)).EndInit();
             this.ResumeLayout(false);
         }
     }
