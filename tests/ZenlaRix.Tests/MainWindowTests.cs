@@ -101,6 +101,22 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void OpeningAPlayerTileLogsInWithTheStoredUser()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true, PlayerUser = "admin", PlayerPassword = "secret" };
+                form.AddConnection(player);
+                form.ConnectMonitorData(player);
+                UiCollection.Pump(() => player.playerManagerUC.statusResponse != null);
+                Assert.Equal("admin", player.playerManagerUC.UserData.Name);
+                player.playerManagerUC.StopConnection();
+                form.DeleteMonitor(player);
+            }
+        }
+
+        [Fact]
         public void DirectTestGoesToTheAddressAndLeavesTheEditedPlayerAlone()
         {
             MonitorData player = new MonitorData { Name = "Relay", ServerId = 123456, ServerPassword = "pw", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = false };
