@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Navigation;
 using EltenoCommon.Config;
 using EltenoCommunication.Utils;
@@ -97,6 +98,34 @@ namespace ZenlaRix.Tests
                 Assert.Empty(players.Items);
                 Assert.Equal(StatusEnum.Disconnected, player.Status);
                 form.DeleteMonitor(player);
+            }
+        }
+
+        [Fact]
+        public void PlayerAddedOnTheListPageIsKept()
+        {
+            using (MainForm form = new MainForm())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                form.Show();
+                ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
+                // Fills the connection dialog once it is open and presses OK.
+                answer.Tick += (s, e) =>
+                {
+                    FlyoutDialog dialog = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<FlyoutDialog>(Application.OpenForms));
+                    if (dialog == null) return;
+                    answer.Stop();
+                    UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog.FlyoutControl, "teName").Text = "Foyer";
+                    UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog.FlyoutControl, "teAddressIp").Text = "127.0.0.1";
+                    dialog.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);
+
+                MonitorData added = Assert.Single(MonitorsData.Instance.Players, x => x.Name == "Foyer");
+                Assert.False(added.IsConnectionToServer());
+                Assert.NotNull(added.playerManagerUC);
+                form.DeleteMonitor(added);
             }
         }
 
