@@ -41,7 +41,17 @@ namespace DevExpress.Utils
         /// <summary>Sets the colours and font this appearance holds on a control.</summary>
         public void ApplyTo(System.Windows.Forms.Control control)
         {
-            if (Options.UseBackColor && !backColor.IsEmpty) control.BackColor = backColor;
+            if (Options.UseBackColor && !backColor.IsEmpty)
+            {
+                try
+                {
+                    control.BackColor = backColor;
+                }
+                catch (ArgumentException)
+                {
+                    // A control that cannot show a see-through background keeps its own.
+                }
+            }
             if (Options.UseForeColor && !foreColor.IsEmpty) control.ForeColor = foreColor;
             if ((Options.UseFont && font != null) || fontSizeDelta != 0) control.Font = GetFont();
         }
