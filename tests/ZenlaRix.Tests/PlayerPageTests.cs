@@ -69,6 +69,32 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void PasswordTypedWithoutRememberMeIsNotSaved()
+        {
+            player.PlayerPassword = "";
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                // Fills the login dialog once it is open, leaves Remember me unticked and presses OK.
+                answer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog>().FirstOrDefault();
+                    if (dialog == null) return;
+                    answer.Stop();
+                    UserPasswordUC login = (UserPasswordUC)dialog.FlyoutControl;
+                    login.UserName = "admin";
+                    login.Password = "secret";
+                    dialog.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                LogIn();
+            }
+            Assert.Equal("admin", page.UserData.Name);
+            Assert.Equal("", player.PlayerPassword);
+            string file = Directory.GetFiles(UiCollection.ConfigHome, "*ManagerConfig.xml", SearchOption.AllDirectories)[0];
+            Assert.DoesNotContain("secret", File.ReadAllText(file));
+        }
+
+        [Fact]
         public void UserAddedOnTheUsersPageCanLogIn()
         {
             LogIn();

@@ -5,6 +5,11 @@ namespace ZenlaRix.UI {
 	public partial class CommunicationUC {
 
 		/// <summary>
+		/// True while a login typed into the login dialog waits for its reply.
+		/// </summary>
+		private bool loginByDialog;
+
+		/// <summary>
 		/// Sends without the wait overlay; the reply goes to callback and to OnResponce.
 		/// </summary>
 		public void SendRequest(RequestMessageBase request, Action<ResponseMessageBase> callback) {
@@ -40,14 +45,19 @@ namespace ZenlaRix.UI {
 					string message = responce.Exception != null ? responce.Exception.Message : "InvalidLoginOrPasswordException";
 					Utils.FlyoutUtils.FlyoutMessage(this.ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate(message), null);
 					// The user may try again or cancel, which stops the client.
+					loginByDialog = false;
 					ShowLoginMsg();
 					return;
 				}
 				UserData = ((ValidationResponse)responce).UserData;
-				// The password reaches the settings file only when the login dialog asked for it.
+				// The password reaches the settings file only when the login dialog asked for it;
+				// otherwise the typed one is dropped, so no later save of the list writes it.
 				if (RememberUserIfLoginOk) {
 					Config.MonitorsData.Instance.SetUserPassword(ServerId, Address, Port, monitorData.PlayerUser, monitorData.PlayerPassword);
+				} else if (loginByDialog) {
+					monitorData.PlayerPassword = "";
 				}
+				loginByDialog = false;
 				RaiseLoginCallback();
 				return;
 			}

@@ -141,6 +141,7 @@ namespace ZenlaRix.UI {
 				monitorData.PlayerUser = userPasswordUC.UserName;
 				monitorData.PlayerPassword = userPasswordUC.Password;
 				RememberUserIfLoginOk = userPasswordUC.RememberMe();
+				loginByDialog = true;
 				Login();
 			} else {
 				// Dismissing the login dialog stops the client instead of leaving it connected
