@@ -1,0 +1,68 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using EltenoCommonXam.Enums;
+using EltenoCommonXam.XmlTypes;
+using EltenoCommonXam.XmlTypes.Layout;
+using EltenoCommunication.Messages;
+using Xunit;
+using ZenlaRix.UI.PlayerViews;
+
+namespace ZenlaRix.Tests
+{
+    [Collection("ZenlaRix UI")]
+    public class LayoutTickerTests : PlayerPageTestBase
+    {
+        [Fact]
+        public void TickerContentIsReadAndSentBack()
+        {
+            LayoutData layout = new LayoutData();
+            layout.tickerLayoutData2.Active = true;
+            Ask<LayoutSetResponse>(new LayoutSetRequest { LayoutData = layout });
+            PlaylistData content = new PlaylistData();
+            content.Items.Add(new PlaylistItem { PlaylistItemType = PlaylistItemType.Ticker, Title = "Hello" });
+            Ask<TickerSetResponse>(new TickerSetRequest { Ticker = 2, PlaylistData = content });
+
+            PlayerTickerSelectionUC page = new PlayerTickerSelectionUC { Dock = DockStyle.Fill, ManagerUC = manager };
+            form.Controls.Add(page);
+            page.RefreshView();
+            ListView items = Find<ListView>(page, "lvItems");
+            UiCollection.Pump(() => items.Items.Count == 1);
+            Assert.Equal(new object[] { 2 }, Find<TileBar>(page, "tbRegions").Groups[0].Items.Select(i => i.Tag));
+
+            items.Items[0].Selected = true;
+            Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.Yes);
+            Find<SimpleButton>(page, "sbDelete").PerformClick();
+            Assert.True(page.Edited);
+            page.SendData();
+            UiCollection.Pump(() => Ask<TickerResponse>(new TickerRequest { Ticker = 2 }).PlaylistData.Items.Count == 0);
+            Assert.False(page.Edited);
+        }
+
+        [Fact]
+        public void AutoArrangePlacesTheRegionsInAGrid()
+        {
+            LayoutData layout = new LayoutData { Number = 3, layoutType = LayoutType.FullscreenMode };
+            layout.RegionLayoutDataItems = Enumerable.Range(0, 4).Select(i => new RegionLayoutData()).ToList();
+            Ask<LayoutSetResponse>(new LayoutSetRequest { LayoutData = layout });
+
+            LayoutUC page = new LayoutUC { Dock = DockStyle.Fill, ManagerUC = manager };
+            form.Controls.Add(page);
+            page.RefreshView(3);
+            TileBar tiles = Find<TileBar>(page, "tbRegions");
+            UiCollection.Pump(() => tiles.Groups[0].Items.Count == 4);
+
+            Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.OK);
+            Find<SimpleButton>(page, "sbAutoArrange").PerformClick();
+            Assert.True(page.Edited);
+            page.SendData();
+
+            LayoutData stored = null;
+            UiCollection.Pump(() => (stored = Ask<LayoutResponse>(new LayoutRequest { Number = 3 }).LayoutData).RegionLayoutDataItems[3].PosY == 540);
+            Assert.Equal(new[] { 0, 960, 0, 960 }, stored.RegionLayoutDataItems.Select(r => r.PosX));
+            Assert.Equal(new[] { 0, 0, 540, 540 }, stored.RegionLayoutDataItems.Select(r => r.PosY));
+        }
+    }
+}

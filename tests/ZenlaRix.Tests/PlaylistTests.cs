@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using EltenoCommonXam.Enums;
+using EltenoCommonXam.License;
+using EltenoCommonXam.XmlTypes;
+using EltenoCommonXam.XmlTypes.Layout;
+using EltenoCommunication.Messages;
+using PlayerStandIn;
+using Xunit;
+using ZenlaRix.Config;
+using ZenlaRix.UI;
+using ZenlaRix.UI.PlayerViews;
+using ZenlaRix.UI.PlayerViews.Utils;
+
+namespace ZenlaRix.Tests
+{
+    /// <summary>A player stand-in and a player page logged in to it as its admin.</summary>
+    [Collection("ZenlaRix UI")]
+    public abstract class PlayerPageTestBase : IDisposable
+    {
+        protected readonly string dir = Path.Combine(Path.GetTempPath(), "zenlarix-page-" + Guid.NewGuid().ToString("N"));
+        protected readonly PlayerServer server;
+        protected readonly Form form = new Form();
+        protected readonly PlayerManagerUC manager = new PlayerManagerUC();
+
+        protected PlayerPageTestBase()
+        {
+            UiCollection.Init();
+            server = new PlayerServer(new Player(dir, "admin", "secret"));
+            server.Start(0);
+            form.Controls.Add(manager);
+            form.Show();
+            manager.MonitorData = new MonitorData { IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true, PlayerUser = "admin", PlayerPassword = "secret" };
+            manager.StartConnection();
+            UiCollection.Pump(() => manager.statusResponse != null);
+        }
+
+        public void Dispose()
+        {
+            // The page's status callbacks must not meet a disposed window.
+            manager.StopConnection();
+            UiCollection.Pump(() => manager.Status == EltenoCommunication.Utils.StatusEnum.NotConnected);
+            server.Stop();
+            form.Dispose();
+            try { Directory.Delete(dir, true); } catch { }
+        }
+
+        /// <summary>Answers the next dialog of type T this thread shows.</summary>
+        internal static void Answer<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>The player's answer to the request (asked over the page's connection).</summary>
+        protected T Ask<T>(RequestMessageBase request) where T : ResponseMessageBase
+        {
+            ResponseMessageBase reply = null;
+            manager.SendRequest(request, r => reply = r);
+            UiCollection.Pump(() => reply != null);
+            Assert.False(reply.HasError);
+            return Assert.IsType<T>(reply);
+        }
+
+        protected List<PlaylistItem> Playlist(int region, int playlist)
+        {
+            return Ask<PlaylistResponse>(new PlaylistRequest { Region = region, Playlist = playlist }).PlaylistData.Items;
+        }
+
+        protected static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+    }
+
+    [Collection("ZenlaRix UI")]
+    public class PlaylistTests : PlayerPageTestBase
+    {
+        [Fact]
+        public void AddedImageIsUploadedAndThePlayerKeepsIt()
+        {
+            manager.GoToPlaylist();
+            string file = Path.Combine(Path.GetTempPath(), "zenlarix-" + Guid.NewGuid().ToString("N") + ".png");
+            File.WriteAllBytes(file, new byte[200000]);
+            try
+            {
+                UiCollection.Pump(() => manager.Controls.Find("playerRegionPlaylistUC1", true).Any(c => c.Visible));
+                manager.ItemAdd(new PlaylistItem { PlaylistItemType = PlaylistItemType.Image, FileName = file });
+                UiCollection.Pump(() => Playlist(1, 1).Count == 1);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+
+            PlaylistItem stored = Playlist(1, 1)[0];
+            Assert.Equal(Path.GetFileName(file), stored.FileName);
+            Assert.Equal(200000, new FileInfo(Path.Combine(dir, "Files", stored.FileName)).Length);
+
+            manager.ItemsDelete(new List<PlaylistItem> { stored });
+            UiCollection.Pump(() => Playlist(1, 1).Count == 0);
+        }
+
+        [Fact]
+        public void RegionSettingsAreSentAndKept()
+        {
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            uc.RefreshRegion();
+            Answer<FlyoutDialog>(dialog =>
+            {
+                Find<CheckEdit>(dialog, "ceSaveFilesToRepositoryByDefault").Checked = true;
+                dialog.DialogResult = DialogResult.OK;
+            });
+            Find<SimpleButton>(uc, "sbSettings").PerformClick();
+
+            UiCollection.Pump(() => Ask<RegionsInfoResponse>(new RegionsInfoRequest { LayoutNumber = -1 }).RegionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
+            Assert.True(manager.regionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
+        }
+    }
+
+    /// <summary>The item editor and its helpers, with no player.</summary>
+    [Collection("ZenlaRix UI")]
+    public class PlaylistItemEditorTests
+    {
+        [Fact]
+        public void TypeThePlanDoesNotAllowIsRefusedWithTheLicenceMessage()
+        {
+            UiCollection.Init();
+            using (Form owner = new Form())
+            {
+                owner.Show();
+                string message = null;
+                PlayerPageTestBase.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
+                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.DataSheet, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, true, false, "3.30", new UserData(), null);
+                Assert.Null(item);
+                Assert.StartsWith(Translator.Instance.Translate("LicensePlanRequired"), message);
+            }
+        }
+
+        [Fact]
+        public void TileSelectorLeavesOutTheUsersBannedTypes()
+        {
+            UserData user = new UserData { DisableItemTypes = 1L << (int)PlaylistItemType.Image | 1L << (int)PlaylistItemType.Karaoke };
+            ItemTypeTileSelector selector = new ItemTypeTileSelector(user, false, LicensePlan.Free);
+            List<PlaylistItemType> types = selector.Controls.OfType<TileBar>().Single().Groups[0].Items.Select(i => (PlaylistItemType)i.Tag).ToList();
+            Assert.DoesNotContain(PlaylistItemType.Image, types);
+            Assert.DoesNotContain(PlaylistItemType.Karaoke, types);
+            Assert.Contains(PlaylistItemType.DataSheet, types);
+        }
+
+        private static LayoutVisibility Row(PlaylistItemUC uc, string name)
+        {
+            return ((BaseLayoutItem)typeof(PlaylistItemUC).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uc)).Visibility;
+        }
+
+        [Fact]
+        public void EditorShowsTheRowsTheTypeUses()
+        {
+            PlaylistItemUC web = new PlaylistItemUC();
+            web.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.WebPage, ExtraDataString = "http://127.0.0.1/" }, new PlaylistData(), new RepositoryData(), false, new UserData(), null, "3.30");
+            Assert.Equal(LayoutVisibility.Always, Row(web, "lciExtraParam"));
+            Assert.Equal(LayoutVisibility.Always, Row(web, "lciDownload"));
+            Assert.Equal(LayoutVisibility.Never, Row(web, "lciFileName"));
+
+            PlaylistItemUC image = new PlaylistItemUC();
+            image.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Image }, new PlaylistData(), new RepositoryData(), false, new UserData(), null, "3.30");
+            Assert.Equal(LayoutVisibility.Always, Row(image, "lciFileName"));
+            Assert.Equal(LayoutVisibility.Never, Row(image, "lciExtraParam"));
+            Assert.Equal(LayoutVisibility.Always, Row(image, "lciSetupParameter"));
+        }
+
+        [Fact]
+        public void InteractiveButtonsReachTheItemOnlyOnSave()
+        {
+            PlaylistItem item = new PlaylistItem { PlaylistItemType = PlaylistItemType.Image };
+            InteractiveButtonsUC uc = new InteractiveButtonsUC();
+            uc.SetData(new PlaylistData(), item, new RepositoryData(), null);
+            Assert.Empty(item.InteractiveButtons);
+            Assert.Equal(Enum.GetValues(typeof(InteractiveButtonType)).Cast<InteractiveButtonType>().ToArray(), uc.GetData().InteractiveButtons.Select(b => b.ButtonType).ToArray());
+        }
+
+        [Fact]
+        public void TextLookOfAnItemStartsFromTheRegionsLook()
+        {
+            using (Form owner = new Form())
+            {
+                PlaylistItemUC uc = new PlaylistItemUC();
+                owner.Controls.Add(uc);
+                owner.Show();
+                PlaylistItem item = new PlaylistItem { PlaylistItemType = PlaylistItemType.Text };
+                RegionLayoutData region = new RegionLayoutData();
+                region.textSurfaceLayoutData.TitleColor = "#FF112233";
+                uc.SetData(item, new PlaylistData(), new RepositoryData(), false, new UserData(), region, "3.30");
+
+                PlayerPageTestBase.Answer<TextSurfaceDataConfigForm>(dialog => dialog.DialogResult = DialogResult.OK);
+                uc.ShowTextSurfaceDataConfig();
+
+                Assert.Equal(System.Drawing.Color.FromArgb(0x11, 0x22, 0x33).ToArgb(), EltenoCommon.Utils.ColorUtils.FromString(item.textSurfaceLayoutData.TitleColor, System.Drawing.Color.Empty).ToArgb());
+                Assert.False(item.textSurfaceLayoutData.UseThisInsteadDefaults);
+            }
+        }
+    }
+}
