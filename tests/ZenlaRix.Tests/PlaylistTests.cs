@@ -118,6 +118,51 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void EditedItemIsSentWithTheEditorsStamp()
+        {
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            uc.RefreshRegion();
+            uc.ItemAdd(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, ItemName = "Welcome" });
+            ListView items = Find<ListView>(uc, "lvItems");
+            UiCollection.Pump(() => Playlist(1, 1).Count == 1 && items.Items.Count == 1);
+
+            items.Items[0].Selected = true;
+            Answer<PlaylistItemForm>(dialog =>
+            {
+                Find<TextEdit>(dialog, "teYourItemName").Text = "Opening hours";
+                Find<SimpleButton>(dialog, "sbOK").PerformClick();
+            });
+            Find<SimpleButton>(uc, "sbEdit").PerformClick();
+
+            PlaylistItem stored = null;
+            UiCollection.Pump(() => (stored = Playlist(1, 1)[0]).ItemName == "Opening hours");
+            Assert.Equal("admin", stored.Edited.UserName);
+        }
+
+        [Fact]
+        public void UserWhoMayChangeOnlyOwnContentCannotDeleteAnothersItem()
+        {
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            uc.RefreshRegion();
+            PlaylistItem item = new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, Created = new TimeUserStamp() };
+            item.Created.Set(manager.UserData);
+            uc.ItemAdd(item);
+            ListView items = Find<ListView>(uc, "lvItems");
+            UiCollection.Pump(() => Playlist(1, 1).Count == 1 && items.Items.Count == 1);
+
+            manager.UserData = new UserData { Name = "editor", Region1 = true, EditOnlyOwnContent = true };
+            items.Items[0].Selected = true;
+            string message = null;
+            Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
+            Find<SimpleButton>(uc, "sbDelete").PerformClick();
+
+            Assert.Equal(Translator.Instance.Translate("YouCannotChangeOtherUsersContent"), message);
+            Assert.Equal(1, items.Items.Count);
+        }
+
+        [Fact]
         public void RegionSettingsAreSentAndKept()
         {
             PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
