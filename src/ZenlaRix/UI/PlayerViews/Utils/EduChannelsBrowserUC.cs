@@ -14,7 +14,8 @@ namespace ZenlaRix.UI.PlayerViews.Utils
             lcSearch.Name = "lcTitle";
             lcSearch.Text = "Title";
             Translator.Instance.Translate(this, false);
-            Search();
+            // The whole list is asked for once the picker is shown.
+            Load += (sender, e) => Search();
         }
 
         /// <summary>The picked channel, or null.</summary>
