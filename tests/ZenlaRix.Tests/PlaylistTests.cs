@@ -193,7 +193,7 @@ namespace ZenlaRix.Tests
                 owner.Show();
                 string message = null;
                 PlayerPageTestBase.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
-                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.DataSheet, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, true, false, "3.30", new UserData(), null);
+                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.YouTube, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, true, false, "3.30", new UserData(), null);
                 Assert.Null(item);
                 Assert.StartsWith(Translator.Instance.Translate("LicensePlanRequired"), message);
             }

@@ -95,8 +95,8 @@ namespace ZenlaRix.Tests
         public void UnpaidPlansAreRefusedPaidFeatures()
         {
             LicensePlan required;
-            Assert.False(LicensePlanUtils.IsLayoutAvaliable(LicensePlan.Free, LayoutType.FullscreenMode, out required));
-            Assert.Equal(LicensePlan.Premium, required);
+            Assert.False(LicensePlanUtils.IsLayoutAvaliable(LicensePlan.Free, LayoutType.TwoPanelsLeftPanelBottom, out required));
+            Assert.Equal(LicensePlan.Standard, required);
             // A trial gets no more than the unpaid plan.
             Assert.False(LicensePlanUtils.IsTickerAvaliable(LicensePlan.Trial, 2, out required));
             Assert.Equal(LicensePlan.Basic, required);

@@ -25,12 +25,10 @@ namespace EltenoCommonXam.License
         static readonly Dictionary<PlaylistItemType, LicensePlan> itemPlans = new Dictionary<PlaylistItemType, LicensePlan>
         {
             { PlaylistItemType.YouTube, LicensePlan.Basic },
-            { PlaylistItemType.WebPage, LicensePlan.Basic },
             { PlaylistItemType.Html, LicensePlan.Basic },
             { PlaylistItemType.Rss, LicensePlan.Basic },
             { PlaylistItemType.Radio, LicensePlan.Basic },
             { PlaylistItemType.VideoStream, LicensePlan.Basic },
-            { PlaylistItemType.Weather, LicensePlan.Basic },
             { PlaylistItemType.WeatherForecast, LicensePlan.Standard },
             { PlaylistItemType.Air, LicensePlan.Standard },
             { PlaylistItemType.AirStats, LicensePlan.Standard },
@@ -39,7 +37,6 @@ namespace EltenoCommonXam.License
             { PlaylistItemType.LiveStreamMjpeg, LicensePlan.Standard },
             { PlaylistItemType.LiveStreamRTSP, LicensePlan.Standard },
             { PlaylistItemType.ImagesFromWeb, LicensePlan.Standard },
-            { PlaylistItemType.DataSheet, LicensePlan.Standard },
             { PlaylistItemType.TextForDayOfYear, LicensePlan.Standard },
             { PlaylistItemType.EduChannel, LicensePlan.Standard },
             { PlaylistItemType.Widget, LicensePlan.Standard },
@@ -62,9 +59,8 @@ namespace EltenoCommonXam.License
                 case LayoutType.PanelOnTop:
                 case LayoutType.PanelOnLeftSide:
                 case LayoutType.PanelOnRightSide:
-                    return LicensePlan.Free;
                 case LayoutType.FullscreenMode:
-                    return LicensePlan.Premium;
+                    return LicensePlan.Free;
                 default:
                     return LayoutData.RegionCountOf(layoutType) <= 3 ? LicensePlan.Basic : LicensePlan.Standard;
             }
