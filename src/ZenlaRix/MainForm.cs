@@ -161,6 +161,9 @@ namespace ZenlaRix
                 tileItem.Tag = new TileTagData(null, monitorData);
             }
 
+            // The old page and its connection go; the new page is built below.
+            oldMonitorData.playerManagerUC?.StopConnection();
+            navigationFrame.Pages.Remove(oldMonitorData.playerManagerUC?.Parent as NavigationPageBase);
             MonitorsData.Instance.Players[row] = monitorData;
             MonitorsData.Instance.Save();
             CreatePlayerManager(monitorData);       //необходимо заново создать представление, т.к. внесены изменения в параметры соединения
@@ -279,6 +282,8 @@ namespace ZenlaRix
             // The tile is looked up before the monitor is removed from the data. A connection that
             // has no tile is only removed from the data.
             TileItem tileItem = FindTileItem(monitorData);
+            monitorData.playerManagerUC?.StopConnection();
+            navigationFrame.Pages.Remove(monitorData.playerManagerUC?.Parent as NavigationPageBase);
             MonitorsData.Instance.DelMonitor(monitorData);
             if (tileItem != null)
             {
@@ -383,7 +388,7 @@ namespace ZenlaRix
 
         private void bbiManual_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Process.Start("https://support.product.example");
+            OpenWithShell("https://support.product.example");
         }
 
         private void bbiCheckForUpdates_ItemClick(object sender, ItemClickEventArgs e)
@@ -446,12 +451,13 @@ namespace ZenlaRix
             }
 
             // Only player manager pages can be closed. The players list tile is never removed.
-            // Closing also removes the page, marks the connection Disconnected and returns to the
-            // list.
+            // Closing also removes the page, stops the connection, marks it Disconnected and
+            // returns to the list.
             if (uc is PlayerManagerUC)
             {
                 tileBarGroup3.Items.Remove(tileBar2.SelectedItem);
                 navigationFrame.Pages.Remove(page);
+                tag.monitorData.playerManagerUC.StopConnection();
                 tag.monitorData.Status = StatusEnum.Disconnected;
                 ProcessTileItemClick(tbiYourPlayers);
             }
@@ -462,6 +468,9 @@ namespace ZenlaRix
             Translator.Instance.SetLang("en-US");
             Translator.Instance.Translate(this, false);
             Translator.Instance.TranslateComponent(barManager1);
+            // The tile's text lives in its element, and the list repaints its new column captions.
+            tbiYourPlayers.Elements[0].Text = Translator.Instance.Translate(tbiYourPlayers.Name);
+            playerListUC.RefreshList();
         }
 
         private void bbiPolish_ItemClick(object sender, ItemClickEventArgs e)
@@ -469,6 +478,9 @@ namespace ZenlaRix
             Translator.Instance.SetLang("pl-PL");
             Translator.Instance.Translate(this, false);
             Translator.Instance.TranslateComponent(barManager1);
+            // The tile's text lives in its element, and the list repaints its new column captions.
+            tbiYourPlayers.Elements[0].Text = Translator.Instance.Translate(tbiYourPlayers.Name);
+            playerListUC.RefreshList();
         }
 
         private void bsiLanguage_Popup(object sender, EventArgs e)
@@ -509,7 +521,23 @@ namespace ZenlaRix
             string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.CompanyName, Application.ProductName);
             if (Directory.Exists(folderPath))
             {
-                Process.Start(folderPath);
+                OpenWithShell(folderPath);
+            }
+        }
+
+        /// <summary>
+        /// Opens a link or folder with the desktop's program. Mono's shell execute finds xdg-open
+        /// but never starts it, so on Unix xdg-open is started by name.
+        /// </summary>
+        private static void OpenWithShell(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + target + "\"");
+            }
+            else
+            {
+                Process.Start(target);
             }
         }
 
@@ -521,7 +549,7 @@ namespace ZenlaRix
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            Process.Start("https://support.product.example");
+            OpenWithShell("https://support.product.example");
         }
 
         private IContainer components;

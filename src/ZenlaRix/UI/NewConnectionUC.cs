@@ -195,6 +195,8 @@ namespace ZenlaRix.UI
                 // Status callbacks come from the communication layer and are marshalled to the UI
                 // thread by OnConnectionStatusChangedNotSafeLocal.
                 SetOnStatusChangeCallback(OnConnectionStatusChangedNotSafeLocal);
+                // A test already open is closed, so every test goes to the data entered now.
+                StopConnection();
                 StartConnection();
             }
         }
@@ -216,6 +218,8 @@ namespace ZenlaRix.UI
                 MonitorData = monitorData;
 
                 SetOnStatusChangeCallback(OnConnectionStatusChangedNotSafeLocal);
+                // A test already open is closed, so every test goes to the data entered now.
+                StopConnection();
                 StartConnection();
             }
         }

@@ -73,11 +73,21 @@ namespace ZenlaRix.UI
             languageSource.Count = cultures.Count;
             lueLanguage.EditValue = cultures.FirstOrDefault(x => x.Name == CultureInfo.CurrentUICulture.Name);
 
-            encodings = Encoding.GetEncodings().Select(x => new EncodingComboItem(x)).OrderBy(x => x.DisplayName).ToList();
+            // Encodings are shown by their web name: Mono's display names are untranslated resource keys.
+            encodings = Encoding.GetEncodings().Select(x => new EncodingComboItem(x)).OrderBy(x => x.Name).ToList();
             encodingSource.Count = encodings.Count;
             lueEncoding.EditValue = encodings.FirstOrDefault(x => x.Value.CodePage == Encoding.UTF8.CodePage);
 
-            gridControl1.DataSource = items;
+            // The grid reads and edits the items through an UnboundSource, as the other grids do.
+            UnboundSource itemsSource = new UnboundSource(components);
+            foreach (System.Reflection.PropertyInfo property in typeof(RssItem).GetProperties())
+            {
+                itemsSource.Properties.Add(new UnboundSourceProperty() { Name = property.Name, PropertyType = property.PropertyType });
+            }
+            itemsSource.ValueNeeded += (s, e) => e.Value = typeof(RssItem).GetProperty(e.PropertyName).GetValue(items[e.RowIndex]);
+            itemsSource.ValuePushed += (s, e) => typeof(RssItem).GetProperty(e.PropertyName).SetValue(items[e.RowIndex], e.Value);
+            items.ListChanged += (s, e) => itemsSource.Count = items.Count;
+            gridControl1.DataSource = itemsSource;
 
             Translator.Instance.Translate(this, false);
             Text = Translator.Instance.Translate("RssCreator");
@@ -95,7 +105,7 @@ namespace ZenlaRix.UI
         {
             if (e.RowIndex < encodings.Count)
             {
-                e.Value = e.PropertyName == "This" ? (object)encodings[e.RowIndex] : encodings[e.RowIndex].DisplayName;
+                e.Value = e.PropertyName == "This" ? (object)encodings[e.RowIndex] : encodings[e.RowIndex].Name;
             }
         }
 
