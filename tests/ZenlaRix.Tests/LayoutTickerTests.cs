@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Navigation;
@@ -8,6 +9,7 @@ using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
 using EltenoCommunication.Messages;
 using Xunit;
+using ZenlaRix.UI;
 using ZenlaRix.UI.PlayerViews;
 
 namespace ZenlaRix.Tests
@@ -63,6 +65,21 @@ namespace ZenlaRix.Tests
             UiCollection.Pump(() => (stored = Ask<LayoutResponse>(new LayoutRequest { Number = 3 }).LayoutData).RegionLayoutDataItems[3].PosY == 540);
             Assert.Equal(new[] { 0, 960, 0, 960 }, stored.RegionLayoutDataItems.Select(r => r.PosX));
             Assert.Equal(new[] { 0, 0, 540, 540 }, stored.RegionLayoutDataItems.Select(r => r.PosY));
+        }
+
+        [Fact]
+        public void LeavingTheEditedLayoutPageAsksAndSaveSendsTheLayout()
+        {
+            manager.ShowLayoutTab();
+            LayoutUC page = Find<LayoutUC>(manager, "LayoutUC");
+            UiCollection.Pump(() => Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
+            Find<CheckEdit>(page, "cbShowClock").Checked = true;
+            Assert.True(page.Edited);
+
+            Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.Yes);
+            typeof(PlayerManagerUC).GetMethod("tncTickers_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { null, null });
+            UiCollection.Pump(() => Ask<LayoutResponse>(new LayoutRequest { Number = 0 }).LayoutData.ShowClock);
+            Assert.False(page.Edited);
         }
     }
 }

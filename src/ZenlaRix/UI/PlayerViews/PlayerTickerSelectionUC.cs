@@ -96,6 +96,8 @@ namespace ZenlaRix.UI.PlayerViews
                 if ( tbRegions.Groups[0].Items.Count > 0 )
                     regionTileItem = (TileBarItem)tbRegions.Groups[0].Items[0];
 
+            // With no active ticker there is nothing to edit, so the editor is hidden.
+            playerTickerUC1.Visible = regionTileItem != null;
             if ( regionTileItem != null )
                 SelectRegion( regionTileItem, true );
         }
