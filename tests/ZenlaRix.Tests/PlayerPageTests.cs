@@ -1,12 +1,17 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
+using EltenoCommon.Config;
 using EltenoCommonXam.Enums;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommunication;
 using EltenoCommunication.Messages;
+using EltenoCommunication.Utils;
 using PlayerStandIn;
 using Xunit;
 using ZenlaRix.Config;
@@ -129,6 +134,115 @@ namespace ZenlaRix.Tests
             UiCollection.Pump(() => UiCollection.Field<PictureEdit>(preview, "pePreview").Image != null);
             UiCollection.Pump(() => UiCollection.Field<MemoEdit>(log, "memLog").Text.Length > 0);
             preview.StopAutoPreview();
+        }
+
+        /// <summary>Clicks a menu element of the page as the user does.</summary>
+        private void Click(string element)
+        {
+            typeof(NavElement).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UiCollection.Field<NavElement>(page, element), null);
+        }
+
+        /// <summary>Answers the next flyout with result and returns a box that gets its text.</summary>
+        private static string[] Answer(DialogResult result, Action then = null)
+        {
+            string[] text = new string[1];
+            PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+            {
+                text[0] = dialog.Action.Description;
+                then?.Invoke();
+                dialog.DialogResult = result;
+            });
+            return text;
+        }
+
+        private string EventLog()
+        {
+            return File.ReadAllText(Path.Combine(dir, "EventLog.xml"));
+        }
+
+        [Fact]
+        public void CommandIsSentOnlyAfterConfirmation()
+        {
+            LogIn();
+            string[] question = Answer(DialogResult.No);
+            Click("tnsiRestart");
+            Assert.Equal(Translator.Instance.Translate("CommandConfirmation") + ": RestartApplication", question[0]);
+            Assert.DoesNotContain("Command Restart", EventLog());
+
+            string[] reply = null;
+            Answer(DialogResult.Yes, () => reply = Answer(DialogResult.OK));
+            Click("tnsiRestart");
+            UiCollection.Pump(() => reply != null && reply[0] != null);
+            Assert.Contains("RestartApplication", reply[0]);
+            Assert.Contains("Command Restart from admin", EventLog());
+        }
+
+        [Fact]
+        public void LogoutFromAnEditedLayoutAsksThenForgetsThePassword()
+        {
+            LogIn();
+            page.ShowLayoutTab();
+            LayoutUC layout = (LayoutUC)page.Controls.Find("LayoutUC", true).Single();
+            UiCollection.Pump(() => ((TileBar)layout.Controls.Find("tbRegions", true).Single()).Groups[0].Items.Count == 1);
+            ((CheckEdit)layout.Controls.Find("cbShowClock", true).Single()).Checked = true;
+
+            string[] question = Answer(DialogResult.No);
+            Click("tniLogout");
+            Assert.Equal(Translator.Instance.Translate("ConfirmSaveChanges"), question[0]);
+            UiCollection.Pump(() => page.Status != StatusEnum.Connected);
+            Assert.Equal("", player.PlayerPassword);
+            // No leaves the edits behind: nothing is sent to the player.
+            Assert.DoesNotContain(") set by admin", EventLog());
+        }
+
+        [Fact]
+        public void LogsInThroughTheRelay()
+        {
+            // The page always dials the relay on port 6004, at the address set in the settings.
+            RelayServer relay = new RelayServer();
+            relay.Start(6004);
+            string address = RegistrySettings.ServerAddress;
+            RegistrySettings.ServerAddress = "127.0.0.1";
+            try
+            {
+                server.RegisterWithRelay("127.0.0.1", 6004, 123456789, "relay-pw");
+                page.MonitorData = new MonitorData { Name = "Remote", ServerId = 123456789, ServerPassword = "relay-pw", PlayerUser = "admin", PlayerPassword = "secret" };
+                LogIn();
+                Assert.True(page.IsConnectionToServer);
+                Assert.Equal(123456789, page.statusResponse.ServerId);
+                Assert.Equal(Translator.Instance.Translate("Hello") + " admin", UiCollection.Field<TileNavCategory>(page, "tncHelloUser").Caption);
+            }
+            finally
+            {
+                page.StopConnection();
+                RegistrySettings.ServerAddress = address ?? "";
+                relay.Stop();
+            }
+        }
+
+        [Fact]
+        public void NonAdministratorIsRefusedTheAdminPages()
+        {
+            CommClient admin = new CommClient { MachineCode = "test", AppVersion = "1", Address = "127.0.0.1", Port = server.Port };
+            System.Collections.Concurrent.BlockingCollection<ResponseMessageBase> replies = new System.Collections.Concurrent.BlockingCollection<ResponseMessageBase>();
+            admin.SendMessage(new ValidationRequest { Name = "admin", Password = "secret" }, replies.Add);
+            admin.SendMessage(new UsersSetRequest { Users = new System.Collections.Generic.List<UserData> { new UserData { Name = "admin", Password = "secret", IsAdministrator = true }, new UserData { Name = "bob", Password = "pw", Region1 = true } } }, replies.Add);
+            admin.Start();
+            ResponseMessageBase reply;
+            Assert.True(replies.TryTake(out reply, 10000) && replies.TryTake(out reply, 10000));
+            admin.Stop();
+
+            player.PlayerUser = "bob";
+            player.PlayerPassword = "pw";
+            LogIn();
+            foreach (string element in new[] { "nbUsers", "nbAppearance", "tnsiShutdown" })
+            {
+                string[] message = Answer(DialogResult.OK);
+                Click(element);
+                Assert.Equal(Translator.Instance.Translate("UserHasNoPermissions"), message[0]);
+            }
+            Assert.Same(UiCollection.Field<DevExpress.XtraTab.XtraTabPage>(page, "xtpConnections"), UiCollection.Field<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControl1").SelectedTabPage);
+            Assert.DoesNotContain("Command Shutdown", EventLog());
         }
 
         [Fact]

@@ -43,7 +43,7 @@ namespace ZenlaRix.UI {
 				WaitPanelHide();
 				if (responce.HasError) {
 					string message = responce.Exception != null ? responce.Exception.Message : "InvalidLoginOrPasswordException";
-					Utils.FlyoutUtils.FlyoutMessage(this.ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate(message), null);
+					Utils.FlyoutUtils.FlyoutMessage(this.ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate(message));
 					// The user may try again or cancel, which stops the client.
 					loginByDialog = false;
 					ShowLoginMsg();

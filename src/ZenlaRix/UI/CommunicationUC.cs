@@ -165,7 +165,7 @@ namespace ZenlaRix.UI {
 			// repeating warning.
 			waitResponceTimer.Stop();
 			WaitPanelHide();
-			Utils.FlyoutUtils.FlyoutMessage(this.ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate("PlayerNoResponceInfo"), null);
+			Utils.FlyoutUtils.FlyoutMessage(this.ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate("PlayerNoResponceInfo"));
 			// The timeout goes through the normal status path, so the current status is recorded
 			// again and the overlay handling stays in one place.
 			OnConnectionStatusChangedNotSafeCommUC(commClient.Status, commClient);

@@ -326,7 +326,7 @@ namespace ZenlaRix.UI
         }
         public void AccessDeniedMsg()
         {
-            FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), Translator.Instance.Translate("UserHasNoPermissions"), null);
+            FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), Translator.Instance.Translate("UserHasNoPermissions"));
         }
         /// <summary>
         /// Menu items are matched by Name, not by reference. Several ifs can be checked for one
@@ -611,11 +611,11 @@ namespace ZenlaRix.UI
                 {
                     if (String.IsNullOrEmpty(res.ResponceData))
                     {
-                        FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("CommandSent", "CommandSent") + ": " + res.CommandType.GetEnumDescription(), null);
+                        FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("CommandSent", "CommandSent") + ": " + res.CommandType.GetEnumDescription());
                     }
                     else
                     {
-                        FlyoutUtils.FlyoutMessage(ParentForm, res.CommandType.GetEnumDescription(), res.ResponceData, null);
+                        FlyoutUtils.FlyoutMessage(ParentForm, res.CommandType.GetEnumDescription(), res.ResponceData);
                     }
                 }
             }

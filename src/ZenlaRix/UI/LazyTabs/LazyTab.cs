@@ -35,6 +35,8 @@ namespace ZenlaRix.UI.LazyTabs
             if (Content == null && Factory != null)
             {
                 Content = Factory();
+                // The factories resume layout without a pass; the page lays its new control out now.
+                Page?.PerformLayout();
             }
             return Content;
         }

@@ -96,11 +96,6 @@ namespace ZenlaRix.UI.PlayerViews
 
         private void sbSave_Click(object sender, EventArgs e)
         {
-            if (ManagerUC.UserData == null || !ManagerUC.UserData.IsAdministrator)
-            {
-                ManagerUC.AccessDeniedMsg();
-                return;
-            }
             playerConfigUC.SaveData();
         }
 

@@ -120,7 +120,7 @@ namespace ZenlaRix.UI.PlayerViews
                     ok = true;
                     break;
                 }
-                FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), Translator.Instance.Translate(message), null);
+                FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), Translator.Instance.Translate(message));
             }
             userEditUC.Dispose();
             return ok ? userData : null;
@@ -159,7 +159,7 @@ namespace ZenlaRix.UI.PlayerViews
             }
             if (userData.IsAdministrator && users.Count(x => x.IsAdministrator) <= 1)
             {
-                FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), Translator.Instance.Translate("LastAdminDeleteWarrning"), null);
+                FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), Translator.Instance.Translate("LastAdminDeleteWarrning"));
                 return;
             }
             if (FlyoutUtils.FlyoutQuestion(ParentForm, Translator.Instance.Translate("Question"), Translator.Instance.Translate("ConfirmDeleteListElement") + Environment.NewLine + userData.Name, Translator.Instance.Translate("YesDelete"), Translator.Instance.Translate("No")))
