@@ -261,5 +261,42 @@ namespace ZenlaRix.Tests
                 Assert.False(item.textSurfaceLayoutData.UseThisInsteadDefaults);
             }
         }
+
+        [Fact]
+        public void RepositoryImagePickedForTheFileFieldReachesTheItem()
+        {
+            using (Form owner = new Form())
+            {
+                PlaylistItemUC uc = new PlaylistItemUC();
+                owner.Controls.Add(uc);
+                owner.Show();
+                uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Image, ItemName = "x", FileName = "old.png" }, new PlaylistData(),
+                    new RepositoryData { Images = new List<string> { "a.png", "b.png" } }, false, new UserData(), null, "3.30");
+
+                PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                {
+                    dialog.Controls.OfType<ComboBoxEdit>().Single().SelectedIndex = 1;
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
+                });
+                // The field is read-only; its "+" button still picks from the repository.
+                Descendants((ButtonEdit)uc.Controls.Find("edFilename", true).Single()).First(b => b.Text == "+").PerformClick();
+
+                Assert.Equal("b.png", uc.GetData().FileName);
+            }
+        }
+
+        private static IEnumerable<Button> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => (c is Button b ? new[] { b } : new Button[0]).Concat(Descendants(c)));
+        }
+
+        [Fact]
+        public void FormattedTableOfADataSheetItemComesBackAsTyped()
+        {
+            string table = "<B><CW=440><RH=60><FSDef=50>City;<CW=440>Temp\\<RH=60>Warsaw;5";
+            PlaylistItemUC uc = new PlaylistItemUC();
+            uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.DataSheet, ItemName = "t", ExtraDataString = table }, new PlaylistData(), new RepositoryData(), false, new UserData(), null, "3.30");
+            Assert.Equal(table, uc.GetData().ExtraDataString);
+        }
     }
 }

@@ -156,7 +156,7 @@ namespace DevExpress.XtraEditors
                     Width = 24,
                     Height = Math.Max(18, Height),
                     Margin = Padding.Empty,
-                    Enabled = b.Enabled && !Properties.ReadOnly,
+                    Enabled = b.Enabled,
                     TabStop = false,
                 };
                 button.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(b));

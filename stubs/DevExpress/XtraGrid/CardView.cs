@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite: CardView, one card per row in a scrolling flow. A card
-// shows each visible column's value: a picture for an image, otherwise a line of text. Clicking a
+// shows each visible column's value: a picture for an image, a link for a hyperlink column, otherwise a line of text. Clicking a
 // card focuses its row.
 using System.Drawing;
 using System.Windows.Forms;
@@ -79,6 +79,12 @@ namespace DevExpress.XtraGrid.Views.Card
                 if (value is Image image)
                 {
                     field = new PictureBox { Image = image, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(CardWidth, CardWidth * 3 / 4) };
+                }
+                else if (column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link)
+                {
+                    var linkLabel = new LinkLabel { Text = System.Convert.ToString(value), Width = CardWidth };
+                    linkLabel.LinkClicked += (s, e) => link.RaiseLinkClick(linkLabel, value);
+                    field = linkLabel;
                 }
                 else
                 {

@@ -163,6 +163,7 @@ namespace ZenlaRix.UI.PlayerViews
             while (regionData.PlaylistConfigDataItems.Count < 20)
             {
                 PlaylistConfigData playlistConfigData = new PlaylistConfigData();
+                playlistConfigData.No = regionData.PlaylistConfigDataItems.Count + 1;
                 regionData.PlaylistConfigDataItems.Add(playlistConfigData);
             }
 

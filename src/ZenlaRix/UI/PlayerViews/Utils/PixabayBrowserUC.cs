@@ -12,6 +12,7 @@ using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using System.IO;
 
 namespace ZenlaRix.UI.PlayerViews.Utils
 {
@@ -400,13 +401,13 @@ namespace ZenlaRix.UI.PlayerViews.Utils
             try
             {
                 Image img = DownloadImageFromUrl(hit.largeImageURL);
-                // The folder is built from the user profile path plus "Downloads".
-                string downloadsDir = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + @"\Downloads";
+                // The folder is the user profile's "Downloads", made when missing.
+                string downloadsDir = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads")).FullName;
                 // The saved file takes its name from the URL, so a second save of the same image
                 // writes to the same path.
                 string fileName = GetFileNameFromUrl(hit.largeImageURL);
 
-                string file = downloadsDir + @"\" + fileName;
+                string file = Path.Combine(downloadsDir, fileName);
                 img.Save(file);
 
 
@@ -445,7 +446,7 @@ namespace ZenlaRix.UI.PlayerViews.Utils
 
         private void repositoryItemHyperLinkEdit1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://pixabay.com/api/docs/");
+            // OpenLink gives the address and the link opens it once.
         }
 
         private void pictureEdit1_Click(object sender, EventArgs e)

@@ -75,7 +75,7 @@ namespace ZenlaRix.UI.PlayerViews.Utils
             // PlaylistItemForm
             // 
             this.CancelButton = this.sbCancel;
-            this.ClientSize = new System.Drawing.Size(1000, 720);
+            this.ClientSize = new System.Drawing.Size(1230, 790);
             this.Controls.Add(this.playlistItemUC1);
             this.Controls.Add(this.panelControl1);
             this.Name = "PlaylistItemForm";
