@@ -246,6 +246,28 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void LongUploadIsCancelledFromTheWaitPanel()
+        {
+            LogIn();
+            string file = Path.Combine(Path.GetTempPath(), "zenlarix-" + Guid.NewGuid().ToString("N") + ".png");
+            File.WriteAllBytes(file, new byte[50000000]);
+            try
+            {
+                // Sent as the layout page sends a logo, with the wait panel.
+                page.SendRequest(new FileSendRequest { FileNameWithPath = file, IsLogo = true }, null, true);
+                SimpleButton cancel = (SimpleButton)page.Controls.Find("btCancel", true).Single();
+                UiCollection.Pump(() => cancel.Visible);
+                cancel.PerformClick();
+                UiCollection.Pump(() => !page.Controls.Find("panelWait", true).Single().Visible);
+                Assert.False(File.Exists(Path.Combine(dir, "Files", Path.GetFileName(file))));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void ItemTypeMaskKeepsTypesAbove31()
         {
             int max = Enum.GetValues(typeof(PlaylistItemType)).Cast<int>().Max();
