@@ -1,11 +1,15 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Navigation;
+using EltenoCommon.ArtNet;
 using EltenoCommon.Config;
+using EltenoCommon.Utils;
 using EltenoCommunication.Utils;
 using PlayerStandIn;
 using Xunit;
@@ -223,6 +227,266 @@ namespace ZenlaRix.Tests
             {
                 saver.Restore();
             }
+        }
+
+        [Fact]
+        public void RepeatedDirectTestOnAClosedPortShowsTheFailure()
+        {
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+            string shown = null;
+            using (Form form = new Form())
+            using (System.Windows.Forms.Timer answer = Answer(f => (f as FlyoutDialog)?.Action?.Description != null && (shown = ((FlyoutDialog)f).Action.Description) != null && Close(f)))
+            {
+                NewConnectionUC dialog = new NewConnectionUC();
+                form.Controls.Add(dialog);
+                form.Show();
+                dialog.NewPlayer();
+                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog, "teAddressIp").Text = "127.0.0.1";
+                UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(dialog, "teTcpPort").Value = server.Port;
+                UiCollection.Call(dialog, "sbdirectTestConnection_Click", dialog, EventArgs.Empty);
+                UiCollection.Pump(() => dialog.Status == StatusEnum.Connected);
+
+                UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(dialog, "teTcpPort").Value = port;
+                UiCollection.Call(dialog, "sbdirectTestConnection_Click", dialog, EventArgs.Empty);
+                UiCollection.Pump(() => shown != null);
+                Assert.Equal(string.Format(Translator.Instance.Translate("ConnectionFailed"), "127.0.0.1:" + port), shown);
+                dialog.StopConnection();
+            }
+        }
+
+        [Fact]
+        public void FindOnTheLanListsThePlayerStandIn()
+        {
+            UdpClient free = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            int port = ((IPEndPoint)free.Client.LocalEndPoint).Port;
+            free.Close();
+            ArtNetPollResponder responder = new ArtNetPollResponder("Lobby screen", server.Port, 0);
+            responder.Start("127.0.0.1", port);
+            try
+            {
+                using (Form form = new Form())
+                {
+                    NewConnectionUC dialog = new NewConnectionUC();
+                    form.Controls.Add(dialog);
+                    form.Show();
+                    ArtNetEngine.Instance.SetEngineManager("127.0.0.1", port);
+                    dialog.SendPoolRequest();
+                    DevExpress.XtraLayout.LayoutControlItem found = UiCollection.Field<DevExpress.XtraLayout.LayoutControlItem>(dialog, "lciPlayersFound");
+                    UiCollection.Pump(() => found.Text.EndsWith("(1):"));
+                    Assert.Equal("Lobby screen", Assert.Single(dialog.PlayersFound).Name);
+                }
+            }
+            finally
+            {
+                ArtNetEngine.Instance.Stop();
+                responder.Stop();
+            }
+        }
+
+        [Fact]
+        public void RelayAddressFromTheRemoteManagingMenuIsSavedTrimmed()
+        {
+            string saved = RegistrySettings.ServerAddress;
+            try
+            {
+                using (MainForm form = new MainForm())
+                using (System.Windows.Forms.Timer answer = Answer(f =>
+                {
+                    if ((f as FlyoutDialog)?.FlyoutControl is DevExpress.XtraEditors.TextEdit input)
+                    {
+                        input.Text = " 127.0.0.1 ";
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        f.Close();
+                    }
+                    return false;
+                }))
+                {
+                    form.Show();
+                    UiCollection.Call(form, "bbiRemoteServerAddress_ItemClick", form, null);
+                }
+                Assert.Equal("127.0.0.1", RegistrySettings.ServerAddress);
+            }
+            finally
+            {
+                RegistrySettings.ServerAddress = saved;
+            }
+        }
+
+        [Fact]
+        public void LanguageMenuSwitchesTheWindowBetweenPolishAndEnglish()
+        {
+            CultureInfoSaver saver = new CultureInfoSaver();
+            try
+            {
+                using (MainForm form = new MainForm())
+                {
+                    form.Show();
+                    TileBarItem players = UiCollection.Field<TileBarItem>(form, "tbiYourPlayers");
+                    Control addPlayer = form.Controls.Find("sbAddPlayer", true)[0];
+                    UiCollection.Call(form, "bbiPolish_ItemClick", form, null);
+                    Assert.Equal("Twoje odtwarzacze", players.Elements[0].Text);
+                    Assert.Equal("Dodaj odtwarzacz", addPlayer.Text);
+                    UiCollection.Call(form, "bbiEnglish_ItemClick", form, null);
+                    Assert.Equal("Your players", players.Elements[0].Text);
+                    Assert.Equal("Add player", addPlayer.Text);
+                }
+            }
+            finally
+            {
+                saver.Restore();
+            }
+        }
+
+        [Fact]
+        public void SkinChosenIsSavedWhenTheWindowCloses()
+        {
+            string skin = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
+            string saved = RegistrySettings.SkinName;
+            try
+            {
+                using (MainForm form = new MainForm())
+                {
+                    form.Show();
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = "The Bezier";
+                    form.Close();
+                }
+                Assert.Equal("The Bezier", RegistrySettings.SkinName);
+            }
+            finally
+            {
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = skin;
+                RegistrySettings.SkinName = saved;
+            }
+        }
+
+        [Fact]
+        public void HelpMenuOpensManualUpdaterDataFolderAndAbout()
+        {
+            string log = UseHostPrograms();
+            string dataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.CompanyName, Application.ProductName);
+            Directory.CreateDirectory(dataFolder);
+            // Beside the program as loaded (the test run may work on a copy of it).
+            string updater = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Updater.exe");
+            if (!File.Exists(updater))
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe"), updater);
+            }
+            string version = null;
+            using (MainForm form = new MainForm())
+            using (System.Windows.Forms.Timer answer = Answer(f => f.GetType().Name == "MessageBoxForm" ? Close(f) : (f as FlyoutDialog)?.FlyoutControl is ZenlaRix.UI.MainUserControls.AboutUC about
+                && (version = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(about, "lcVersionValue").Text) != null && Close(f)))
+            {
+                form.Show();
+                UiCollection.Call(form, "bbiManual_ItemClick", form, null);
+                UiCollection.Call(form, "bbiCheckForUpdates_ItemClick", form, null);
+                UiCollection.Call(form, "bbiDataDirectory_ItemClick", form, null);
+                UiCollection.Call(form, "bbiAbout_ItemClick", form, null);
+                UiCollection.Pump(() => File.Exists(log) && File.ReadAllLines(log).Length == 3, 20000);
+            }
+            string[] started = File.ReadAllLines(log);
+            Assert.Contains("xdg-open https://support.product.example", started);
+            Assert.Contains("Updater stand-in: version " + typeof(MainForm).Assembly.GetName().Version, started);
+            Assert.Contains(started, x => x.StartsWith("xdg-open " + UiCollection.ConfigHome));
+            Assert.Equal(SysUtils.GetVersionString(true), version);
+        }
+
+        [Fact]
+        public void RemoteDesktopOfAPlayerStartsAnyDesk()
+        {
+            string log = UseHostPrograms();
+            SetAppSetting("AnyDeskPath", Path.Combine(HostPrograms, "anydesk"));
+            try
+            {
+                using (MainForm form = new MainForm())
+                using (System.Windows.Forms.Timer answer = Answer(f => f is FlyoutDialog && Close(f)))
+                {
+                    form.Show();
+                    MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true, ExternalConnectionType = EltenoCommonXam.Enums.ExternalRemoteConnectionType.AnyDesk, ExternalConnectionId = "123 456 789" };
+                    form.AddConnection(player);
+                    ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
+                    UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").FocusedRowHandle = MonitorsData.Instance.Players.IndexOf(player);
+                    UiCollection.Call(list, "sbRemoteConnection_Click", list, EventArgs.Empty);
+                    UiCollection.Pump(() => File.Exists(log) || System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<FlyoutDialog>(Application.OpenForms)));
+                    form.DeleteMonitor(player);
+                }
+                Assert.True(File.Exists(log), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+                Assert.Equal("anydesk /C 123456789", File.ReadAllText(log).Trim());
+            }
+            finally
+            {
+                SetAppSetting("AnyDeskPath", null);
+            }
+        }
+
+        /// <summary>Handles every open form with handle (until it returns true), on the UI thread.</summary>
+        private static System.Windows.Forms.Timer Answer(Func<Form, bool> handle)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (System.Linq.Enumerable.Any(System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)), handle))
+                {
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static bool Close(Form form)
+        {
+            form.DialogResult = DialogResult.OK;
+            return true;
+        }
+
+        private static readonly string HostPrograms = FindHostPrograms();
+
+        private static string FindHostPrograms()
+        {
+            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs", "HostPrograms")))
+            {
+                dir = dir.Parent;
+            }
+            return Path.Combine(dir.FullName, "stubs", "HostPrograms");
+        }
+
+        /// <summary>Puts the host stand-ins first on PATH; returns the new file they record their starts in.</summary>
+        private static string UseHostPrograms()
+        {
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.StartsWith(HostPrograms))
+            {
+                Environment.SetEnvironmentVariable("PATH", HostPrograms + Path.PathSeparator + path);
+            }
+            string log = Path.Combine(Path.GetTempPath(), "zenlarix-hosts-" + Guid.NewGuid().ToString("N") + ".log");
+            Environment.SetEnvironmentVariable("HOST_PROGRAMS_LOG", log);
+            return log;
+        }
+
+        /// <summary>Sets (or with null removes) one appSettings entry of this test run's configuration file.</summary>
+        private static void SetAppSetting(string key, string value)
+        {
+            string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            System.Xml.Linq.XDocument config = File.Exists(file) ? System.Xml.Linq.XDocument.Load(file) : new System.Xml.Linq.XDocument(new System.Xml.Linq.XElement("configuration"));
+            System.Xml.Linq.XElement settings = config.Root.Element("appSettings");
+            if (settings == null)
+            {
+                config.Root.AddFirst(settings = new System.Xml.Linq.XElement("appSettings"));
+            }
+            System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(settings.Elements("add"), x => (string)x.Attribute("key") == key)).ForEach(x => x.Remove());
+            if (value != null)
+            {
+                settings.Add(new System.Xml.Linq.XElement("add", new System.Xml.Linq.XAttribute("key", key), new System.Xml.Linq.XAttribute("value", value)));
+            }
+            config.Save(file);
+            Type.GetType("System.Configuration.ConfigurationManager, System.Configuration, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").GetMethod("RefreshSection").Invoke(null, new object[] { "appSettings" });
         }
 
         private class CultureInfoSaver

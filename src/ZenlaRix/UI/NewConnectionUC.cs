@@ -395,7 +395,7 @@ namespace ZenlaRix.UI
 
         private void ShowMessage(string msg)
         {
-            FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), msg, null);
+            FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information"), msg);
         }
 
         public void OnConnectionStatusChangedNotSafeLocal(StatusEnum status, CommClient client)
@@ -413,7 +413,7 @@ namespace ZenlaRix.UI
                 // == 0, because it quotes the address and port.
                 if (ServerId == 0)
                 {
-                    FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Error"), string.Format(Translator.Instance.Translate("ConnectionFailed"), Address + ":" + Port.ToString()), null);
+                    FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Error"), string.Format(Translator.Instance.Translate("ConnectionFailed"), Address + ":" + Port.ToString()));
                 }
             }
 

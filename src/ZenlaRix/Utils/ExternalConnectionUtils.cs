@@ -62,19 +62,19 @@ namespace ZenlaRix.Utils
 				case ExternalRemoteConnectionType.AnyDesk:
 					if (!ExternalConnectionUtils.StartAnydesk(id))
 					{
-						FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("ExternalConnectionTypeNotInstalledMsg"), null);
+						FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("ExternalConnectionTypeNotInstalledMsg"));
 						return;
 					}
 					break;
 				case ExternalRemoteConnectionType.TeamViewer:
 					if (!ExternalConnectionUtils.StartTeamViewer(id))
 					{
-						FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("ExternalConnectionTypeNotInstalledMsg"), null);
+						FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("ExternalConnectionTypeNotInstalledMsg"));
 						return;
 					}
 					break;
 				case ExternalRemoteConnectionType.None:
-					FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("ExternalRemoteConnectionNotSelected"), null);
+					FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Information", "Information"), Translator.Instance.Translate("ExternalRemoteConnectionNotSelected"));
 					return;
 			}
 		}
