@@ -332,7 +332,7 @@ namespace ZenlaRix.Utils
 					message = message + ": " + exception.InnerException.Message;
 				}
 			}
-			form.FlyoutMessage(caption, message.Trim(), null);
+			form.FlyoutMessage(caption, message.Trim());
 		}
 
 		public static void FlyoutMessage(this Form form, string caption, string message, object? tag = null)
