@@ -339,8 +339,9 @@ namespace ZenlaRix.UI.PlayerViews
             // A null old value means the first load, so no warning is shown then.
             if (e.OldValue != null)
             {
-                // The new value is compared as the displayed description text, not by enum index.
-                if (e.NewValue.ToString().Equals(LangUtils.GetEnumDescription(EltenoCommonXam.Enums.TickerType.Scroll)))
+                // The new value is found by its place in the list: the item texts keep the language
+                // they were translated into, which may differ from the current one.
+                if (((DevExpress.XtraEditors.ComboBoxEdit)sender).Properties.Items.IndexOf(e.NewValue) == (int)EltenoCommonXam.Enums.TickerType.Scroll)
                 {
                     // Answering No cancels the switch to Scroll.
                     e.Cancel = !FlyoutUtils.FlyoutQuestion(this.ParentForm, Translator.Instance.Translate("Warrning"), Translator.Instance.Translate("ScrollBarFreezeWarrning"), Translator.Instance.Translate("Yes"), Translator.Instance.Translate("No"));
