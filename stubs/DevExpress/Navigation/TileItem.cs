@@ -76,11 +76,15 @@ namespace DevExpress.XtraEditors
         public OwnedList<TileItemElement> Elements { get; } = new OwnedList<TileItemElement>();
         public DevExpress.XtraBars.Navigation.TileItemAppearances AppearanceItem { get; } = new DevExpress.XtraBars.Navigation.TileItemAppearances();
 
-        /// <summary>Shown when the tile has no element text.</summary>
+        /// <summary>The first element's text; the tile's own text while it has no element.</summary>
         public string Text
         {
-            get { return text; }
-            set { text = value ?? ""; Refresh(); }
+            get { return Elements.Count > 0 ? Elements[0].Text : text; }
+            set
+            {
+                if (Elements.Count > 0) Elements[0].Text = value;
+                else { text = value ?? ""; Refresh(); }
+            }
         }
 
         public bool Visible
