@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Navigation;
@@ -80,6 +82,32 @@ namespace ZenlaRix.Tests
             typeof(PlayerManagerUC).GetMethod("tncTickers_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { null, null });
             UiCollection.Pump(() => Ask<LayoutResponse>(new LayoutRequest { Number = 0 }).LayoutData.ShowClock);
             Assert.False(page.Edited);
+        }
+
+        [Fact]
+        public void ScrollWarningStillShowsAfterTheLanguageIsSwitched()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                // The page is filled in English; the language then changes while it is open.
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+                LayoutUC page = new LayoutUC { Dock = DockStyle.Fill, ManagerUC = manager };
+                form.Controls.Add(page);
+                page.RefreshView(0);
+                UiCollection.Pump(() => Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
+                ComboBoxEdit type = Find<ComboBoxEdit>(page, "t1TickerType");
+                type.SelectedIndex = (int)TickerType.Replace;
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("pl-PL");
+
+                Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.No);
+                type.SelectedIndex = (int)TickerType.Scroll;
+                Assert.Equal((int)TickerType.Replace, type.SelectedIndex);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+            }
         }
     }
 }
