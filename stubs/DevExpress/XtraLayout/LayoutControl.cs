@@ -203,8 +203,9 @@ namespace DevExpress.XtraLayout
             item.TextBounds = item.TextLocation == Locations.Top ? new Rectangle(r.Location, text)
                 : new Rectangle(item.TextLocation == Locations.Right ? r.Right - text.Width : r.X, c.Top + (c.Height - text.Height) / 2, text.Width, text.Height);
             // Visible and Enabled are set only when the item's state changes, so a control the
-            // program hid or disabled itself stays so.
-            if (!shownSet.TryGetValue(c, out bool wasShown) || wasShown != shown)
+            // program hid or disabled itself stays so; a control whose item is not shown (another
+            // tab, a hidden group) is hidden even when the program showed it.
+            if (!shownSet.TryGetValue(c, out bool wasShown) || wasShown != shown || (!shown && c.Visible))
             {
                 shownSet[c] = shown;
                 c.Visible = shown;
