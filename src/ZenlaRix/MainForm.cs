@@ -279,8 +279,8 @@ namespace ZenlaRix
 
         public void DeleteMonitor(MonitorData monitorData)
         {
-            // The tile is looked up before the monitor is removed from the data. A connection that
-            // has no tile is only removed from the data.
+            // The tile is looked up before the monitor is removed from the data. The player's
+            // connection is stopped and its page dropped, with or without a tile.
             TileItem tileItem = FindTileItem(monitorData);
             monitorData.playerManagerUC?.StopConnection();
             navigationFrame.Pages.Remove(monitorData.playerManagerUC?.Parent as NavigationPageBase);
@@ -478,7 +478,6 @@ namespace ZenlaRix
             Translator.Instance.SetLang("pl-PL");
             Translator.Instance.Translate(this, false);
             Translator.Instance.TranslateComponent(barManager1);
-            // The tile's text lives in its element, and the list repaints its new column captions.
             tbiYourPlayers.Elements[0].Text = Translator.Instance.Translate(tbiYourPlayers.Name);
             playerListUC.RefreshList();
         }

@@ -486,7 +486,11 @@ namespace ZenlaRix.Tests
                 settings.Add(new System.Xml.Linq.XElement("add", new System.Xml.Linq.XAttribute("key", key), new System.Xml.Linq.XAttribute("value", value)));
             }
             config.Save(file);
-            Type.GetType("System.Configuration.ConfigurationManager, System.Configuration, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").GetMethod("RefreshSection").Invoke(null, new object[] { "appSettings" });
+            Type manager = Type.GetType("System.Configuration.ConfigurationManager, System.Configuration, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a");
+            manager.GetMethod("RefreshSection").Invoke(null, new object[] { "appSettings" });
+            // Mono keeps the configuration it loaded; dropping it makes the next read load the file again.
+            object system = manager.GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
         }
 
         private class CultureInfoSaver
