@@ -25,6 +25,7 @@ namespace ZenlaRix
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             WindowsFormsSettings.AllowDpiScale = false;
+            EltenoCommonXam.Enums.EnumExtensions.Translate = key => Translator.Instance.Translate(key);
 
             if (!string.IsNullOrEmpty(RegistrySettings.SkinName))
             {

@@ -6,9 +6,12 @@ namespace EltenoCommonXam.Enums
 {
     public static class EnumExtensions
     {
+        /// <summary>Turns a description key into the text shown; set by the program that has the texts.</summary>
+        public static Func<string, string> Translate;
+
         /// <summary>
-        /// The [Description] text of the value (a Strings key), or its name when it has none.
-        /// Where several names share the value, the first declared one counts.
+        /// The [Description] text of the value (a Strings key, through Translate where it is set),
+        /// or its name when it has none. Where several names share the value, the first declared one counts.
         /// </summary>
         public static string GetEnumDescription<T>(this T value) where T : struct, Enum
         {
@@ -22,7 +25,7 @@ namespace EltenoCommonXam.Enums
                 if (Equals(field.GetValue(null), value))
                 {
                     var attr = field.GetCustomAttribute<DescriptionAttribute>();
-                    if (attr != null) return attr.Description;
+                    if (attr != null) return Translate != null ? Translate(attr.Description) : attr.Description;
                 }
             }
             return value.ToString();
