@@ -325,9 +325,9 @@ namespace ZenlaRix.UI.PlayerViews
             {
                 Image image = FileUtils.DownloadImageFromUrl(url);
 
-                string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile) + "\\Downloads";
+                string folderPath = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads")).FullName;
                 string name = FileUtils.GetFileNameFromUrl(url);
-                string path = folderPath + "\\" + name;
+                string path = Path.Combine(folderPath, name);
                 image.Save(path);
 
                 return path;
