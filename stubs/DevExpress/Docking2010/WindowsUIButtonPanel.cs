@@ -30,9 +30,10 @@ namespace DevExpress.XtraBars.Docking2010
         {
         }
 
-        /// <summary>The designer's full constructor; the arguments the stand-in does not draw are dropped.</summary>
+        /// <summary>The designer's full constructor; the arguments the stand-in does not draw are dropped. The designer
+        /// writes the untranslated caption as the tag, which the program's translation reads back as the key.</summary>
         public WindowsUIButton(string caption, Image image, int imageIndex, ImageLocation imageLocation, ButtonStyle style, string toolTip, bool useCaption, int width, bool visible,
-            SuperToolTip superTip, bool enabled, bool isChecked, bool useImage, object tag, string name, int groupIndex, bool isLeft, bool useNativeGlyph)
+            SuperToolTip superTip, bool enabled, bool isChecked, bool useImage, object appearance, object tag, int groupIndex, bool isLeft, bool useNativeGlyph)
         {
             Properties.Caption = caption;
             Properties.Image = image;
