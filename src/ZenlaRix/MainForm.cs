@@ -388,7 +388,7 @@ namespace ZenlaRix
 
         private void bbiManual_ItemClick(object sender, ItemClickEventArgs e)
         {
-            OpenWithShell("https://support.product.example");
+            ControlsUtils.OpenWithShell("https://support.product.example");
         }
 
         private void bbiCheckForUpdates_ItemClick(object sender, ItemClickEventArgs e)
@@ -520,23 +520,7 @@ namespace ZenlaRix
             string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.CompanyName, Application.ProductName);
             if (Directory.Exists(folderPath))
             {
-                OpenWithShell(folderPath);
-            }
-        }
-
-        /// <summary>
-        /// Opens a link or folder with the desktop's program. Mono's shell execute finds xdg-open
-        /// but never starts it, so on Unix xdg-open is started by name.
-        /// </summary>
-        private static void OpenWithShell(string target)
-        {
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-            {
-                Process.Start("xdg-open", "\"" + target + "\"");
-            }
-            else
-            {
-                Process.Start(target);
+                ControlsUtils.OpenWithShell(folderPath);
             }
         }
 
@@ -548,7 +532,7 @@ namespace ZenlaRix
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            OpenWithShell("https://support.product.example");
+            ControlsUtils.OpenWithShell("https://support.product.example");
         }
 
         private IContainer components;

@@ -195,7 +195,13 @@ namespace DevExpress.XtraEditors.Repository
             var e = new OpenLinkEventArgs(link);
             OpenLink?.Invoke(sender, e);
             if (!e.Handled && e.EditValue != null)
-                System.Diagnostics.Process.Start(e.EditValue.ToString());
+            {
+                // Mono's shell execute cannot start xdg-open itself, so on Unix it is started by name.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + e.EditValue + "\"");
+                else
+                    System.Diagnostics.Process.Start(e.EditValue.ToString());
+            }
         }
     }
 }

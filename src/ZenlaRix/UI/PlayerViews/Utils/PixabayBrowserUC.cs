@@ -451,12 +451,12 @@ namespace ZenlaRix.UI.PlayerViews.Utils
 
         private void pictureEdit1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://pixabay.com");
+            ControlsUtils.OpenWithShell("https://pixabay.com");
         }
 
         private void hyperlinkLabelControl1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://pixabay.com/service/faq/");
+            ControlsUtils.OpenWithShell("https://pixabay.com/service/faq/");
         }
 
         private void labelControl2_Click(object sender, EventArgs e)
