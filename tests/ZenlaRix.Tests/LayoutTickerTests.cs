@@ -7,6 +7,7 @@ using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using EltenoCommonXam.Enums;
+using EltenoCommonXam.License;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
 using EltenoCommunication.Messages;
@@ -67,6 +68,25 @@ namespace ZenlaRix.Tests
             UiCollection.Pump(() => (stored = Ask<LayoutResponse>(new LayoutRequest { Number = 3 }).LayoutData).RegionLayoutDataItems[3].PosY == 540);
             Assert.Equal(new[] { 0, 960, 0, 960 }, stored.RegionLayoutDataItems.Select(r => r.PosX));
             Assert.Equal(new[] { 0, 0, 540, 540 }, stored.RegionLayoutDataItems.Select(r => r.PosY));
+        }
+
+        [Fact]
+        public void FreeFormLayoutIsRefusedOnTheUnpaidPlan()
+        {
+            LayoutUC page = new LayoutUC { Dock = DockStyle.Fill, ManagerUC = manager };
+            form.Controls.Add(page);
+            page.RefreshView(0);
+            UiCollection.Pump(() => Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
+            ComboBoxEdit layouts = Find<ComboBoxEdit>(page, "cbRegionsLayout");
+            int before = layouts.SelectedIndex;
+
+            string message = null;
+            Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
+            layouts.SelectedIndex = (int)LayoutType.FullscreenMode;
+
+            Assert.Equal(Translator.Instance.Translate("LicensePlanRequired") + ": " + ZenlaRix.Utils.LangUtils.GetEnumDescription(LicensePlan.Premium), message);
+            Assert.Equal(before, layouts.SelectedIndex);
+            Assert.False(page.Edited);
         }
 
         [Fact]

@@ -55,12 +55,12 @@ namespace ZenlaRix.Tests
         }
 
         /// <summary>Answers the next dialog of type T this thread shows.</summary>
-        internal static void Answer<T>(Action<T> act) where T : Form
+        internal static void Answer<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (dialog == null) return;
                 timer.Dispose();
                 act(dialog);
@@ -178,6 +178,60 @@ namespace ZenlaRix.Tests
             UiCollection.Pump(() => Ask<RegionsInfoResponse>(new RegionsInfoRequest { LayoutNumber = -1 }).RegionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
             Assert.True(manager.regionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
         }
+
+        [Fact]
+        public void RepositoryItemIsAddedAsANewItemThroughTheLicenceCheck()
+        {
+            PlaylistData repository = new PlaylistData();
+            repository.Items.Add(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, ItemName = "Hours" });
+            repository.Items.Add(new PlaylistItem { PlaylistItemType = PlaylistItemType.Weather, ItemName = "Warsaw", ExtraDataString = "52.2;21.0" });
+            Ask<PlaylistSetResponse>(new PlaylistSetRequest { Region = 1, Playlist = 0, PlaylistData = repository });
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            uc.RefreshRegion();
+            UiCollection.Pump(() => UiCollection.Field<RepositoryData>(uc, "repositoryData").PlaylistData.Items.Count == 2);
+
+            string message = null;
+            foreach (int row in new[] { 0, 1 })
+            {
+                Answer<FlyoutDialog>(dialog =>
+                {
+                    UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog.FlyoutControl, "gridView1").FocusedRowHandle = row;
+                    if (row == 1) Answer<FlyoutDialog>(refusal => { message = refusal.Action.Description; refusal.DialogResult = DialogResult.OK; });
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Find<SimpleButton>(uc, "sbRepository").PerformClick();
+            }
+
+            // The copy gets its own id and the adding user's stamp; the unpaid plan refuses the weather item.
+            PlaylistItem added = null;
+            UiCollection.Pump(() => Playlist(1, 1).Count == 1 && (added = Playlist(1, 1)[0]) != null);
+            Assert.Equal("Hours", added.ItemName);
+            Assert.NotEqual(repository.Items[0].GuidId, added.GuidId);
+            Assert.Equal("admin", added.Created.UserName);
+            Assert.Equal(Translator.Instance.Translate("LicensePlanRequired") + ": " + ZenlaRix.Utils.LangUtils.GetEnumDescription(LicensePlan.Basic), message);
+        }
+
+        [Fact]
+        public void WebPageItemIsKeptByItsAddress()
+        {
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            uc.RefreshRegion();
+            Answer<PlaylistItemForm>(dialog =>
+            {
+                Find<TextEdit>(dialog, "teYourItemName").Text = "News";
+                Find<ButtonEdit>(dialog, "edExtraData").Text = "http://example.org/news";
+                Find<SimpleButton>(dialog, "sbOK").PerformClick();
+            });
+            // Web pages need a paid plan: the test sets it in its own call.
+            PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.WebPage, form, LicensePlan.Basic, new PlaylistData(), new RepositoryData(), true, true, false, "3.30", manager.UserData, null);
+            uc.ItemAdd(item);
+
+            UiCollection.Pump(() => Playlist(1, 1).Count == 1);
+            Assert.Equal(PlaylistItemType.WebPage, Playlist(1, 1)[0].PlaylistItemType);
+            Assert.Equal("http://example.org/news", Playlist(1, 1)[0].ExtraDataString);
+        }
     }
 
     /// <summary>The item editor and its helpers, with no player.</summary>
@@ -193,7 +247,7 @@ namespace ZenlaRix.Tests
                 owner.Show();
                 string message = null;
                 PlayerPageTestBase.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
-                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.YouTube, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, true, false, "3.30", new UserData(), null);
+                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.DataSheet, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, true, false, "3.30", new UserData(), null);
                 Assert.Null(item);
                 Assert.StartsWith(Translator.Instance.Translate("LicensePlanRequired"), message);
             }
@@ -263,6 +317,62 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void ExportedTextLookHoldsWhatTheDialogShowsAndImportsBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zenlarix-look-" + Guid.NewGuid().ToString("N") + ".xml");
+            decimal imported = 0;
+            using (Form owner = new Form())
+            {
+                PlaylistItemUC uc = new PlaylistItemUC();
+                owner.Controls.Add(uc);
+                owner.Show();
+                uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text }, new PlaylistData(), new RepositoryData(), false, new UserData(), new RegionLayoutData(), "3.30");
+
+                PlayerPageTestBase.Answer<TextSurfaceDataConfigForm>(dialog =>
+                {
+                    // "Individual" look: the tabs with the editors and Export/Import show.
+                    UiCollection.Field<RadioGroup>(dialog.textSurfaceDataConfigUC(), "radioGroup1").SelectedIndex = 1;
+                    UiCollection.Field<ColorPickEdit>(dialog.textSurfaceDataConfigUC(), "ceBackgroundColor").Color = System.Drawing.Color.FromArgb(0x10, 0x20, 0x30);
+                    UiCollection.Field<ColorPickEdit>(dialog.textSurfaceDataConfigUC(), "cesubtitleFontColor").Color = System.Drawing.Color.FromArgb(0x40, 0x50, 0x60);
+                    SpinEdit margin = UiCollection.Field<SpinEdit>(dialog.textSurfaceDataConfigUC(), "seMargin");
+                    margin.Value = 33;
+                    AnswerFileDialog(file);
+                    ((SimpleButton)dialog.Controls.Find("sbExport", true).Single()).PerformClick();
+
+                    margin.Value = 7;
+                    AnswerFileDialog(file);
+                    ((SimpleButton)dialog.Controls.Find("sbImport", true).Single()).PerformClick();
+                    imported = margin.Value;
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                uc.ShowTextSurfaceDataConfig();
+            }
+            TextSurfaceLayoutData exported = new TextSurfaceLayoutData();
+            Assert.Null(exported.FromFile(file));
+            File.Delete(file);
+            Assert.Equal(33, imported);
+            Assert.Equal(33, exported.Margin);
+            Assert.Equal(System.Drawing.Color.FromArgb(0x10, 0x20, 0x30).ToArgb(), EltenoCommon.Utils.ColorUtils.FromString(exported.BackColor, System.Drawing.Color.Empty).ToArgb());
+            Assert.Equal(System.Drawing.Color.FromArgb(0x40, 0x50, 0x60).ToArgb(), EltenoCommon.Utils.ColorUtils.FromString(exported.SubTitleColor, System.Drawing.Color.Empty).ToArgb());
+        }
+
+        /// <summary>Types the path into the next file dialog (Mono's own form) and presses its Save/Open button.</summary>
+        private static void AnswerFileDialog(string path)
+        {
+            PlayerPageTestBase.Answer<Form>(dialog =>
+            {
+                List<Control> controls = All(dialog).ToList();
+                controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                controls.OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Enabled && b.Text.Replace("&", "") is string t && (t == "Save" || t == "Open")).PerformClick();
+            }, f => f.GetType().Name == "DialogForm");
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        [Fact]
         public void RepositoryImagePickedForTheFileFieldReachesTheItem()
         {
             using (Form owner = new Form())
@@ -293,7 +403,9 @@ namespace ZenlaRix.Tests
         [Fact]
         public void FormattedTableOfADataSheetItemComesBackAsTyped()
         {
-            string table = "<B><CW=440><RH=60><FSDef=50>City;<CW=440>Temp\\<RH=60>Warsaw;5";
+            // Bold, left, border, size, column widths, row heights, the maximum font size and a
+            // two-column merge, each written in the order TableEditorUC.GetExtraDataFromSheet writes them.
+            const string table = "<B><CW=300><RH=40><FSDef=50>Name;<L><CW=500>Time\\<RH=30>Alice;<FS=14><BR=LRTB>12:30\\<RH=30><CC=2><RC=1>Total;";
             PlaylistItemUC uc = new PlaylistItemUC();
             uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.DataSheet, ItemName = "t", ExtraDataString = table }, new PlaylistData(), new RepositoryData(), false, new UserData(), null, "3.30");
             Assert.Equal(table, uc.GetData().ExtraDataString);

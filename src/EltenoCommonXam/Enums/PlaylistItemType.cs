@@ -77,7 +77,7 @@ namespace EltenoCommonXam.Enums
         [Description("Image")] ImageFile = Image,
         [Description("Video")] VideoFile = Video,
         [Description("WebPage")] WebUrl = WebPage,
-        [Description("WebPage")] Html5Content = WebPage,
+        [Description("HtmlFile")] Html5Content = HtmlFile,
         [Description("WeatherForecast")] OWMap = WeatherForecast,
         [Description("AirQualityGios")] AirQuality = Air,
         [Description("AirQualityGios")] AirPollution = Air,

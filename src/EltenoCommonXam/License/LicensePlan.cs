@@ -25,16 +25,23 @@ namespace EltenoCommonXam.License
         static readonly Dictionary<PlaylistItemType, LicensePlan> itemPlans = new Dictionary<PlaylistItemType, LicensePlan>
         {
             { PlaylistItemType.YouTube, LicensePlan.Basic },
+            { PlaylistItemType.WebPage, LicensePlan.Basic },
             { PlaylistItemType.Html, LicensePlan.Basic },
             { PlaylistItemType.Rss, LicensePlan.Basic },
+            { PlaylistItemType.Radio, LicensePlan.Basic },
             { PlaylistItemType.VideoStream, LicensePlan.Basic },
+            { PlaylistItemType.Weather, LicensePlan.Basic },
             { PlaylistItemType.WeatherForecast, LicensePlan.Standard },
+            { PlaylistItemType.Air, LicensePlan.Standard },
+            { PlaylistItemType.AirStats, LicensePlan.Standard },
             { PlaylistItemType.TemperatureData, LicensePlan.Standard },
             { PlaylistItemType.Camera, LicensePlan.Standard },
             { PlaylistItemType.LiveStreamMjpeg, LicensePlan.Standard },
             { PlaylistItemType.LiveStreamRTSP, LicensePlan.Standard },
             { PlaylistItemType.ImagesFromWeb, LicensePlan.Standard },
+            { PlaylistItemType.DataSheet, LicensePlan.Standard },
             { PlaylistItemType.TextForDayOfYear, LicensePlan.Standard },
+            { PlaylistItemType.EduChannel, LicensePlan.Standard },
             { PlaylistItemType.Widget, LicensePlan.Standard },
             { PlaylistItemType.EmbeddedHTMLCode, LicensePlan.Standard },
             { PlaylistItemType.ExternalDeviceScreenStreaming, LicensePlan.Premium },
@@ -55,8 +62,9 @@ namespace EltenoCommonXam.License
                 case LayoutType.PanelOnTop:
                 case LayoutType.PanelOnLeftSide:
                 case LayoutType.PanelOnRightSide:
-                case LayoutType.FullscreenMode:
                     return LicensePlan.Free;
+                case LayoutType.FullscreenMode:
+                    return LicensePlan.Premium;
                 default:
                     return LayoutData.RegionCountOf(layoutType) <= 3 ? LicensePlan.Basic : LicensePlan.Standard;
             }

@@ -181,8 +181,13 @@ namespace ZenlaRix.UI.PlayerViews
         private void sbRepository_Click(object sender, EventArgs e)
         {
             PlaylistItem item = PlaylistItemUtils.SelectItemFromRepo(ParentForm, repositoryData);
-            if (item != null)
-                ItemAdd(Copy(item));
+            if (item == null) return;
+            // A copy of its own: the licence check and stamp of an added item, and a new id.
+            PlaylistItem copy = Copy(item);
+            copy.GuidId = Guid.NewGuid().ToString();
+            copy = PlaylistItemUtils.ItemAdd(copy, ParentForm, Plan(), playlistData, repositoryData, false, false, OnlyMusic(), PlayerVersion(), ManagerUC.UserData, RegionLayout());
+            if (copy != null)
+                ItemAdd(copy);
         }
 
         private void sbRefresh_Click(object sender, EventArgs e)

@@ -369,6 +369,7 @@ namespace ZenlaRix.UI.PlayerViews
             fileDialog.DefaultExt = ".xml";
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
+                GetData();
                 textSurfaceLayoutData.ToFile(fileDialog.FileName);
             }
         }
