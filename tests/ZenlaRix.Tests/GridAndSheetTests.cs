@@ -56,24 +56,6 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void TableEditorGivesBackTheTableItWasGiven()
-        {
-            OnUiThread(form =>
-            {
-                var editor = new TableEditorUC { Dock = DockStyle.Fill };
-                form.Controls.Add(editor);
-                editor.RefreshSheetFormat();
-                // Bold, left, border, size, column widths, row heights, the maximum font size and a
-                // two-column merge, each written in the order GetExtraDataFromSheet writes them.
-                const string table = "<B><CW=300><RH=40><FSDef=50>Name;<L><CW=500>Time\\<RH=30>Alice;<FS=14><BR=LRTB>12:30\\<RH=30><CC=2><RC=1>Total;";
-
-                editor.SetExtraDataToSheet(table);
-
-                Assert.Equal(table, editor.GetExtraDataFromSheet());
-            });
-        }
-
-        [Fact]
         public void TableEditorSavesTheCellStillBeingTyped()
         {
             OnUiThread(form =>

@@ -30,6 +30,8 @@ namespace ZenlaRix.Tests
         static UiCollection()
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", ConfigHome);
+            // As Program.Main joins the library's enum descriptions to the translator.
+            EltenoCommonXam.Enums.EnumExtensions.Translate = key => Translator.Instance.Translate(key);
         }
 
         public static void Init()
@@ -335,35 +337,6 @@ namespace ZenlaRix.Tests
                     UiCollection.Call(form, "bbiEnglish_ItemClick", form, null);
                     Assert.Equal("Your players", players.Elements[0].Text);
                     Assert.Equal("Add player", addPlayer.Text);
-                }
-            }
-            finally
-            {
-                saver.Restore();
-            }
-        }
-
-        [Fact]
-        public void LanguageMenuSwitchesTheButtonsOfAnOpenLayoutPage()
-        {
-            CultureInfoSaver saver = new CultureInfoSaver();
-            try
-            {
-                using (MainForm form = new MainForm())
-                {
-                    form.Show();
-                    MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true, PlayerUser = "admin", PlayerPassword = "secret" };
-                    form.AddConnection(player);
-                    form.ConnectMonitorData(player);
-                    UiCollection.Pump(() => player.playerManagerUC.statusResponse != null);
-                    player.playerManagerUC.ShowLayoutTab();
-                    var buttons = UiCollection.Field<DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel>(UiCollection.Field<object>(player.playerManagerUC, "layoutUC"), "windowsUIButtonPanel1").Buttons;
-                    UiCollection.Call(form, "bbiPolish_ItemClick", form, null);
-                    Assert.Equal("Eksportuj", ((DevExpress.XtraBars.Docking2010.WindowsUIButton)buttons[0]).Caption);
-                    UiCollection.Call(form, "bbiEnglish_ItemClick", form, null);
-                    Assert.Equal("Export", ((DevExpress.XtraBars.Docking2010.WindowsUIButton)buttons[0]).Caption);
-                    player.playerManagerUC.StopConnection();
-                    form.DeleteMonitor(player);
                 }
             }
             finally

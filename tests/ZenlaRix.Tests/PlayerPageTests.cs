@@ -100,25 +100,42 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void UserAddedOnTheUsersPageCanLogIn()
+        public void WrongPasswordIsRefusedAndTheLoginDialogAsksAgain()
+        {
+            player.PlayerPassword = "wrong";
+            FlyoutDialog login = null;
+            string[] message = Answer(DialogResult.OK, () => PlayerPageTestBase.Answer<FlyoutDialog>(dialog => { login = dialog; dialog.DialogResult = DialogResult.Cancel; }));
+            page.ConnectIfDisconnected();
+            UiCollection.Pump(() => login != null);
+
+            Assert.Equal(Translator.Instance.Translate(Player.WrongLogin), message[0]);
+            Assert.IsType<UserPasswordUC>(login.FlyoutControl);
+            Assert.Null(page.UserData);
+            UiCollection.Pump(() => page.Status != StatusEnum.Connected);
+        }
+
+        [Fact]
+        public void UserAddedOnTheUsersPageIsKeptByThePlayer()
         {
             LogIn();
             UsersUC users = new UsersUC { ManagerUC = page };
             form.Controls.Add(users);
             users.RefreshView();
             UiCollection.Pump(() => UiCollection.Field<System.Collections.Generic.List<UserData>>(users, "users").Count == 1);
-            UiCollection.Field<System.Collections.Generic.List<UserData>>(users, "users").Add(new UserData { Name = "bob", Password = "pw" });
-            UiCollection.Call(users, "SendUsers");
-            UiCollection.Pump(() => UiCollection.Field<System.Collections.Generic.List<UserData>>(users, "users").Count == 2);
 
-            CommClient client = new CommClient { MachineCode = "test", AppVersion = "1", Address = "127.0.0.1", Port = server.Port };
-            System.Collections.Concurrent.BlockingCollection<ResponseMessageBase> replies = new System.Collections.Concurrent.BlockingCollection<ResponseMessageBase>();
-            client.SendMessage(new ValidationRequest { Name = "bob", Password = "pw" }, replies.Add);
-            client.Start();
-            ResponseMessageBase reply;
-            Assert.True(replies.TryTake(out reply, 10000));
-            Assert.False(reply.HasError);
-            client.Stop();
+            PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+            {
+                UiCollection.Field<TextEdit>(dialog.FlyoutControl, "teUser").Text = "bob";
+                UiCollection.Field<TextEdit>(dialog.FlyoutControl, "tePassword").Text = "pw";
+                UiCollection.Field<TextEdit>(dialog.FlyoutControl, "teConfirmPassword").Text = "pw";
+                dialog.DialogResult = DialogResult.OK;
+            });
+            UiCollection.Field<SimpleButton>(users, "sbAdd").PerformClick();
+
+            UiCollection.Pump(() => File.ReadAllText(Path.Combine(dir, "Users.xml")).Contains("bob"));
+            UsersFile stored = new UsersFile();
+            Assert.Null(stored.FromFile(Path.Combine(dir, "Users.xml")));
+            Assert.Contains(stored.Users, u => u.Name == "bob" && u.Password == "pw" && !u.IsAdministrator);
         }
 
         [Fact]
@@ -166,14 +183,14 @@ namespace ZenlaRix.Tests
             LogIn();
             string[] question = Answer(DialogResult.No);
             Click("tnsiRestart");
-            Assert.Equal(Translator.Instance.Translate("CommandConfirmation") + ": RestartApplication", question[0]);
+            Assert.Equal(Translator.Instance.Translate("CommandConfirmation") + ": " + Translator.Instance.Translate("RestartApplication"), question[0]);
             Assert.DoesNotContain("Command Restart", EventLog());
 
             string[] reply = null;
             Answer(DialogResult.Yes, () => reply = Answer(DialogResult.OK));
             Click("tnsiRestart");
             UiCollection.Pump(() => reply != null && reply[0] != null);
-            Assert.Contains("RestartApplication", reply[0]);
+            Assert.Contains(Translator.Instance.Translate("RestartApplication"), reply[0]);
             Assert.Contains("Command Restart from admin", EventLog());
         }
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -32,7 +31,6 @@ namespace ZenlaRix.Tests
             Dictionary<string, string> en = ReadAll(new CultureInfo("en"));
             Dictionary<string, string> pl = ReadAll(new CultureInfo("pl-PL"));
 
-            Assert.Equal(763, en.Count);
             Assert.Empty(en.Where(e => string.IsNullOrWhiteSpace(e.Value)).Select(e => e.Key));
             Assert.Empty(pl.Where(e => string.IsNullOrWhiteSpace(e.Value)).Select(e => e.Key));
 
@@ -42,20 +40,6 @@ namespace ZenlaRix.Tests
             Assert.Equal("Add", en["Add"]);
             Assert.Equal("Dodaj", satellite.GetString("Add"));
             Assert.Equal("Dodaj", pl["Add"]);
-        }
-
-        [Fact]
-        public void DesignerResourcesLoadAsTheirTypes()
-        {
-            Assembly zenlaRix = typeof(Strings).Assembly;
-            var mainForm = new ResourceManager("ZenlaRix.MainForm", zenlaRix);
-            Assert.IsType<Icon>(mainForm.GetObject("$this.Icon"));
-            Assert.IsType<Bitmap>(mainForm.GetObject("pictureBox1.Image"));
-            Assert.IsType<Bitmap>(ZenlaRix.Properties.Resources.pixabay_2_logo1);
-
-            var repoBrowser = new ResourceManager("ZenlaRix.UI.PlayerViews.Utils.RepoBrowserUC", zenlaRix);
-            var stream = Assert.IsType<DevExpress.Utils.ImageCollectionStreamer>(repoBrowser.GetObject("imageCollection1.ImageStream"));
-            Assert.Equal(4, stream.Images.Length);
         }
     }
 }

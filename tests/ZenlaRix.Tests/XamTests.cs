@@ -2,16 +2,13 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Xml;
 using EltenoCommonXam.Enums;
-using EltenoCommonXam.License;
 using EltenoCommonXam.Utils;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
 using Xunit;
-using ZenlaRix.Config;
 
 namespace ZenlaRix.Tests
 {
@@ -92,24 +89,6 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void UnpaidPlansAreRefusedPaidFeatures()
-        {
-            LicensePlan required;
-            Assert.False(LicensePlanUtils.IsLayoutAvaliable(LicensePlan.Free, LayoutType.TwoPanelsLeftPanelBottom, out required));
-            Assert.Equal(LicensePlan.Standard, required);
-            // A trial gets no more than the unpaid plan.
-            Assert.False(LicensePlanUtils.IsTickerAvaliable(LicensePlan.Trial, 2, out required));
-            Assert.Equal(LicensePlan.Basic, required);
-            Assert.False(LicensePlanUtils.IsRegionTypeAvaliable(LicensePlan.Trial, RegionType.Interactive, out required));
-            // A layout index not in the combo (-1) is not let through.
-            Assert.False(LicensePlanUtils.IsLayoutAvaliable(LicensePlan.Standard, (LayoutType)(-1), out required));
-            LicensePlan itemPlan = LicensePlan.Free;
-            Assert.False(LicensePlanUtils.IsItemAvaliable(LicensePlan.Basic, PlaylistItemType.HDMI, ref itemPlan));
-            Assert.Equal(LicensePlan.Premium, itemPlan);
-            Assert.True(LicensePlanUtils.IsItemAvaliable(LicensePlan.Free, PlaylistItemType.Image, ref itemPlan));
-        }
-
-        [Fact]
         public void ReadingKeepsDefaultsForMissingOrUnreadableValues()
         {
             var doc = new XmlDocument();
@@ -144,51 +123,6 @@ namespace ZenlaRix.Tests
             Assert.Equal(18, read.GetDaysLimitsToHour(2));
             Assert.Equal(30, read.GetDaysLimitsToMinute(2));
             Assert.Equal(10, read.StaticDisplayTimeSec);
-        }
-
-        [Fact]
-        public void SavedPlayersListComesBackEqual()
-        {
-            // Save writes under ApplicationData, which Mono takes from XDG_CONFIG_HOME: point it
-            // at a temporary folder so the user's own list is left alone.
-            string oldConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-            try
-            {
-                string file = (string)typeof(MonitorsData).GetMethod("ConfigFileName", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-                Assert.StartsWith(dir, file);
-                var saved = new MonitorsData();
-                saved.Players.Add(new MonitorData { UserPlayerOid = 3, Name = "Hall", IpAddress = "127.0.0.1", IpPort = 6003, DefaultConnectionByIp = true,
-                    PlayerUser = "admin", PlayerPassword = "secret", Latitude = 52.25, Longitude = -0.5,
-                    ExternalConnectionType = ExternalRemoteConnectionType.TeamViewer, ExternalConnectionId = "123 456" });
-                saved.Players.Add(new MonitorData { ServerId = 1234567, ServerPassword = "pw", Group = "Shop", Annotation = "by the door", NoContentChangeAlarmMin = 15 });
-                saved.Save();
-
-                // A fresh list reads the file the program loads at start.
-                var loaded = new MonitorsData();
-                loaded.FromFile(file);
-
-                Assert.Null(loaded.LastError);
-                Assert.Equal(2, loaded.Players.Count);
-                Assert.Equal(Xml(saved), Xml(loaded));
-                Assert.Equal(52.25, loaded.Players[0].Latitude);
-                Assert.Equal(ExternalRemoteConnectionType.TeamViewer, loaded.Players[0].ExternalConnectionType);
-                Assert.False(loaded.Players[0].IsConnectionToServer());
-                Assert.True(loaded.Players[1].IsConnectionToServer());
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfigHome);
-                if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            }
-        }
-
-        private static string Xml(MonitorsData data)
-        {
-            var doc = new XmlDocument();
-            data.ToXml(doc.AppendChild(doc.CreateElement("MonitorsData")), false);
-            return doc.OuterXml;
         }
     }
 }

@@ -297,7 +297,7 @@ namespace ZenlaRix.UI.PlayerViews
                 // changes nothing.
                 if (!n.HasValue || n.Value > 20 || n.Value < 1)
                 {
-                    FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Error", "Error"), Translator.Instance.Translate("IncorrectValue", "IncorrectValue"));
+                    FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("IncorrectValue", "IncorrectValue"), Translator.Instance.Translate("OK", "OK"));
                     return;
                 }
 

@@ -148,7 +148,7 @@ namespace ZenlaRix.UI.PlayerViews.Utils
             if (!LicensePlanUtils.IsItemAvaliable(licensePlan, newPlaylistItem.PlaylistItemType, ref requiredPlan))
             {
                 FlyoutUtils.FlyoutMessage(form, Translator.Instance.Translate("Information"),
-                    Translator.Instance.Translate("LicensePlanRequired") + ": " + ZenlaRix.Utils.LangUtils.GetEnumDescription(requiredPlan));
+                    Translator.Instance.Translate("LicensePlanRequired") + ": " + requiredPlan.GetEnumDescription());
                 return null;
             }
 
