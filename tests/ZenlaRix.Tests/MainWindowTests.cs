@@ -453,6 +453,53 @@ namespace ZenlaRix.Tests
             }
         }
 
+        [Fact]
+        public void ConnectionDialogShownAgainAfterARefusedOkReportsItsTest()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true };
+                form.AddConnection(player);
+                ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
+                string connected = ZenlaRix.Utils.LangUtils.GetEnumDescription(StatusEnum.Connected);
+                FlyoutDialog refused = null;
+                string shown = null;
+                int waited = 0;
+                // OK with the ID empty, the "Enter the ID." message answered, then the dialog shown
+                // again tests the saved player's address directly and is cancelled.
+                using (System.Windows.Forms.Timer answer = Answer(f =>
+                {
+                    FlyoutDialog dialog = f as FlyoutDialog;
+                    if (dialog?.Action.Description == Translator.Instance.Translate("EmptyIDMsg") || (refused == null && dialog?.FlyoutControl is NewConnectionUC))
+                    {
+                        refused = refused ?? dialog;
+                        Close(dialog);
+                        return false;
+                    }
+                    if (dialog == refused || !(dialog?.FlyoutControl is NewConnectionUC uc)) return false;
+                    DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
+                    if (waited++ == 0)
+                    {
+                        UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
+                        UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
+                        UiCollection.Call(uc, "sbdirectTestConnection_Click", uc, EventArgs.Empty);
+                    }
+                    if (status.Text != connected && waited < 50) return false;
+                    shown = status.Text;
+                    dialog.DialogResult = DialogResult.Cancel;
+                    return true;
+                }))
+                {
+                    UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);
+                }
+
+                Assert.Equal(connected, shown);
+                Assert.NotEqual(StatusEnum.Connected, player.Status);
+                form.DeleteMonitor(player);
+            }
+        }
+
         /// <summary>Handles every open form with handle (until it returns true), on the UI thread.</summary>
         private static System.Windows.Forms.Timer Answer(Func<Form, bool> handle)
         {

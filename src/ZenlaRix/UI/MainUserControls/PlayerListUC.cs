@@ -107,6 +107,9 @@ namespace ZenlaRix.UI.MainUserControls
         private bool ShowConnectionDialog(NewConnectionUC newConnectionUC, string caption)
         {
             bool ok = false;
+            // Made before any flyout holds it, so it tracks no flyout's closing (which would drop
+            // every status from the first close on) and a dialog shown again reports its tests.
+            newConnectionUC.CreateControl();
             while (FlyoutUtils.FlyoutBox(ParentForm, caption, Translator.Instance.Translate("OK"), Translator.Instance.Translate("Cancel"), newConnectionUC, null))
             {
                 if (newConnectionUC.CheckDataCorrect())
@@ -116,6 +119,9 @@ namespace ZenlaRix.UI.MainUserControls
                 }
             }
             newConnectionUC.StopConnection();
+            // The stop's status arrives after the dialog is gone, so a saved player a test reached
+            // is set back here.
+            if (newConnectionUC.MonitorData != null) MonitorsData.Instance.SetStatus(newConnectionUC.ServerId, newConnectionUC.Address, newConnectionUC.Port, StatusEnum.NotConnected);
             return ok;
         }
 
