@@ -500,6 +500,27 @@ namespace ZenlaRix.Tests
             }
         }
 
+        [Fact]
+        public void DoubleClickOnAPlayersRowOpensItsPage()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = 1, DefaultConnectionByIp = true };
+                form.AddConnection(player);
+                ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
+                DevExpress.XtraGrid.Views.Grid.GridView rows = UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                rows.FocusedRowHandle = MonitorsData.Instance.Players.IndexOf(player);
+
+                // What a double click on the row's cell raises in the grid.
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UiCollection.Field<DataGridView>(rows, "grid"), new object[] { EventArgs.Empty });
+
+                Assert.Same(player, (Assert.Single(UiCollection.Field<TileBarGroup>(form, "tileBarGroup3").Items).Tag as TileTagData).monitorData);
+                ((Button)form.Controls.Find("btClose", true)[0]).PerformClick();
+                form.DeleteMonitor(player);
+            }
+        }
+
         /// <summary>Handles every open form with handle (until it returns true), on the UI thread.</summary>
         private static System.Windows.Forms.Timer Answer(Func<Form, bool> handle)
         {

@@ -102,6 +102,12 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>A double click on the view is the control's own, as in the suite.</summary>
+        internal void OnViewDoubleClick(EventArgs e)
+        {
+            OnDoubleClick(e);
+        }
+
         void SourceChanged(object sender, EventArgs e)
         {
             mainView?.RefreshData();

@@ -79,6 +79,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid.CurrentCell is DataGridViewCheckBoxCell) grid.EndEdit();
             };
             grid.DataError += (s, e) => e.ThrowException = false;
+            grid.DoubleClick += (s, e) => GridControl?.OnViewDoubleClick(e);
             grid.CellPainting += PaintCell;
             grid.Controls.Add(lookUpBox);
             grid.CellClick += (s, e) => ShowLookUp(e.RowIndex, e.ColumnIndex);
