@@ -29,7 +29,7 @@ namespace DevExpress.XtraSplashScreen
         {
             splash = (Form)Activator.CreateInstance(splashFormType);
             splash.Show();
-            splash.Refresh();
+            Application.DoEvents();
             parentForm.Shown += (s, e) => CloseLater();
             parentForm.Disposed += (s, e) => CloseSplash();
         }
