@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -85,14 +86,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected ColumnView()
         {
-            Columns.Changed = () =>
+            Columns.Changed += (s, e) =>
             {
                 foreach (var c in Columns) c.View = this;
                 Populate();
             };
         }
 
-        public GridCollection<GridColumn> Columns { get; } = new GridCollection<GridColumn>();
+        public NotifyingCollection<GridColumn> Columns { get; } = new NotifyingCollection<GridColumn>();
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
 
         public event CustomColumnDataEventHandler CustomUnboundColumnData;

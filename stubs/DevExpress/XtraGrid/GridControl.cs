@@ -1,46 +1,17 @@
 // Stand-in for the DevExpress WinForms suite: GridControl, the host of a grid or card view. It shows
 // its MainView and hands it the DataSource (an UnboundSource) to read rows from.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
-
-    /// <summary>A list the designer fills with AddRange; Changed runs after every change.</summary>
-    public class GridCollection<T> : Collection<T>
-    {
-        internal Action Changed;
-
-        public void AddRange(T[] items)
-        {
-            foreach (var item in items) Add(item);
-        }
-
-        protected override void InsertItem(int index, T item)
-        {
-            base.InsertItem(index, item);
-            Changed?.Invoke();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            Changed?.Invoke();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            Changed?.Invoke();
-        }
-    }
 
     public class GridLevelNode
     {
@@ -49,7 +20,7 @@ namespace DevExpress.XtraGrid
 
     public class GridLevelTree
     {
-        public GridCollection<GridLevelNode> Nodes { get; } = new GridCollection<GridLevelNode>();
+        public NotifyingCollection<GridLevelNode> Nodes { get; } = new NotifyingCollection<GridLevelNode>();
     }
 
     public class GridEmbeddedNavigator
@@ -67,8 +38,8 @@ namespace DevExpress.XtraGrid
             Size = new System.Drawing.Size(400, 200);
         }
 
-        public GridCollection<BaseView> ViewCollection { get; } = new GridCollection<BaseView>();
-        public GridCollection<RepositoryItem> RepositoryItems { get; } = new GridCollection<RepositoryItem>();
+        public NotifyingCollection<BaseView> ViewCollection { get; } = new NotifyingCollection<BaseView>();
+        public NotifyingCollection<RepositoryItem> RepositoryItems { get; } = new NotifyingCollection<RepositoryItem>();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
@@ -98,7 +99,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
-        public GridCollection<GridColumnSortInfo> SortInfo { get; } = new GridCollection<GridColumnSortInfo>();
+        public NotifyingCollection<GridColumnSortInfo> SortInfo { get; } = new NotifyingCollection<GridColumnSortInfo>();
 
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 

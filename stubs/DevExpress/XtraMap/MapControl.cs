@@ -7,6 +7,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraMap
 {
@@ -60,32 +61,9 @@ namespace DevExpress.XtraMap
         public GeoPoint Location { get; set; }
     }
 
-    public class MapItemCollection : Collection<MapItem>
-    {
-        internal Action Changed;
-
-        protected override void InsertItem(int index, MapItem item)
-        {
-            base.InsertItem(index, item);
-            Changed?.Invoke();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            Changed?.Invoke();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            Changed?.Invoke();
-        }
-    }
-
     public class MapItemStorage
     {
-        public MapItemCollection Items { get; } = new MapItemCollection();
+        public NotifyingCollection<MapItem> Items { get; } = new NotifyingCollection<MapItem>();
     }
 
     public class VectorItemsLayer : LayerBase
@@ -98,7 +76,7 @@ namespace DevExpress.XtraMap
             set
             {
                 data = value;
-                if (data != null) data.Items.Changed = () => Map?.Invalidate();
+                if (data != null) data.Items.Changed += (s, e) => Map?.Invalidate();
                 Map?.Invalidate();
             }
         }
