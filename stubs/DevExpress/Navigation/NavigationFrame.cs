@@ -20,13 +20,11 @@ namespace DevExpress.XtraBars.Navigation
 
     public class SelectedPageChangedEventArgs : EventArgs
     {
-        public SelectedPageChangedEventArgs(object oldPage, object page)
+        public SelectedPageChangedEventArgs(object page)
         {
-            OldPage = oldPage;
             Page = page;
         }
 
-        public object OldPage { get; }
         public object Page { get; }
     }
 
@@ -70,14 +68,13 @@ namespace DevExpress.XtraBars.Navigation
             {
                 var page = value as NavigationPageBase;
                 if (page == selectedPage) return;
-                var old = selectedPage;
                 selectedPage = page;
                 foreach (NavigationPageBase p in Pages)
                 {
                     p.Visible = p == page;
                 }
                 page?.BringToFront();
-                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(old, page));
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(page));
             }
         }
 

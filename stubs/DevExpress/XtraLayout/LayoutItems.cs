@@ -19,13 +19,11 @@ namespace DevExpress.XtraLayout
 
     public class LayoutTabPageChangedEventArgs : EventArgs
     {
-        public LayoutTabPageChangedEventArgs(LayoutControlGroup prevPage, LayoutControlGroup page)
+        public LayoutTabPageChangedEventArgs(LayoutControlGroup page)
         {
-            PrevPage = prevPage;
             Page = page;
         }
 
-        public LayoutControlGroup PrevPage { get; }
         public LayoutControlGroup Page { get; }
     }
 
@@ -169,7 +167,7 @@ namespace DevExpress.XtraLayout
                 var prev = SelectedTabPage;
                 selectedIndex = value;
                 Changed();
-                if (SelectedTabPage != prev) SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, SelectedTabPage));
+                if (SelectedTabPage != prev) SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(SelectedTabPage));
             }
         }
     }
