@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
@@ -79,6 +80,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid.CurrentCell is DataGridViewCheckBoxCell) grid.EndEdit();
             };
             grid.DataError += (s, e) => e.ThrowException = false;
+            grid.DoubleClick += (s, e) => GridControl?.OnViewDoubleClick(e);
             grid.CellPainting += PaintCell;
             grid.Controls.Add(lookUpBox);
             grid.CellClick += (s, e) => ShowLookUp(e.RowIndex, e.ColumnIndex);
@@ -97,7 +99,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
-        public GridCollection<GridColumnSortInfo> SortInfo { get; } = new GridCollection<GridColumnSortInfo>();
+        public NotifyingCollection<GridColumnSortInfo> SortInfo { get; } = new NotifyingCollection<GridColumnSortInfo>();
 
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
