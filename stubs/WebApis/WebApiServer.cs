@@ -192,11 +192,7 @@ namespace WebApis
         {
             if (string.IsNullOrEmpty(authorization))
                 return Json(new { error = "Authorization field missing" }, 401);
-            string orientation = q["orientation"] ?? "", size = q["size"] ?? "", color = q["color"] ?? "";
-            List<ImageEntry> all = Catalogue.Images.Where(i => MatchesWords(i.Tags, q["query"])
-                && (orientation == "" || (orientation == "landscape" ? i.Width > i.Height : orientation == "portrait" ? i.Height > i.Width : i.Height == i.Width))
-                && (size == "" || i.Width * i.Height >= (size == "large" ? 4000000 : size == "medium" ? 2000000 : 0))
-                && (color == "" || i.Color == color)).OrderBy(i => i.Id).ToList();
+            List<ImageEntry> all = Catalogue.Images.Where(i => MatchesWords(i.Tags, q["query"])).OrderBy(i => i.Id).ToList();
             int page = Math.Max(1, Int(q, "page", 1)), perPage = Math.Min(80, Math.Max(1, Int(q, "per_page", 15)));
             return Json(new
             {
@@ -235,10 +231,9 @@ namespace WebApis
 
         Reply Radios(NameValueCollection q, string host)
         {
-            string name = q["name"] ?? "", countryCode = q["countrycode"] ?? "", tag = q["tag"] ?? "";
+            string name = q["name"] ?? "", countryCode = q["countrycode"] ?? "";
             IEnumerable<RadioEntry> found = Catalogue.Radios.Where(r => r.Name.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0
-                && (countryCode == "" || r.CountryCode.Equals(countryCode, StringComparison.OrdinalIgnoreCase))
-                && (tag == "" || r.Tags.Split(',').Contains(tag.ToLowerInvariant())));
+                && (countryCode == "" || r.CountryCode.Equals(countryCode, StringComparison.OrdinalIgnoreCase)));
             if (q["order"] == "name")
                 found = found.OrderBy(r => r.Name.Trim(), StringComparer.OrdinalIgnoreCase);
             return Json(found.Skip(Math.Max(0, Int(q, "offset", 0))).Take(Math.Max(0, Int(q, "limit", 100000))).Select(r => new
