@@ -6,7 +6,7 @@ namespace EltenoCommon.Config
     /// Reads one plain setting from the application's appSettings; a missing or empty setting
     /// (or a missing config file) gives the default.
     /// </summary>
-    internal static class AppConfig
+    public static class AppConfig
     {
         public static string Get(string key, string defaultValue)
         {

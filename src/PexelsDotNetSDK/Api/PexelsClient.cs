@@ -1,7 +1,7 @@
 using System;
-using System.Configuration;
 using System.Net.Http;
 using System.Threading.Tasks;
+using EltenoCommon.Config;
 using Newtonsoft.Json;
 using PexelsDotNetSDK.Models;
 
@@ -20,7 +20,7 @@ namespace PexelsDotNetSDK.Api
         public PexelsClient(string apiKey, string baseUrl = null)
         {
             this.apiKey = apiKey;
-            this.baseUrl = (baseUrl ?? ConfigurationManager.AppSettings["PexelsApiUrl"] ?? "https://api.pexels.com/v1/").TrimEnd('/') + "/";
+            this.baseUrl = (baseUrl ?? AppConfig.Get("PexelsApiUrl", "https://api.pexels.com/v1/")).TrimEnd('/') + "/";
         }
 
         /// <summary>

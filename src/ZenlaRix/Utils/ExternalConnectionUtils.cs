@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.Linq;
 using System.Management;
@@ -7,6 +6,7 @@ using System.Windows.Forms;
 using ZenlaRix.Config;
 using ZenlaRix.UI;
 using EltenoCommonXam.Enums;
+using EltenoCommon.Config;
 
 namespace ZenlaRix.Utils
 {
@@ -87,7 +87,7 @@ namespace ZenlaRix.Utils
 				Process process = new Process();
 				ProcessStartInfo processStartInfo = new ProcessStartInfo();
 				processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-				processStartInfo.FileName = ConfigurationManager.AppSettings["TeamViewerPath"] ?? TEAMVIEWER_FILEWITHPATH;
+				processStartInfo.FileName = AppConfig.Get("TeamViewerPath", TEAMVIEWER_FILEWITHPATH);
 				// Whitespace and double quotes are stripped so the id goes through as a single
 				// argument and cannot close a quote; "12 34 56" becomes "--id 123456".
 				processStartInfo.Arguments = "--id " + new string(id.Where(c => !char.IsWhiteSpace(c) && c != '"').ToArray());
@@ -112,7 +112,7 @@ namespace ZenlaRix.Utils
 				Process process = new Process();
 				ProcessStartInfo processStartInfo = new ProcessStartInfo();
 				processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-				processStartInfo.FileName = ConfigurationManager.AppSettings["AnyDeskPath"] ?? ANYDESK_FILEWITHPATH;
+				processStartInfo.FileName = AppConfig.Get("AnyDeskPath", ANYDESK_FILEWITHPATH);
 				// The same stripping as for TeamViewer applies, with the "/C " switch before the
 				// id.
 				processStartInfo.Arguments = "/C " + new string(id.Where(c => !char.IsWhiteSpace(c) && c != '"').ToArray());

@@ -1,7 +1,7 @@
 using System;
-using System.Configuration;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using EltenoCommon.Config;
 using EltenoCommon.Utils;
 
 namespace ZenlaRix.API.Pixabay
@@ -17,8 +17,8 @@ namespace ZenlaRix.API.Pixabay
         /// </summary>
         public PixabayClient(string apiUrl = null, string apiKey = null)
         {
-            this.apiUrl = apiUrl ?? ConfigurationManager.AppSettings["PixabayApiUrl"] ?? "https://pixabay.com/api/";
-            this.apiKey = apiKey ?? ConfigurationManager.AppSettings["PixabayApiKey"] ?? "YOUR_PIXABAY_API_KEY";
+            this.apiUrl = apiUrl ?? AppConfig.Get("PixabayApiUrl", "https://pixabay.com/api/");
+            this.apiKey = apiKey ?? AppConfig.Get("PixabayApiKey", "YOUR_PIXABAY_API_KEY");
         }
 
         /// <summary>
