@@ -500,7 +500,7 @@ namespace ZenlaRix.Tests
         }
 
         /// <summary>Sets (or with null removes) one appSettings entry of this test run's configuration file.</summary>
-        private static void SetAppSetting(string key, string value)
+        internal static void SetAppSetting(string key, string value)
         {
             string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             System.Xml.Linq.XDocument config = File.Exists(file) ? System.Xml.Linq.XDocument.Load(file) : new System.Xml.Linq.XDocument(new System.Xml.Linq.XElement("configuration"));

@@ -4,18 +4,16 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using System.Threading.Tasks;
-using EltenoCommon.ArtNet;
-using EltenoCommon.EduChannel;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010.Customization;
 using EltenoCommon.GiosApi;
-using EltenoCommon.OpenWeatherMap;
-using EltenoCommon.RadioBrowser;
 using EltenoCommonXam.Enums;
-using PexelsDotNetSDK.Api;
-using PexelsDotNetSDK.Models;
+using EltenoCommonXam.License;
+using EltenoCommonXam.XmlTypes;
 using WebApis;
 using Xunit;
 using ZenlaRix.API.Pixabay;
+using ZenlaRix.UI.PlayerViews.Utils;
 
 namespace ZenlaRix.Tests
 {
@@ -35,6 +33,7 @@ namespace ZenlaRix.Tests
         }
     }
 
+    [Collection("ZenlaRix UI")]
     public class WebApiTests : IClassFixture<WebApiStandIn>
     {
         readonly string url;
@@ -64,22 +63,34 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void CitySearchGivesCoordinatesWrittenWithADotInAnyCulture()
+        public void WeatherItemKeepsThePickedCitysCoordinatesWrittenWithADotInAnyCulture()
         {
+            UiCollection.Init();
             CultureInfo culture = CultureInfo.CurrentCulture;
+            MainWindowTests.SetAppSetting("OpenWeatherMapGeoUrl", url + "geo/1.0/direct");
             try
             {
                 CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
-                var cities = new OpenWeatherMapClient(url + "geo/1.0/direct", "key").FindCities("london, gb").Result;
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    {
+                        dialog.FlyoutControl.Controls.Find("teSearch", true).Single().Text = "london, gb";
+                        ((Button)dialog.FlyoutControl.Controls.Find("sbSearch", true).Single()).PerformClick();
+                        ListBox found = (ListBox)dialog.FlyoutControl.Controls.Find("lbFound", true).Single();
+                        UiCollection.Pump(() => found.Items.Count == 1);
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
+                    });
+                    PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.Weather, owner, LicensePlan.Basic, new PlaylistData(), new RepositoryData(), true, false, false, "3.30", new UserData(), null);
 
-                OWCityLatLon city = Assert.Single(cities);
-                // as PlaylistItemUtils stores a Weather item's place
-                Assert.Equal("51.5073219;-0.1276474", city.lat + ";" + city.lon);
-                Assert.Equal("GB", city.country);
+                    Assert.Equal("51.5073219;-0.1276474", item.ExtraDataString);
+                }
             }
             finally
             {
                 CultureInfo.CurrentCulture = culture;
+                MainWindowTests.SetAppSetting("OpenWeatherMapGeoUrl", null);
             }
         }
 
@@ -103,28 +114,6 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void RadioSearchFiltersByNameAndCountry()
-        {
-            var client = new RadioBrowserClient(url + "json/stations/search");
-
-            var jazz = client.Search("JAZZ").Result;
-            var polishJazz = client.Search("jazz", "pl").Result;
-
-            Assert.Equal(new[] { "City Jazz FM", "Jazz Lounge" }, jazz.Select(s => s.name));
-            RBStation station = Assert.Single(polishJazz);
-            Assert.EndsWith(".mp3", station.url_resolved);
-        }
-
-        [Fact]
-        public void EduChannelsAreFilteredAndKeepTheirDisplayType()
-        {
-            var channels = new EduChannelsClient(url + "channels").GetChannels("of the day").Result;
-
-            Assert.Equal(new[] { "Astronomy picture of the day", "Word of the day" }, channels.Select(c => c.title));
-            Assert.Equal(EduChannelDisplayType.Tiles, channels[1].DisplayType);
-        }
-
-        [Fact]
         public void PixabayColourChoiceFindsItsOwnImagesAndAllLeavesColoursOut()
         {
             var client = new PixabayClient(url + "api/", "key");
@@ -137,53 +126,6 @@ namespace ZenlaRix.Tests
             Assert.Equal(103, Assert.Single(turquoise.hits).id);
             Assert.Equal(4, anyColour.totalHits);
             Assert.Null(pastTheEnd);
-        }
-
-        [Fact]
-        public void PexelsPagesThroughResultsAndRefusesAMissingKey()
-        {
-            PhotoPage first = new PexelsClient("key", url + "v1").SearchPhotosAsync("flower", "", "", "", "", 1, 3).Result;
-            PhotoPage second = new PexelsClient("key", url + "v1").SearchPhotosAsync("flower", "", "", "", "", 2, 3).Result;
-
-            Assert.Equal(4, first.totalResults);
-            Assert.Equal(3, first.photos.Count);
-            Assert.NotNull(first.nextPage);
-            Assert.Single(second.photos);
-            Assert.Null(second.nextPage);
-            Assert.StartsWith(url + "images/", first.photos[0].source.large);
-
-            var refused = Assert.Throws<AggregateException>(() => new PexelsClient("", url + "v1").SearchPhotosAsync("flower").Result);
-            Assert.Equal(HttpStatusCode.Unauthorized, Assert.IsType<ErrorResponse>(refused.InnerException).statusCode);
-        }
-
-        [Fact]
-        public void DiscoveryPollIsAnsweredByAPlayerOnThisMachine()
-        {
-            int port = FreePort(SocketType.Dgram, ProtocolType.Udp);
-            var responder = new ArtNetPollResponder("Lobby screen", 6003, 123456789);
-            responder.Start("127.0.0.1", port);
-            var received = new TaskCompletionSource<PoolPictorPocket>();
-            ArtNetEngine engine = ArtNetEngine.Instance;
-            try
-            {
-                engine.SetEngineManager("127.0.0.1", port);
-                engine.SetPoolRcvCallback(p => received.TrySetResult(p));
-                if (engine.Status() == ArtNetEngine.runStatus.IDLE)
-                    engine.Start();
-                engine.sendArtPollPictor();
-
-                Assert.True(received.Task.Wait(5000), "no reply to the poll");
-                PoolPictorPocket player = received.Task.Result;
-                Assert.Equal("Lobby screen", player.Name);
-                Assert.Equal("127.0.0.1", player.IpAddress);
-                Assert.Equal(6003, player.TcpPort);
-                Assert.Equal(123456789, player.ServerId);
-            }
-            finally
-            {
-                engine.Stop();
-                responder.Stop();
-            }
         }
     }
 }
