@@ -98,10 +98,11 @@ namespace ZenlaRix.Tests
         public void StationsArriveWhileTheUiThreadWaitsOnResult()
         {
             SynchronizationContext context = SynchronizationContext.Current;
+            MainWindowTests.SetAppSetting("GiosStationsUrl", url + "pjp-api/rest/station/findAll");
             try
             {
                 SynchronizationContext.SetSynchronizationContext(new WaitingUiContext());
-                var stations = new GiosAirQuality(url + "pjp-api/rest/station/findAll").GetStations();
+                var stations = new GiosAirQuality().GetStations();
 
                 Assert.True(stations.Wait(10000), "GetStations needs the waiting thread");
                 var station = stations.Result.Single(s => s.id == 530);
@@ -110,22 +111,31 @@ namespace ZenlaRix.Tests
             finally
             {
                 SynchronizationContext.SetSynchronizationContext(context);
+                MainWindowTests.SetAppSetting("GiosStationsUrl", null);
             }
         }
 
         [Fact]
         public void PixabayColourChoiceFindsItsOwnImagesAndAllLeavesColoursOut()
         {
-            var client = new PixabayClient(url + "api/", "key");
+            MainWindowTests.SetAppSetting("PixabayApiUrl", url + "api/");
+            try
+            {
+                var client = new PixabayClient();
 
-            // as PixabayBrowserUC passes the colour combo's index
-            var turquoise = client.SearchPhoto("", 1, PixabayImageType.ALL, PixabayOrientation.ALL, (PixabayColors)7, PixabayOrder.popular, 0, 0).Result;
-            var anyColour = client.SearchPhoto("flower", 1, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
-            var pastTheEnd = client.SearchPhoto("flower", 2, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
+                // as PixabayBrowserUC passes the colour combo's index
+                var turquoise = client.SearchPhoto("", 1, PixabayImageType.ALL, PixabayOrientation.ALL, (PixabayColors)7, PixabayOrder.popular, 0, 0).Result;
+                var anyColour = client.SearchPhoto("flower", 1, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
+                var pastTheEnd = client.SearchPhoto("flower", 2, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
 
-            Assert.Equal(103, Assert.Single(turquoise.hits).id);
-            Assert.Equal(4, anyColour.totalHits);
-            Assert.Null(pastTheEnd);
+                Assert.Equal(103, Assert.Single(turquoise.hits).id);
+                Assert.Equal(4, anyColour.totalHits);
+                Assert.Null(pastTheEnd);
+            }
+            finally
+            {
+                MainWindowTests.SetAppSetting("PixabayApiUrl", null);
+            }
         }
     }
 }

@@ -7,16 +7,15 @@ using EltenoCommon.Utils;
 namespace EltenoCommon.EduChannel
 {
     /// <summary>
-    /// List of the educational channels service; the URL comes from the setting EduChannelsUrl
-    /// unless given here.
+    /// List of the educational channels service; the URL comes from the setting EduChannelsUrl.
     /// </summary>
     public class EduChannelsClient
     {
         readonly string channelsUrl;
 
-        public EduChannelsClient(string channelsUrl = null)
+        public EduChannelsClient()
         {
-            this.channelsUrl = channelsUrl ?? AppConfig.Get("EduChannelsUrl", "https://channels.product.example/channels");
+            this.channelsUrl = AppConfig.Get("EduChannelsUrl", "https://channels.product.example/channels");
         }
 
         /// <summary>

@@ -8,15 +8,15 @@ namespace EltenoCommon.GiosApi
 {
     /// <summary>
     /// Client of the GIOS air quality service; the stations URL comes from the setting
-    /// GiosStationsUrl unless given here.
+    /// GiosStationsUrl.
     /// </summary>
     public class GiosAirQuality
     {
         readonly string stationsUrl;
 
-        public GiosAirQuality(string stationsUrl = null)
+        public GiosAirQuality()
         {
-            this.stationsUrl = stationsUrl ?? AppConfig.Get("GiosStationsUrl", "https://api.gios.gov.pl/pjp-api/rest/station/findAll");
+            this.stationsUrl = AppConfig.Get("GiosStationsUrl", "https://api.gios.gov.pl/pjp-api/rest/station/findAll");
         }
 
         /// <summary>

@@ -8,17 +8,17 @@ namespace EltenoCommon.OpenWeatherMap
 {
     /// <summary>
     /// City search of the OpenWeatherMap geocoding API. The URL and the key come from the
-    /// settings OpenWeatherMapGeoUrl and OpenWeatherMapApiKey unless given here.
+    /// settings OpenWeatherMapGeoUrl and OpenWeatherMapApiKey.
     /// </summary>
     public class OpenWeatherMapClient
     {
         readonly string url;
         readonly string apiKey;
 
-        public OpenWeatherMapClient(string url = null, string apiKey = null)
+        public OpenWeatherMapClient()
         {
-            this.url = url ?? AppConfig.Get("OpenWeatherMapGeoUrl", "https://api.openweathermap.org/geo/1.0/direct");
-            this.apiKey = apiKey ?? AppConfig.Get("OpenWeatherMapApiKey", "YOUR_OPENWEATHERMAP_API_KEY");
+            this.url = AppConfig.Get("OpenWeatherMapGeoUrl", "https://api.openweathermap.org/geo/1.0/direct");
+            this.apiKey = AppConfig.Get("OpenWeatherMapApiKey", "YOUR_OPENWEATHERMAP_API_KEY");
         }
 
         /// <summary>

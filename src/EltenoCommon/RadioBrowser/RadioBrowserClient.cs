@@ -8,15 +8,15 @@ namespace EltenoCommon.RadioBrowser
 {
     /// <summary>
     /// Station search of the radio-browser service; the search URL comes from the setting
-    /// RadioBrowserUrl unless given here.
+    /// RadioBrowserUrl.
     /// </summary>
     public class RadioBrowserClient
     {
         readonly string searchUrl;
 
-        public RadioBrowserClient(string searchUrl = null)
+        public RadioBrowserClient()
         {
-            this.searchUrl = searchUrl ?? AppConfig.Get("RadioBrowserUrl", "https://all.api.radio-browser.info/json/stations/search");
+            this.searchUrl = AppConfig.Get("RadioBrowserUrl", "https://all.api.radio-browser.info/json/stations/search");
         }
 
         /// <summary>

@@ -8,8 +8,8 @@ using PexelsDotNetSDK.Models;
 namespace PexelsDotNetSDK.Api
 {
     /// <summary>
-    /// Client of the Pexels API. The API address comes from the setting PexelsApiUrl unless given
-    /// here; the key is sent in the Authorization header.
+    /// Client of the Pexels API. The API address comes from the setting PexelsApiUrl; the key is
+    /// sent in the Authorization header.
     /// </summary>
     public class PexelsClient
     {
@@ -17,10 +17,10 @@ namespace PexelsDotNetSDK.Api
         readonly string apiKey;
         readonly string baseUrl;
 
-        public PexelsClient(string apiKey, string baseUrl = null)
+        public PexelsClient(string apiKey)
         {
             this.apiKey = apiKey;
-            this.baseUrl = (baseUrl ?? AppConfig.Get("PexelsApiUrl", "https://api.pexels.com/v1/")).TrimEnd('/') + "/";
+            this.baseUrl = AppConfig.Get("PexelsApiUrl", "https://api.pexels.com/v1/").TrimEnd('/') + "/";
         }
 
         /// <summary>

@@ -12,13 +12,12 @@ namespace ZenlaRix.API.Pixabay
         readonly string apiKey;
 
         /// <summary>
-        /// The API address and key come from the settings PixabayApiUrl and PixabayApiKey unless
-        /// given here.
+        /// The API address and key come from the settings PixabayApiUrl and PixabayApiKey.
         /// </summary>
-        public PixabayClient(string apiUrl = null, string apiKey = null)
+        public PixabayClient()
         {
-            this.apiUrl = apiUrl ?? AppConfig.Get("PixabayApiUrl", "https://pixabay.com/api/");
-            this.apiKey = apiKey ?? AppConfig.Get("PixabayApiKey", "YOUR_PIXABAY_API_KEY");
+            this.apiUrl = AppConfig.Get("PixabayApiUrl", "https://pixabay.com/api/");
+            this.apiKey = AppConfig.Get("PixabayApiKey", "YOUR_PIXABAY_API_KEY");
         }
 
         /// <summary>
