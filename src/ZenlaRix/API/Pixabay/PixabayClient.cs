@@ -1,7 +1,7 @@
 using System;
-using System.Configuration;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using EltenoCommon.Config;
 using EltenoCommon.Utils;
 
 namespace ZenlaRix.API.Pixabay
@@ -12,13 +12,12 @@ namespace ZenlaRix.API.Pixabay
         readonly string apiKey;
 
         /// <summary>
-        /// The API address and key come from the settings PixabayApiUrl and PixabayApiKey unless
-        /// given here.
+        /// The API address and key come from the settings PixabayApiUrl and PixabayApiKey.
         /// </summary>
-        public PixabayClient(string apiUrl = null, string apiKey = null)
+        public PixabayClient()
         {
-            this.apiUrl = apiUrl ?? ConfigurationManager.AppSettings["PixabayApiUrl"] ?? "https://pixabay.com/api/";
-            this.apiKey = apiKey ?? ConfigurationManager.AppSettings["PixabayApiKey"] ?? "YOUR_PIXABAY_API_KEY";
+            this.apiUrl = AppConfig.Get("PixabayApiUrl", "https://pixabay.com/api/");
+            this.apiKey = AppConfig.Get("PixabayApiKey", "YOUR_PIXABAY_API_KEY");
         }
 
         /// <summary>
