@@ -16,6 +16,10 @@ using Xunit;
 using ZenlaRix.Config;
 using ZenlaRix.UI;
 
+// Windows Forms under Mono (libgdiplus) is not safe with forms made on several threads at once,
+// and dialogs are answered through the process-wide Application.OpenForms: no test runs beside another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZenlaRix.Tests
 {
     /// <summary>

@@ -85,7 +85,7 @@ namespace ZenlaRix.Tests
             }
             Assert.True(Enum.GetValues(typeof(PlaylistItemType)).Cast<int>().Max() < 64);
             Assert.Equal(PlaylistItemType.Image, PlaylistItemType.ImageFile);
-            Assert.Equal("InternetRadio", PlaylistItemType.AudioStream.GetEnumDescription());
+            Assert.Equal("InternetRadio", EltenoCommon.Utils.StringUtils.GetEnumDescription(PlaylistItemType.AudioStream));
         }
 
         [Fact]
