@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraEditors;
@@ -10,43 +9,26 @@ using ZenlaRix.Utils;
 
 namespace ZenlaRix.Tests
 {
+    [Collection("ZenlaRix UI")]
     public class FlyoutTests
     {
-        /// <summary>Runs a flyout on its own UI thread; act gets the open dialog and answers it.</summary>
+        /// <summary>Runs a flyout on the tests' UI thread; act gets the open dialog and answers it.</summary>
         static T WithFlyout<T>(Func<Form, T> show, Action<FlyoutDialog> act)
         {
-            T result = default(T);
-            Exception error = null;
-            var thread = new Thread(() =>
+            using (var owner = new Form())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                try
+                owner.Show();
+                timer.Tick += (s, e) =>
                 {
-                    using (var owner = new Form())
-                    {
-                        owner.Show();
-                        var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                        timer.Tick += (s, e) =>
-                        {
-                            var dialog = Application.OpenForms.OfType<FlyoutDialog>().FirstOrDefault(f => f.Visible);
-                            if (dialog == null) return;
-                            timer.Stop();
-                            act(dialog);
-                        };
-                        timer.Start();
-                        result = show(owner);
-                        timer.Dispose();
-                    }
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(30000), "the flyout did not close");
-            if (error != null) throw error;
-            return result;
+                    var dialog = Application.OpenForms.OfType<FlyoutDialog>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    act(dialog);
+                };
+                timer.Start();
+                return show(owner);
+            }
         }
 
         static void Click(Form dialog, string text)

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using EltenoCommonXam.XmlTypes;
 using EltenoCommonXam.XmlTypes.Layout;
@@ -10,31 +9,17 @@ using ZenlaRix.UI.PlayerViews;
 
 namespace ZenlaRix.Tests
 {
+    [Collection("ZenlaRix UI")]
     public class GridAndSheetTests
     {
-        /// <summary>Runs act on its own UI thread with a shown form to host the control.</summary>
+        /// <summary>Runs act on the tests' UI thread with a shown form to host the control.</summary>
         static void OnUiThread(Action<Form> act)
         {
-            Exception error = null;
-            var thread = new Thread(() =>
+            using (var form = new Form())
             {
-                try
-                {
-                    using (var form = new Form())
-                    {
-                        form.Show();
-                        act(form);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(60000), "the UI thread did not finish");
-            if (error != null) throw error;
+                form.Show();
+                act(form);
+            }
         }
 
         static DataGridView FindGrid(Control parent)

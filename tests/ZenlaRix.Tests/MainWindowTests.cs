@@ -16,8 +16,8 @@ using Xunit;
 using ZenlaRix.Config;
 using ZenlaRix.UI;
 
-// Windows Forms under Mono (libgdiplus) is not safe with forms made on several threads at once,
-// and dialogs are answered through the process-wide Application.OpenForms: no test runs beside another.
+// Dialogs are answered through the process-wide Application.OpenForms, and Mono's Windows Forms
+// context posts to the thread that first made one: every test runs in turn, the UI ones on one thread.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ZenlaRix.Tests

@@ -67,12 +67,9 @@ namespace ZenlaRix.Tests
         {
             UiCollection.Init();
             CultureInfo culture = CultureInfo.CurrentCulture;
-            SynchronizationContext context = SynchronizationContext.Current;
             MainWindowTests.SetAppSetting("OpenWeatherMapGeoUrl", url + "geo/1.0/direct");
             try
             {
-                // The picker's search goes on after its await on the UI thread, as under Application.Run.
-                SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
                 CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
                 using (Form owner = new Form())
                 {
@@ -93,7 +90,6 @@ namespace ZenlaRix.Tests
             finally
             {
                 CultureInfo.CurrentCulture = culture;
-                SynchronizationContext.SetSynchronizationContext(context);
                 MainWindowTests.SetAppSetting("OpenWeatherMapGeoUrl", null);
             }
         }
