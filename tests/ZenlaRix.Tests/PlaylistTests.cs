@@ -361,15 +361,10 @@ namespace ZenlaRix.Tests
         {
             PlayerPageTestBase.Answer<Form>(dialog =>
             {
-                List<Control> controls = All(dialog).ToList();
+                List<Control> controls = Descendants(dialog).ToList();
                 controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 controls.OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Enabled && b.Text.Replace("&", "") is string t && (t == "Save" || t == "Open")).PerformClick();
             }, f => f.GetType().Name == "DialogForm");
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         [Fact]
@@ -389,15 +384,15 @@ namespace ZenlaRix.Tests
                     dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
                 });
                 // The field is read-only; its "+" button still picks from the repository.
-                Descendants((ButtonEdit)uc.Controls.Find("edFilename", true).Single()).First(b => b.Text == "+").PerformClick();
+                Descendants((ButtonEdit)uc.Controls.Find("edFilename", true).Single()).OfType<Button>().First(b => b.Text == "+").PerformClick();
 
                 Assert.Equal("b.png", uc.GetData().FileName);
             }
         }
 
-        private static IEnumerable<Button> Descendants(Control parent)
+        private static IEnumerable<Control> Descendants(Control parent)
         {
-            return parent.Controls.Cast<Control>().SelectMany(c => (c is Button b ? new[] { b } : new Button[0]).Concat(Descendants(c)));
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         [Fact]
