@@ -22,16 +22,6 @@ namespace ZenlaRix.Tests
             }
         }
 
-        static DataGridView FindGrid(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                var grid = c as DataGridView ?? FindGrid(c);
-                if (grid != null) return grid;
-            }
-            return null;
-        }
-
         static void Type(DataGridView grid, int row, string column, string text)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
@@ -49,7 +39,7 @@ namespace ZenlaRix.Tests
                 form.Controls.Add(editor);
                 editor.RefreshSheetFormat();
                 editor.SetExtraDataToSheet("<CW=300><RH=40><FSDef=50>Name\\<RH=30>Ann");
-                var grid = FindGrid(editor);
+                var grid = UiCollection.Descendants<DataGridView>(editor).First();
 
                 Type(grid, 1, "A", "Bob");
 
@@ -68,7 +58,7 @@ namespace ZenlaRix.Tests
                 var region = new RegionData();
                 region.PlaylistConfigDataItems.Add(new PlaylistConfigData { Name = "Morning" });
                 settings.SetData(region, null, new RegionsInfoData());
-                var grid = FindGrid(settings);
+                var grid = UiCollection.Descendants<DataGridView>(settings).First();
                 Assert.Equal(20, grid.RowCount);
                 Assert.Equal("Morning", grid.Rows[0].Cells["colName"].FormattedValue);
 

@@ -24,31 +24,33 @@ namespace ZenlaRix.Tests
         public void TickerContentIsReadAndSentBack()
         {
             LayoutData layout = new LayoutData();
-            layout.tickerLayoutData2.Active = true;
+            layout.tickerLayoutData1.Active = true;
             Ask<LayoutSetResponse>(new LayoutSetRequest { LayoutData = layout });
             PlaylistData content = new PlaylistData();
             content.Items.Add(new PlaylistItem { PlaylistItemType = PlaylistItemType.Ticker, Title = "Hello" });
-            Ask<TickerSetResponse>(new TickerSetRequest { Ticker = 2, PlaylistData = content });
+            Ask<TickerSetResponse>(new TickerSetRequest { Ticker = 1, PlaylistData = content });
 
             PlayerTickerSelectionUC page = new PlayerTickerSelectionUC { Dock = DockStyle.Fill, ManagerUC = manager };
             form.Controls.Add(page);
             page.RefreshView();
-            ListView items = Find<ListView>(page, "lvItems");
+            ListView items = UiCollection.Find<ListView>(page, "lvItems");
             UiCollection.Pump(() => items.Items.Count == 1);
-            Assert.Equal(new object[] { 2 }, Find<TileBar>(page, "tbRegions").Groups[0].Items.Select(i => i.Tag));
+            Assert.Equal(new object[] { 1 }, UiCollection.Find<TileBar>(page, "tbRegions").Groups[0].Items.Select(i => i.Tag));
 
             items.Items[0].Selected = true;
-            Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.Yes);
-            Find<SimpleButton>(page, "sbDelete").PerformClick();
+            UiCollection.Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.Yes);
+            UiCollection.Find<SimpleButton>(page, "sbDelete").PerformClick();
             Assert.True(page.Edited);
             page.SendData();
-            UiCollection.Pump(() => Ask<TickerResponse>(new TickerRequest { Ticker = 2 }).PlaylistData.Items.Count == 0);
+            UiCollection.Pump(() => Ask<TickerResponse>(new TickerRequest { Ticker = 1 }).PlaylistData.Items.Count == 0);
             Assert.False(page.Edited);
         }
 
         [Fact]
         public void AutoArrangePlacesTheRegionsInAGrid()
         {
+            // The free-form layout is a Premium feature.
+            manager.licenseKeyData = new LicenseKeyData { Plan = LicensePlan.Premium };
             LayoutData layout = new LayoutData { Number = 3, layoutType = LayoutType.FullscreenMode };
             layout.RegionLayoutDataItems = Enumerable.Range(0, 4).Select(i => new RegionLayoutData()).ToList();
             Ask<LayoutSetResponse>(new LayoutSetRequest { LayoutData = layout });
@@ -56,11 +58,11 @@ namespace ZenlaRix.Tests
             LayoutUC page = new LayoutUC { Dock = DockStyle.Fill, ManagerUC = manager };
             form.Controls.Add(page);
             page.RefreshView(3);
-            TileBar tiles = Find<TileBar>(page, "tbRegions");
+            TileBar tiles = UiCollection.Find<TileBar>(page, "tbRegions");
             UiCollection.Pump(() => tiles.Groups[0].Items.Count == 4);
 
-            Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.OK);
-            Find<SimpleButton>(page, "sbAutoArrange").PerformClick();
+            UiCollection.Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.OK);
+            UiCollection.Find<SimpleButton>(page, "sbAutoArrange").PerformClick();
             Assert.True(page.Edited);
             page.SendData();
 
@@ -76,12 +78,12 @@ namespace ZenlaRix.Tests
             LayoutUC page = new LayoutUC { Dock = DockStyle.Fill, ManagerUC = manager };
             form.Controls.Add(page);
             page.RefreshView(0);
-            UiCollection.Pump(() => Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
-            ComboBoxEdit layouts = Find<ComboBoxEdit>(page, "cbRegionsLayout");
+            UiCollection.Pump(() => UiCollection.Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
+            ComboBoxEdit layouts = UiCollection.Find<ComboBoxEdit>(page, "cbRegionsLayout");
             int before = layouts.SelectedIndex;
 
             string message = null;
-            Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
+            UiCollection.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
             layouts.SelectedIndex = (int)LayoutType.FullscreenMode;
 
             Assert.Equal(Translator.Instance.Translate("LicensePlanRequired") + ": " + ZenlaRix.Utils.LangUtils.GetEnumDescription(LicensePlan.Premium), message);
@@ -93,12 +95,12 @@ namespace ZenlaRix.Tests
         public void LeavingTheEditedLayoutPageAsksAndSaveSendsTheLayout()
         {
             manager.ShowLayoutTab();
-            LayoutUC page = Find<LayoutUC>(manager, "LayoutUC");
-            UiCollection.Pump(() => Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
-            Find<CheckEdit>(page, "cbShowClock").Checked = true;
+            LayoutUC page = UiCollection.Find<LayoutUC>(manager, "LayoutUC");
+            UiCollection.Pump(() => UiCollection.Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
+            UiCollection.Find<CheckEdit>(page, "cbShowClock").Checked = true;
             Assert.True(page.Edited);
 
-            Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.Yes);
+            UiCollection.Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.Yes);
             typeof(PlayerManagerUC).GetMethod("tncTickers_ElementClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, new object[] { null, null });
             UiCollection.Pump(() => Ask<LayoutResponse>(new LayoutRequest { Number = 0 }).LayoutData.ShowClock);
             Assert.False(page.Edited);
@@ -115,12 +117,12 @@ namespace ZenlaRix.Tests
                 LayoutUC page = new LayoutUC { Dock = DockStyle.Fill, ManagerUC = manager };
                 form.Controls.Add(page);
                 page.RefreshView(0);
-                UiCollection.Pump(() => Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
-                ComboBoxEdit type = Find<ComboBoxEdit>(page, "t1TickerType");
+                UiCollection.Pump(() => UiCollection.Find<TileBar>(page, "tbRegions").Groups[0].Items.Count == 1);
+                ComboBoxEdit type = UiCollection.Find<ComboBoxEdit>(page, "t1TickerType");
                 type.SelectedIndex = (int)TickerType.Replace;
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("pl-PL");
 
-                Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.No);
+                UiCollection.Answer<FlyoutDialog>(dialog => dialog.DialogResult = DialogResult.No);
                 type.SelectedIndex = (int)TickerType.Scroll;
                 Assert.Equal((int)TickerType.Replace, type.SelectedIndex);
             }

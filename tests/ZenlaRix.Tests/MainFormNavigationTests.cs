@@ -9,11 +9,6 @@ namespace ZenlaRix.Tests
     [Collection("ZenlaRix UI")]
     public class MainFormNavigationTests
     {
-        static T Find<T>(Control root) where T : Control
-        {
-            return root.Controls.Cast<Control>().Select(c => c as T ?? Find<T>(c)).FirstOrDefault(c => c != null);
-        }
-
         [Fact]
         public void YourPlayersTileShowsThePlayersPage()
         {
@@ -21,11 +16,11 @@ namespace ZenlaRix.Tests
             using (MainForm form = new MainForm())
             {
                 form.Show();
-                NavigationFrame frame = Find<NavigationFrame>(form);
-                NavigationPageBase playersPage = frame.Pages.First(p => Find<PlayerListUC>(p) != null);
+                NavigationFrame frame = UiCollection.Descendants<NavigationFrame>(form).First();
+                NavigationPageBase playersPage = frame.Pages.First(p => UiCollection.Descendants<PlayerListUC>(p).Any());
                 frame.SelectedPage = frame.Pages.First(p => p != playersPage);
 
-                Button tile = Find<TileBar>(form).Controls.OfType<Button>().First(b => b.Text == Translator.Instance.Translate("tbiYourPlayers"));
+                Button tile = UiCollection.Descendants<TileBar>(form).First().Controls.OfType<Button>().First(b => b.Text == Translator.Instance.Translate("tbiYourPlayers"));
                 tile.PerformClick();
 
                 Assert.Same(playersPage, frame.SelectedPage);

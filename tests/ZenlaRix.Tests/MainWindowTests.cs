@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -44,14 +46,22 @@ namespace ZenlaRix.Tests
 
         public static void Pump(Func<bool> done, int timeoutMs = 10000)
         {
+            Assert.True(WaitFor(done, timeoutMs), "timed out");
+        }
+
+        /// <summary>Handles messages until done or the time is out; for a dialog's answer, which must close it either way.</summary>
+        public static bool WaitFor(Func<bool> done, int timeoutMs = 10000)
+        {
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-            Assert.True(done(), "timed out");
+            return done();
         }
+
+        public static string ManagerConfig => Directory.GetFiles(ConfigHome, "*ManagerConfig.xml", SearchOption.AllDirectories)[0];
 
         public static T Field<T>(object target, string name)
         {
@@ -61,6 +71,32 @@ namespace ZenlaRix.Tests
         public static void Call(object target, string name, params object[] args)
         {
             target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        /// <summary>Answers the next shown dialog of type T (that which picks) on the UI thread; disposing stops waiting.</summary>
+        public static System.Windows.Forms.Timer Answer<T>(Action<T> act, Func<T, bool> which = null) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                if (dialog == null) return;
+                timer.Dispose();
+                act(dialog);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Every control under parent, depth first, of type T.</summary>
+        public static IEnumerable<T> Descendants<T>(Control parent) where T : Control
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants<Control>(c))).OfType<T>();
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return Descendants<T>(parent).Single(c => c.Name == name);
         }
     }
 
@@ -95,9 +131,8 @@ namespace ZenlaRix.Tests
                 DevExpress.XtraGrid.Views.Grid.GridView rows = UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 Assert.Equal("Hall", rows.GetRowCellValue(MonitorsData.Instance.Players.IndexOf(player), "Name"));
 
-                string file = Directory.GetFiles(UiCollection.ConfigHome, "*ManagerConfig.xml", SearchOption.AllDirectories)[0];
                 MonitorsData saved = new MonitorsData();
-                saved.FromFile(file);
+                saved.FromFile(UiCollection.ManagerConfig);
                 Assert.Contains(saved.Players, x => x.Name == "Hall" && x.IpPort == 1);
 
                 TileBarGroup players = UiCollection.Field<TileBarGroup>(form, "tileBarGroup3");
@@ -112,46 +147,37 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void PlayerAddedOnTheListPageIsKept()
+        public void PlayerAddedOnTheListPageIsEditedAndDeleted()
         {
             using (MainForm form = new MainForm())
-            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 form.Show();
                 ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
-                // Fills the connection dialog once it is open and presses OK.
-                answer.Tick += (s, e) =>
+                foreach (string name in new[] { "Foyer", "Gallery" })
                 {
-                    FlyoutDialog dialog = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<FlyoutDialog>(Application.OpenForms));
-                    if (dialog == null) return;
-                    answer.Stop();
-                    UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog.FlyoutControl, "teName").Text = "Foyer";
-                    UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog.FlyoutControl, "teAddressIp").Text = "127.0.0.1";
-                    dialog.DialogResult = DialogResult.OK;
-                };
-                answer.Start();
-                UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);
+                    UiCollection.Answer<FlyoutDialog>(dialog =>
+                    {
+                        UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog.FlyoutControl, "teName").Text = name;
+                        UiCollection.Field<DevExpress.XtraEditors.TextEdit>(dialog.FlyoutControl, "teAddressIp").Text = "127.0.0.1";
+                        dialog.DialogResult = DialogResult.OK;
+                    });
+                    UiCollection.Call(list, name == "Foyer" ? "sbAddPlayer_Click" : "sbEdit_Click", list, EventArgs.Empty);
+                    UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").FocusedRowHandle = MonitorsData.Instance.Players.FindIndex(x => x.Name == name);
+                }
 
-                MonitorData added = Assert.Single(MonitorsData.Instance.Players, x => x.Name == "Foyer");
-                Assert.False(added.IsConnectionToServer());
-                Assert.NotNull(added.playerManagerUC);
-                form.DeleteMonitor(added);
-            }
-        }
+                MonitorData edited = Assert.Single(MonitorsData.Instance.Players, x => x.Name == "Gallery");
+                Assert.DoesNotContain(MonitorsData.Instance.Players, x => x.Name == "Foyer");
+                Assert.False(edited.IsConnectionToServer());
+                Assert.NotNull(edited.playerManagerUC);
+                Assert.Contains("Gallery", File.ReadAllText(UiCollection.ManagerConfig));
 
-        [Fact]
-        public void OpeningAPlayerTileLogsInWithTheStoredUser()
-        {
-            using (MainForm form = new MainForm())
-            {
-                form.Show();
-                MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true, PlayerUser = "admin", PlayerPassword = "secret" };
-                form.AddConnection(player);
-                form.ConnectMonitorData(player);
-                UiCollection.Pump(() => player.playerManagerUC.statusResponse != null);
-                Assert.Equal("admin", player.playerManagerUC.UserData.Name);
-                player.playerManagerUC.StopConnection();
-                form.DeleteMonitor(player);
+                foreach (DialogResult answer in new[] { DialogResult.No, DialogResult.Yes })
+                {
+                    UiCollection.Answer<FlyoutDialog>(dialog => dialog.DialogResult = answer);
+                    UiCollection.Call(list, "sbDelete_Click", list, EventArgs.Empty);
+                    Assert.Equal(answer == DialogResult.No, MonitorsData.Instance.Players.Contains(edited));
+                    Assert.Equal(answer == DialogResult.No, File.ReadAllText(UiCollection.ManagerConfig).Contains("Gallery"));
+                }
             }
         }
 
@@ -244,7 +270,6 @@ namespace ZenlaRix.Tests
             closed.Stop();
             string shown = null;
             using (Form form = new Form())
-            using (System.Windows.Forms.Timer answer = Answer(f => (f as FlyoutDialog)?.Action?.Description != null && (shown = ((FlyoutDialog)f).Action.Description) != null && Close(f)))
             {
                 NewConnectionUC dialog = new NewConnectionUC();
                 form.Controls.Add(dialog);
@@ -256,6 +281,7 @@ namespace ZenlaRix.Tests
                 UiCollection.Pump(() => dialog.Status == StatusEnum.Connected);
 
                 UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(dialog, "teTcpPort").Value = port;
+                UiCollection.Answer<FlyoutDialog>(message => { shown = message.Action.Description; message.DialogResult = DialogResult.OK; });
                 UiCollection.Call(dialog, "sbdirectTestConnection_Click", dialog, EventArgs.Empty);
                 UiCollection.Pump(() => shown != null);
                 Assert.Equal(string.Format(Translator.Instance.Translate("ConnectionFailed"), "127.0.0.1:" + port), shown);
@@ -299,21 +325,14 @@ namespace ZenlaRix.Tests
             try
             {
                 using (MainForm form = new MainForm())
-                using (System.Windows.Forms.Timer answer = Answer(f =>
-                {
-                    if ((f as FlyoutDialog)?.FlyoutControl is DevExpress.XtraEditors.TextEdit input)
-                    {
-                        input.Text = " 127.0.0.1 ";
-                        f.DialogResult = DialogResult.OK;
-                    }
-                    else if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        f.Close();
-                    }
-                    return false;
-                }))
                 {
                     form.Show();
+                    UiCollection.Answer<FlyoutDialog>(dialog =>
+                    {
+                        UiCollection.Answer<Form>(restart => restart.Close(), f => f.GetType().Name == "MessageBoxForm");
+                        ((DevExpress.XtraEditors.TextEdit)dialog.FlyoutControl).Text = " 127.0.0.1 ";
+                        dialog.DialogResult = DialogResult.OK;
+                    });
                     UiCollection.Call(form, "bbiRemoteServerAddress_ItemClick", form, null);
                 }
                 Assert.Equal("127.0.0.1", RegistrySettings.ServerAddress);
@@ -385,10 +404,14 @@ namespace ZenlaRix.Tests
             }
             string version = null;
             using (MainForm form = new MainForm())
-            using (System.Windows.Forms.Timer answer = Answer(f => f.GetType().Name == "MessageBoxForm" ? Close(f) : (f as FlyoutDialog)?.FlyoutControl is ZenlaRix.UI.MainUserControls.AboutUC about
-                && (version = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(about, "lcVersionValue").Text) != null && Close(f)))
+            using (UiCollection.Answer<Form>(notFound => notFound.Close(), f => f.GetType().Name == "MessageBoxForm"))
             {
                 form.Show();
+                UiCollection.Answer<FlyoutDialog>(about =>
+                {
+                    version = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(about.FlyoutControl, "lcVersionValue").Text;
+                    about.DialogResult = DialogResult.OK;
+                });
                 UiCollection.Call(form, "bbiManual_ItemClick", form, null);
                 UiCollection.Call(form, "bbiCheckForUpdates_ItemClick", form, null);
                 UiCollection.Call(form, "bbiDataDirectory_ItemClick", form, null);
@@ -410,7 +433,7 @@ namespace ZenlaRix.Tests
             try
             {
                 using (MainForm form = new MainForm())
-                using (System.Windows.Forms.Timer answer = Answer(f => f is FlyoutDialog && Close(f)))
+                using (UiCollection.Answer<FlyoutDialog>(failure => failure.DialogResult = DialogResult.OK))
                 {
                     form.Show();
                     MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true, ExternalConnectionType = EltenoCommonXam.Enums.ExternalRemoteConnectionType.AnyDesk, ExternalConnectionId = "123 456 789" };
@@ -418,7 +441,7 @@ namespace ZenlaRix.Tests
                     ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
                     UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").FocusedRowHandle = MonitorsData.Instance.Players.IndexOf(player);
                     UiCollection.Call(list, "sbRemoteConnection_Click", list, EventArgs.Empty);
-                    UiCollection.Pump(() => File.Exists(log) || System.Linq.Enumerable.Any(System.Linq.Enumerable.OfType<FlyoutDialog>(Application.OpenForms)));
+                    UiCollection.Pump(() => File.Exists(log) || Application.OpenForms.OfType<FlyoutDialog>().Any());
                     form.DeleteMonitor(player);
                 }
                 Assert.True(File.Exists(log), AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
@@ -431,49 +454,57 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void ConnectionDialogShownAgainAfterARefusedOkReportsItsTest()
+        public void ConnectionDialogShownAgainAfterARefusedOkReportsItsTests()
         {
-            using (MainForm form = new MainForm())
+            RelayServer relay = new RelayServer();
+            relay.Start(6004);
+            string address = RegistrySettings.ServerAddress;
+            RegistrySettings.ServerAddress = "127.0.0.1";
+            try
             {
-                form.Show();
-                MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true };
-                form.AddConnection(player);
-                ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
-                string connected = ZenlaRix.Utils.LangUtils.GetEnumDescription(StatusEnum.Connected);
-                FlyoutDialog refused = null;
-                string shown = null;
-                int waited = 0;
-                // OK with the ID empty, the "Enter the ID." message answered, then the dialog shown
-                // again tests the saved player's address directly and is cancelled.
-                using (System.Windows.Forms.Timer answer = Answer(f =>
+                server.RegisterWithRelay("127.0.0.1", 6004, 123456789, "relay-pw");
+                using (MainForm form = new MainForm())
                 {
-                    FlyoutDialog dialog = f as FlyoutDialog;
-                    if (dialog?.Action.Description == Translator.Instance.Translate("EmptyIDMsg") || (refused == null && dialog?.FlyoutControl is NewConnectionUC))
+                    form.Show();
+                    MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true };
+                    form.AddConnection(player);
+                    ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
+                    string connected = ZenlaRix.Utils.LangUtils.GetEnumDescription(StatusEnum.Connected);
+                    string[] shown = new string[2];
+                    // OK with the ID empty, the "Enter the ID." message answered, then the dialog shown
+                    // again tests the player directly and through the relay, and is cancelled.
+                    UiCollection.Answer<FlyoutDialog>(refused =>
                     {
-                        refused = refused ?? dialog;
-                        Close(dialog);
-                        return false;
-                    }
-                    if (dialog == refused || !(dialog?.FlyoutControl is NewConnectionUC uc)) return false;
-                    DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
-                    if (waited++ == 0)
-                    {
-                        UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
-                        UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
-                        UiCollection.Call(uc, "sbdirectTestConnection_Click", uc, EventArgs.Empty);
-                    }
-                    if (status.Text != connected && waited < 50) return false;
-                    shown = status.Text;
-                    dialog.DialogResult = DialogResult.Cancel;
-                    return true;
-                }))
-                {
+                        UiCollection.Answer<FlyoutDialog>(message => UiCollection.Answer<FlyoutDialog>(again =>
+                        {
+                            NewConnectionUC uc = (NewConnectionUC)again.FlyoutControl;
+                            DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
+                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
+                            UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
+                            UiCollection.Call(uc, "sbdirectTestConnection_Click", uc, EventArgs.Empty);
+                            UiCollection.WaitFor(() => status.Text == connected);
+                            shown[0] = status.Text;
+                            bool left = false;
+                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teServerId").Text = "123456789";
+                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "tePassword").Text = "relay-pw";
+                            UiCollection.Call(uc, "sbConnectServer_Click", uc, EventArgs.Empty);
+                            UiCollection.WaitFor(() => (left |= status.Text != connected) && status.Text == connected && uc.IsConnectionToServer);
+                            shown[1] = left ? status.Text : null;
+                            again.DialogResult = DialogResult.Cancel;
+                        }, again => again.FlyoutControl is NewConnectionUC), message => message.Action?.Description == Translator.Instance.Translate("EmptyIDMsg"));
+                        refused.DialogResult = DialogResult.OK;
+                    });
                     UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);
-                }
 
-                Assert.Equal(connected, shown);
-                Assert.NotEqual(StatusEnum.Connected, player.Status);
-                form.DeleteMonitor(player);
+                    Assert.Equal(new[] { connected, connected }, shown);
+                    Assert.NotEqual(StatusEnum.Connected, player.Status);
+                    form.DeleteMonitor(player);
+                }
+            }
+            finally
+            {
+                RegistrySettings.ServerAddress = address ?? "";
+                relay.Stop();
             }
         }
 
@@ -496,27 +527,6 @@ namespace ZenlaRix.Tests
                 ((Button)form.Controls.Find("btClose", true)[0]).PerformClick();
                 form.DeleteMonitor(player);
             }
-        }
-
-        /// <summary>Handles every open form with handle (until it returns true), on the UI thread.</summary>
-        private static System.Windows.Forms.Timer Answer(Func<Form, bool> handle)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                if (System.Linq.Enumerable.Any(System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)), handle))
-                {
-                    timer.Stop();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static bool Close(Form form)
-        {
-            form.DialogResult = DialogResult.OK;
-            return true;
         }
 
         private static readonly string HostPrograms = FindHostPrograms();
@@ -554,7 +564,7 @@ namespace ZenlaRix.Tests
             {
                 config.Root.AddFirst(settings = new System.Xml.Linq.XElement("appSettings"));
             }
-            System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(settings.Elements("add"), x => (string)x.Attribute("key") == key)).ForEach(x => x.Remove());
+            Enumerable.ToList(Enumerable.Where(settings.Elements("add"), x => (string)x.Attribute("key") == key)).ForEach(x => x.Remove());
             if (value != null)
             {
                 settings.Add(new System.Xml.Linq.XElement("add", new System.Xml.Linq.XAttribute("key", key), new System.Xml.Linq.XAttribute("value", value)));

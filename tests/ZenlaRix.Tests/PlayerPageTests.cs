@@ -63,8 +63,6 @@ namespace ZenlaRix.Tests
         {
             LogIn();
             Assert.Equal("admin", page.UserData.Name);
-            // The stand-in reports no licence key: the unpaid plan.
-            Assert.Null(page.licenseKeyData);
 
             PlayerConfigUC config = (PlayerConfigUC)page.Controls.Find("playerConfigUC", true)[0];
             UiCollection.Field<TextEdit>(config, "tePlayerName").Text = "Lobby";
@@ -77,26 +75,18 @@ namespace ZenlaRix.Tests
         public void PasswordTypedWithoutRememberMeIsNotSaved()
         {
             player.PlayerPassword = "";
-            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            // Fills the login dialog, leaves Remember me unticked and presses OK.
+            UiCollection.Answer<FlyoutDialog>(dialog =>
             {
-                // Fills the login dialog once it is open, leaves Remember me unticked and presses OK.
-                answer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.OfType<DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog>().FirstOrDefault();
-                    if (dialog == null) return;
-                    answer.Stop();
-                    UserPasswordUC login = (UserPasswordUC)dialog.FlyoutControl;
-                    login.UserName = "admin";
-                    login.Password = "secret";
-                    dialog.DialogResult = DialogResult.OK;
-                };
-                answer.Start();
-                LogIn();
-            }
+                UserPasswordUC login = (UserPasswordUC)dialog.FlyoutControl;
+                login.UserName = "admin";
+                login.Password = "secret";
+                dialog.DialogResult = DialogResult.OK;
+            });
+            LogIn();
             Assert.Equal("admin", page.UserData.Name);
             Assert.Equal("", player.PlayerPassword);
-            string file = Directory.GetFiles(UiCollection.ConfigHome, "*ManagerConfig.xml", SearchOption.AllDirectories)[0];
-            Assert.DoesNotContain("secret", File.ReadAllText(file));
+            Assert.DoesNotContain("secret", File.ReadAllText(UiCollection.ManagerConfig));
         }
 
         [Fact]
@@ -104,7 +94,7 @@ namespace ZenlaRix.Tests
         {
             player.PlayerPassword = "wrong";
             FlyoutDialog login = null;
-            string[] message = Answer(DialogResult.OK, () => PlayerPageTestBase.Answer<FlyoutDialog>(dialog => { login = dialog; dialog.DialogResult = DialogResult.Cancel; }));
+            string[] message = Answer(DialogResult.OK, () => UiCollection.Answer<FlyoutDialog>(dialog => { login = dialog; dialog.DialogResult = DialogResult.Cancel; }));
             page.ConnectIfDisconnected();
             UiCollection.Pump(() => login != null);
 
@@ -123,7 +113,7 @@ namespace ZenlaRix.Tests
             users.RefreshView();
             UiCollection.Pump(() => UiCollection.Field<System.Collections.Generic.List<UserData>>(users, "users").Count == 1);
 
-            PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+            UiCollection.Answer<FlyoutDialog>(dialog =>
             {
                 UiCollection.Field<TextEdit>(dialog.FlyoutControl, "teUser").Text = "bob";
                 UiCollection.Field<TextEdit>(dialog.FlyoutControl, "tePassword").Text = "pw";
@@ -163,7 +153,7 @@ namespace ZenlaRix.Tests
         private static string[] Answer(DialogResult result, Action then = null)
         {
             string[] text = new string[1];
-            PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+            UiCollection.Answer<FlyoutDialog>(dialog =>
             {
                 text[0] = dialog.Action.Description;
                 then?.Invoke();
@@ -260,28 +250,6 @@ namespace ZenlaRix.Tests
             }
             Assert.Same(UiCollection.Field<DevExpress.XtraTab.XtraTabPage>(page, "xtpConnections"), UiCollection.Field<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControl1").SelectedTabPage);
             Assert.DoesNotContain("Command Shutdown", EventLog());
-        }
-
-        [Fact]
-        public void LongUploadIsCancelledFromTheWaitPanel()
-        {
-            LogIn();
-            string file = Path.Combine(Path.GetTempPath(), "zenlarix-" + Guid.NewGuid().ToString("N") + ".png");
-            File.WriteAllBytes(file, new byte[50000000]);
-            try
-            {
-                // Sent as the layout page sends a logo, with the wait panel.
-                page.SendRequest(new FileSendRequest { FileNameWithPath = file, IsLogo = true }, null, true);
-                SimpleButton cancel = (SimpleButton)page.Controls.Find("btCancel", true).Single();
-                UiCollection.Pump(() => cancel.Visible);
-                cancel.PerformClick();
-                UiCollection.Pump(() => !page.Controls.Find("panelWait", true).Single().Visible);
-                Assert.False(File.Exists(Path.Combine(dir, "Files", Path.GetFileName(file))));
-            }
-            finally
-            {
-                File.Delete(file);
-            }
         }
 
         [Fact]

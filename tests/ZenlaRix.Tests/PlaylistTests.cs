@@ -54,20 +54,6 @@ namespace ZenlaRix.Tests
             try { Directory.Delete(dir, true); } catch { }
         }
 
-        /// <summary>Answers the next dialog of type T this thread shows.</summary>
-        internal static void Answer<T>(Action<T> act, Func<T, bool> which = null) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
-                if (dialog == null) return;
-                timer.Dispose();
-                act(dialog);
-            };
-            timer.Start();
-        }
-
         /// <summary>The player's answer to the request (asked over the page's connection).</summary>
         protected T Ask<T>(RequestMessageBase request) where T : ResponseMessageBase
         {
@@ -81,11 +67,6 @@ namespace ZenlaRix.Tests
         protected List<PlaylistItem> Playlist(int region, int playlist)
         {
             return Ask<PlaylistResponse>(new PlaylistRequest { Region = region, Playlist = playlist }).PlaylistData.Items;
-        }
-
-        protected static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
         }
     }
 
@@ -118,22 +99,54 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
+        public void UploadCancelledFromTheWaitPanelLeavesItsItemOut()
+        {
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            RepositoryData before = UiCollection.Field<RepositoryData>(uc, "repositoryData");
+            uc.RefreshRegion();
+            // The page is read first: a reply during the upload would end its wait panel.
+            UiCollection.Pump(() => UiCollection.Field<RepositoryData>(uc, "repositoryData") != before);
+            ListView items = UiCollection.Find<ListView>(uc, "lvItems");
+            SimpleButton cancel = UiCollection.Find<SimpleButton>(manager, "btCancel");
+            string file = Path.Combine(Path.GetTempPath(), "zenlarix-" + Guid.NewGuid().ToString("N") + ".mp4");
+            File.WriteAllBytes(file, new byte[50000000]);
+            try
+            {
+                uc.ItemAdd(new PlaylistItem { PlaylistItemType = PlaylistItemType.Video, FileName = file });
+                UiCollection.Pump(() => cancel.Visible && items.Items.Count == 1);
+                UiCollection.Answer<FlyoutDialog>(error => error.DialogResult = DialogResult.OK);
+                cancel.PerformClick();
+                UiCollection.Pump(() => items.Items.Count == 0);
+
+                uc.ItemAdd(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, ItemName = "Welcome" });
+                UiCollection.Pump(() => Playlist(1, 1).Count == 1);
+                Assert.Equal("Welcome", Playlist(1, 1)[0].ItemName);
+                Assert.False(File.Exists(Path.Combine(dir, "Files", Path.GetFileName(file))));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void EditedItemIsSentWithTheEditorsStamp()
         {
             PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
             form.Controls.Add(uc);
             uc.RefreshRegion();
             uc.ItemAdd(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, ItemName = "Welcome" });
-            ListView items = Find<ListView>(uc, "lvItems");
+            ListView items = UiCollection.Find<ListView>(uc, "lvItems");
             UiCollection.Pump(() => Playlist(1, 1).Count == 1 && items.Items.Count == 1);
 
             items.Items[0].Selected = true;
-            Answer<PlaylistItemForm>(dialog =>
+            UiCollection.Answer<PlaylistItemForm>(dialog =>
             {
-                Find<TextEdit>(dialog, "teYourItemName").Text = "Opening hours";
-                Find<SimpleButton>(dialog, "sbOK").PerformClick();
+                UiCollection.Find<TextEdit>(dialog, "teYourItemName").Text = "Opening hours";
+                UiCollection.Find<SimpleButton>(dialog, "sbOK").PerformClick();
             });
-            Find<SimpleButton>(uc, "sbEdit").PerformClick();
+            UiCollection.Find<SimpleButton>(uc, "sbEdit").PerformClick();
 
             PlaylistItem stored = null;
             UiCollection.Pump(() => (stored = Playlist(1, 1)[0]).ItemName == "Opening hours");
@@ -149,14 +162,14 @@ namespace ZenlaRix.Tests
             PlaylistItem item = new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, Created = new TimeUserStamp() };
             item.Created.Set(manager.UserData);
             uc.ItemAdd(item);
-            ListView items = Find<ListView>(uc, "lvItems");
+            ListView items = UiCollection.Find<ListView>(uc, "lvItems");
             UiCollection.Pump(() => Playlist(1, 1).Count == 1 && items.Items.Count == 1);
 
             manager.UserData = new UserData { Name = "editor", Region1 = true, EditOnlyOwnContent = true };
             items.Items[0].Selected = true;
             string message = null;
-            Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
-            Find<SimpleButton>(uc, "sbDelete").PerformClick();
+            UiCollection.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
+            UiCollection.Find<SimpleButton>(uc, "sbDelete").PerformClick();
 
             Assert.Equal(Translator.Instance.Translate("YouCannotChangeOtherUsersContent"), message);
             Assert.Equal(1, items.Items.Count);
@@ -168,12 +181,12 @@ namespace ZenlaRix.Tests
             PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
             form.Controls.Add(uc);
             uc.RefreshRegion();
-            Answer<FlyoutDialog>(dialog =>
+            UiCollection.Answer<FlyoutDialog>(dialog =>
             {
-                Find<CheckEdit>(dialog, "ceSaveFilesToRepositoryByDefault").Checked = true;
+                UiCollection.Find<CheckEdit>(dialog, "ceSaveFilesToRepositoryByDefault").Checked = true;
                 dialog.DialogResult = DialogResult.OK;
             });
-            Find<SimpleButton>(uc, "sbSettings").PerformClick();
+            UiCollection.Find<SimpleButton>(uc, "sbSettings").PerformClick();
 
             UiCollection.Pump(() => Ask<RegionsInfoResponse>(new RegionsInfoRequest { LayoutNumber = -1 }).RegionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
             Assert.True(manager.regionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
@@ -194,13 +207,13 @@ namespace ZenlaRix.Tests
             string message = null;
             foreach (int row in new[] { 0, 1 })
             {
-                Answer<FlyoutDialog>(dialog =>
+                UiCollection.Answer<FlyoutDialog>(dialog =>
                 {
                     UiCollection.Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog.FlyoutControl, "gridView1").FocusedRowHandle = row;
-                    if (row == 1) Answer<FlyoutDialog>(refusal => { message = refusal.Action.Description; refusal.DialogResult = DialogResult.OK; });
+                    if (row == 1) UiCollection.Answer<FlyoutDialog>(refusal => { message = refusal.Action.Description; refusal.DialogResult = DialogResult.OK; });
                     dialog.DialogResult = DialogResult.OK;
                 });
-                Find<SimpleButton>(uc, "sbRepository").PerformClick();
+                UiCollection.Find<SimpleButton>(uc, "sbRepository").PerformClick();
             }
 
             // The copy gets its own id and the adding user's stamp; the unpaid plan refuses the weather item.
@@ -218,14 +231,19 @@ namespace ZenlaRix.Tests
             PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
             form.Controls.Add(uc);
             uc.RefreshRegion();
-            Answer<PlaylistItemForm>(dialog =>
+            UiCollection.Answer<PlaylistItemForm>(dialog =>
             {
-                Find<TextEdit>(dialog, "teYourItemName").Text = "News";
-                Find<ButtonEdit>(dialog, "edExtraData").Text = "http://example.org/news";
-                Find<SimpleButton>(dialog, "sbOK").PerformClick();
+                UiCollection.Find<TextEdit>(dialog, "teYourItemName").Text = "News";
+                UiCollection.Find<ButtonEdit>(dialog, "edExtraData").Text = "http://example.org/news";
+                // A refusal of the address is answered and the editor closed, so the test fails rather than waits.
+                using (UiCollection.Answer<FlyoutDialog>(refusal => { refusal.DialogResult = DialogResult.OK; dialog.DialogResult = DialogResult.Cancel; }))
+                {
+                    UiCollection.Find<SimpleButton>(dialog, "sbOK").PerformClick();
+                }
             });
             // Web pages need a paid plan: the test sets it in its own call.
             PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.WebPage, form, LicensePlan.Basic, new PlaylistData(), new RepositoryData(), true, true, false, "3.30", manager.UserData, null);
+            Assert.NotNull(item);
             uc.ItemAdd(item);
 
             UiCollection.Pump(() => Playlist(1, 1).Count == 1);
@@ -246,8 +264,8 @@ namespace ZenlaRix.Tests
             {
                 owner.Show();
                 string message = null;
-                PlayerPageTestBase.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
-                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.DataSheet, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, true, false, "3.30", new UserData(), null);
+                UiCollection.Answer<FlyoutDialog>(dialog => { message = dialog.Action.Description; dialog.DialogResult = DialogResult.OK; });
+                PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.DataSheet, owner, LicensePlan.Free, new PlaylistData(), new RepositoryData(), false, false, false, "3.30", new UserData(), null);
                 Assert.Null(item);
                 Assert.StartsWith(Translator.Instance.Translate("LicensePlanRequired"), message);
             }
@@ -308,7 +326,7 @@ namespace ZenlaRix.Tests
                 region.textSurfaceLayoutData.TitleColor = "#FF112233";
                 uc.SetData(item, new PlaylistData(), new RepositoryData(), false, new UserData(), region, "3.30");
 
-                PlayerPageTestBase.Answer<TextSurfaceDataConfigForm>(dialog => dialog.DialogResult = DialogResult.OK);
+                UiCollection.Answer<TextSurfaceDataConfigForm>(dialog => dialog.DialogResult = DialogResult.OK);
                 uc.ShowTextSurfaceDataConfig();
 
                 Assert.Equal(System.Drawing.Color.FromArgb(0x11, 0x22, 0x33).ToArgb(), EltenoCommon.Utils.ColorUtils.FromString(item.textSurfaceLayoutData.TitleColor, System.Drawing.Color.Empty).ToArgb());
@@ -328,7 +346,7 @@ namespace ZenlaRix.Tests
                 owner.Show();
                 uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text }, new PlaylistData(), new RepositoryData(), false, new UserData(), new RegionLayoutData(), "3.30");
 
-                PlayerPageTestBase.Answer<TextSurfaceDataConfigForm>(dialog =>
+                UiCollection.Answer<TextSurfaceDataConfigForm>(dialog =>
                 {
                     // "Individual" look: the tabs with the editors and Export/Import show.
                     UiCollection.Field<RadioGroup>(dialog.textSurfaceDataConfigUC(), "radioGroup1").SelectedIndex = 1;
@@ -359,9 +377,9 @@ namespace ZenlaRix.Tests
         /// <summary>Types the path into the next file dialog (Mono's own form) and presses its Save/Open button.</summary>
         private static void AnswerFileDialog(string path)
         {
-            PlayerPageTestBase.Answer<Form>(dialog =>
+            UiCollection.Answer<Form>(dialog =>
             {
-                List<Control> controls = Descendants(dialog).ToList();
+                List<Control> controls = UiCollection.Descendants<Control>(dialog).ToList();
                 controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 controls.OfType<Button>().First(b => b.DialogResult == DialogResult.None && b.Enabled && b.Text.Replace("&", "") is string t && (t == "Save" || t == "Open")).PerformClick();
             }, f => f.GetType().Name == "DialogForm");
@@ -378,21 +396,16 @@ namespace ZenlaRix.Tests
                 uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Image, ItemName = "x", FileName = "old.png" }, new PlaylistData(),
                     new RepositoryData { Images = new List<string> { "a.png", "b.png" } }, false, new UserData(), null, "3.30");
 
-                PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                UiCollection.Answer<FlyoutDialog>(dialog =>
                 {
                     dialog.Controls.OfType<ComboBoxEdit>().Single().SelectedIndex = 1;
                     dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
                 });
                 // The field is read-only; its "+" button still picks from the repository.
-                Descendants((ButtonEdit)uc.Controls.Find("edFilename", true).Single()).OfType<Button>().First(b => b.Text == "+").PerformClick();
+                UiCollection.Descendants<Button>(UiCollection.Find<ButtonEdit>(uc, "edFilename")).First(b => b.Text == "+").PerformClick();
 
                 Assert.Equal("b.png", uc.GetData().FileName);
             }
-        }
-
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         [Fact]

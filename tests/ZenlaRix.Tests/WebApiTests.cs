@@ -74,7 +74,7 @@ namespace ZenlaRix.Tests
                 using (Form owner = new Form())
                 {
                     owner.Show();
-                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    UiCollection.Answer<FlyoutDialog>(dialog =>
                     {
                         dialog.FlyoutControl.Controls.Find("teSearch", true).Single().Text = "london, gb";
                         ((Button)dialog.FlyoutControl.Controls.Find("sbSearch", true).Single()).PerformClick();

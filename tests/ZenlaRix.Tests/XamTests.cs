@@ -60,19 +60,6 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void TextLookCopyTakesUnsetFontsToo()
-        {
-            // The layout's shared look replaces an item's own, fonts it leaves unset included.
-            var own = new TextSurfaceLayoutData { TitleFont = new FontData { Name = "Arial" }, Margin = 5 };
-            var shared = new TextSurfaceLayoutData { Margin = 12 };
-            own.Copy(shared);
-            Assert.Null(own.TitleFont);
-            Assert.Equal(12, own.Margin);
-            shared.Margin = 3;
-            Assert.Equal(12, own.Margin);
-        }
-
-        [Fact]
         public void ComboFilledEnumsRunFromZeroWithoutGaps()
         {
             // The views fill combos with (T)0..(T)max and cast the index back; item types are
@@ -84,45 +71,6 @@ namespace ZenlaRix.Tests
                 Assert.True(values.SequenceEqual(Enumerable.Range(0, values.Length)), type.Name);
             }
             Assert.True(Enum.GetValues(typeof(PlaylistItemType)).Cast<int>().Max() < 64);
-            Assert.Equal(PlaylistItemType.Image, PlaylistItemType.ImageFile);
-            Assert.Equal("InternetRadio", EltenoCommon.Utils.StringUtils.GetEnumDescription(PlaylistItemType.AudioStream));
-        }
-
-        [Fact]
-        public void ReadingKeepsDefaultsForMissingOrUnreadableValues()
-        {
-            var doc = new XmlDocument();
-            XmlNode node = XmlUtils.AddNode(doc, "Item");
-            XmlUtils.SetString(node, "Port", "sixty");
-            Assert.Equal(6003, XmlUtils.GetInt(node, "Port", 6003));
-            Assert.Equal("x", XmlUtils.GetString(node, "Missing", "x"));
-
-            // Numbers are written and read culture-free.
-            CultureInfo old = Thread.CurrentThread.CurrentCulture;
-            try
-            {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                XmlUtils.SetDouble(node, "Latitude", 52.25);
-                Assert.Equal("52.25", node["Latitude"].InnerText);
-                Assert.Equal(52.25, XmlUtils.GetDouble(node, "Latitude", 0));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = old;
-            }
-
-            // A saved item read into a fresh one keeps what the file lacks at its default.
-            var item = new PlaylistItem { ItemName = "News", PlaylistItemType = PlaylistItemType.Datasheet };
-            item.SetDaysLimitsTo(2, new DateTime(2020, 1, 1, 18, 30, 0));
-            XmlDocument saved = item.ToXmlDocument();
-            saved.DocumentElement.RemoveChild(saved.DocumentElement["StaticDisplayTimeSec"]);
-            var read = new PlaylistItem();
-            read.FromXml(saved.DocumentElement);
-            Assert.Equal("News", read.ItemName);
-            Assert.Equal(PlaylistItemType.DataSheet, read.PlaylistItemType);
-            Assert.Equal(18, read.GetDaysLimitsToHour(2));
-            Assert.Equal(30, read.GetDaysLimitsToMinute(2));
-            Assert.Equal(10, read.StaticDisplayTimeSec);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace EltenoCommon.ArtNet
     /// version 14), an ArtPoll from the manager, and a poll reply from a player whose body is
     /// the player's name, TCP port and ServerId as JSON. The player's IP is the reply's sender.
     /// </summary>
-    internal static class ArtNetPacket
+    public static class ArtNetPacket
     {
         public const int OpPoll = 0x2000;
         public const int OpPollReply = 0x2100;

@@ -20,12 +20,6 @@ namespace DevExpress.XtraBars.Navigation
 
     public class SelectedPageChangedEventArgs : EventArgs
     {
-        public SelectedPageChangedEventArgs(object page)
-        {
-            Page = page;
-        }
-
-        public object Page { get; }
     }
 
     public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
@@ -74,7 +68,7 @@ namespace DevExpress.XtraBars.Navigation
                     p.Visible = p == page;
                 }
                 page?.BringToFront();
-                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(page));
+                SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs());
             }
         }
 

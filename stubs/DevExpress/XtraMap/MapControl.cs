@@ -75,10 +75,16 @@ namespace DevExpress.XtraMap
             get { return data; }
             set
             {
+                if (data != null) data.Items.Changed -= ItemsChanged;
                 data = value;
-                if (data != null) data.Items.Changed += (s, e) => Map?.Invalidate();
+                if (data != null) data.Items.Changed += ItemsChanged;
                 Map?.Invalidate();
             }
+        }
+
+        void ItemsChanged(object sender, EventArgs e)
+        {
+            Map?.Invalidate();
         }
     }
 

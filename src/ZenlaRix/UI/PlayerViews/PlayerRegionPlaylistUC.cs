@@ -218,9 +218,14 @@ namespace ZenlaRix.UI.PlayerViews
         {
             if (responce.HasError)
             {
-                // A failed upload stops the send, so the playlist never names a file the player lacks.
+                // A failed or cancelled send stops, and the playlist the player holds is shown again,
+                // so an item whose file did not arrive is neither shown nor sent later.
                 uploads.Clear();
-                sending = null;
+                if (sending != null)
+                {
+                    sending = null;
+                    cbPlaylist_EditValueChanged(this, EventArgs.Empty);
+                }
                 FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("Error"), Translator.Instance.Translate(responce.Exception.Message));
                 return;
             }

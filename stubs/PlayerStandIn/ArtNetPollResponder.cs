@@ -1,9 +1,11 @@
+// Stand-in for a player device's discovery reply: answers the manager's LAN poll.
+using EltenoCommon.ArtNet;
 using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
-namespace EltenoCommon.ArtNet
+namespace PlayerStandIn
 {
     /// <summary>
     /// The player's side of discovery: listens for the poll on a UDP address and port and
