@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
@@ -34,6 +35,7 @@ namespace DevExpress.XtraLayout
         readonly List<TabHeader> tabHeaders = new List<TabHeader>();
         readonly Dictionary<Control, bool> shownSet = new Dictionary<Control, bool>();
         readonly Dictionary<Control, bool> enabledSet = new Dictionary<Control, bool>();
+        readonly Dictionary<Control, int> ownHeights = new Dictionary<Control, int>();
 
         public LayoutControl()
         {
@@ -197,7 +199,10 @@ namespace DevExpress.XtraLayout
                 : new Rectangle(r.X + text.Width + gap, r.Y, r.Width - text.Width - gap, r.Height);
             Control c = item.Control;
             if (c.Parent != this) return;
-            c.Bounds = new Rectangle(cr.X, cr.Y, Math.Max(0, cr.Width), Math.Max(0, cr.Height));
+            // A one-line editor keeps the height it had before it was first placed.
+            bool oneLine = c is TextEdit && !(c is MemoEdit) || c is CheckEdit;
+            if (oneLine && !ownHeights.ContainsKey(c)) ownHeights[c] = c.Height;
+            c.Bounds = new Rectangle(cr.X, cr.Y, Math.Max(0, cr.Width), Math.Max(0, oneLine ? Math.Min(ownHeights[c], cr.Height) : cr.Height));
             // A control that keeps its own height (a one-line box) sits in the middle of its place.
             if (c.Height < cr.Height) c.Top = cr.Y + (cr.Height - c.Height) / 2;
             item.TextBounds = item.TextLocation == Locations.Top ? new Rectangle(r.Location, text)
@@ -253,6 +258,13 @@ namespace DevExpress.XtraLayout
         protected override void OnScroll(ScrollEventArgs se)
         {
             base.OnScroll(se);
+            ArrangeItems();
+        }
+
+        /// <summary>Mono's wheel moves the scroll bar without raising Scroll; a wheel sent to an editor is passed up to here.</summary>
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
             ArrangeItems();
         }
 
