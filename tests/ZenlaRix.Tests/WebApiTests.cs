@@ -1,18 +1,19 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Customization;
-using EltenoCommon.GiosApi;
+using DevExpress.XtraEditors;
 using EltenoCommonXam.Enums;
 using EltenoCommonXam.License;
 using EltenoCommonXam.XmlTypes;
 using WebApis;
 using Xunit;
-using ZenlaRix.API.Pixabay;
+using ZenlaRix.UI.PlayerViews;
 using ZenlaRix.UI.PlayerViews.Utils;
 
 namespace ZenlaRix.Tests
@@ -52,16 +53,6 @@ namespace ZenlaRix.Tests
             }
         }
 
-        /// <summary>
-        /// A UI thread's context while it waits on a task's Result: posted continuations never run.
-        /// </summary>
-        class WaitingUiContext : SynchronizationContext
-        {
-            public override void Post(SendOrPostCallback d, object state)
-            {
-            }
-        }
-
         [Fact]
         public void WeatherItemKeepsThePickedCitysCoordinatesWrittenWithADotInAnyCulture()
         {
@@ -95,45 +86,135 @@ namespace ZenlaRix.Tests
         }
 
         [Fact]
-        public void StationsArriveWhileTheUiThreadWaitsOnResult()
+        public void RadioItemKeepsThePickedStationsTrimmedNameAndStream()
         {
-            SynchronizationContext context = SynchronizationContext.Current;
-            MainWindowTests.SetAppSetting("GiosStationsUrl", url + "pjp-api/rest/station/findAll");
+            UiCollection.Init();
+            MainWindowTests.SetAppSetting("RadioBrowserUrl", url + "json/stations/search");
             try
             {
-                SynchronizationContext.SetSynchronizationContext(new WaitingUiContext());
-                var stations = new GiosAirQuality().GetStations();
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    PlayerPageTestBase.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null && !owner.IsDisposed);
+                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    {
+                        dialog.FlyoutControl.Controls.Find("teCountry", true).Single().Text = "PL";
+                        dialog.FlyoutControl.Controls.Find("teSearch", true).Single().Text = "nowy";
+                        ((Button)dialog.FlyoutControl.Controls.Find("sbSearch", true).Single()).PerformClick();
+                        ListBox found = (ListBox)dialog.FlyoutControl.Controls.Find("lbFound", true).Single();
+                        UiCollection.Pump(() => found.Items.Count == 1);
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
+                    });
+                    PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.Radio, owner, LicensePlan.Basic, new PlaylistData(), new RepositoryData(), true, false, false, "3.30", new UserData(), null);
 
-                Assert.True(stations.Wait(10000), "GetStations needs the waiting thread");
-                var station = stations.Result.Single(s => s.id == 530);
-                Assert.Equal("Warszawa, al. Niepodleglosci 227/233 - 530", station.city.name + ", " + station.addressStreet + " - " + station.id);
+                    Assert.Equal(new[] { "Radio Nowy Swiat", "Radio Nowy Swiat", url + "streams/963ccae5-0601-11e8-ae97-52543be04c81.mp3" },
+                        new[] { item.Title, item.ItemName, item.ExtraDataString });
+                }
             }
             finally
             {
-                SynchronizationContext.SetSynchronizationContext(context);
+                MainWindowTests.SetAppSetting("RadioBrowserUrl", null);
+            }
+        }
+
+        [Fact]
+        public void EducationalChannelItemKeepsThePickedChannelsLinkTitleImageAndDisplay()
+        {
+            UiCollection.Init();
+            MainWindowTests.SetAppSetting("EduChannelsUrl", url + "channels");
+            try
+            {
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    PlayerPageTestBase.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null && !owner.IsDisposed);
+                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    {
+                        ListBox found = (ListBox)dialog.FlyoutControl.Controls.Find("lbFound", true).Single();
+                        UiCollection.Pump(() => found.Items.Count == 5);
+                        found.SelectedIndex = 3;
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
+                    });
+                    PlaylistItem item = PlaylistItemUtils.ItemAdd(PlaylistItemType.EduChannel, owner, LicensePlan.Standard, new PlaylistData(), new RepositoryData(), true, false, false, "3.30", new UserData(), null);
+
+                    Assert.Equal(new[] { url + "channels/4/feed", "Nature facts", url + "images/64x48/408040.png" }, new[] { item.ExtraDataString, item.ItemName, item.FileName2 });
+                    Assert.Equal((int)EduChannelDisplayType.Slides, item.PlaylistItemTypeParam2);
+                }
+            }
+            finally
+            {
+                MainWindowTests.SetAppSetting("EduChannelsUrl", null);
+            }
+        }
+
+        [Fact]
+        public void AirItemKeepsTheStationListedWhileTheUiThreadWaitedOnResult()
+        {
+            UiCollection.Init();
+            MainWindowTests.SetAppSetting("GiosStationsUrl", url + "pjp-api/rest/station/findAll");
+            Thread uiThread = Thread.CurrentThread;
+            try
+            {
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    {
+                        ComboBoxEdit stations = dialog.Controls.OfType<ComboBoxEdit>().Single();
+                        stations.SelectedIndex = stations.Properties.Items.IndexOf("Warszawa, al. Niepodleglosci 227/233 - 530");
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == Translator.Instance.Translate("OK")).PerformClick();
+                    }, dialog => dialog.Owner == owner);
+                    PlaylistItem item;
+                    using (new System.Threading.Timer(_ => uiThread.Interrupt(), null, 20000, Timeout.Infinite))
+                    {
+                        item = PlaylistItemUtils.ItemAdd(PlaylistItemType.Air, owner, LicensePlan.Standard, new PlaylistData(), new RepositoryData(), true, false, false, "3.30", new UserData(), null);
+                    }
+
+                    Assert.Equal("Warszawa, al. Niepodleglosci 227/233 - 530", item.ExtraDataString);
+                }
+            }
+            finally
+            {
                 MainWindowTests.SetAppSetting("GiosStationsUrl", null);
             }
         }
 
         [Fact]
-        public void PixabayColourChoiceFindsItsOwnImagesAndAllLeavesColoursOut()
+        public void PixabayImageOfTheChosenColourIsDownloadedIntoTheFileField()
         {
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads", "30C0B0.png");
             MainWindowTests.SetAppSetting("PixabayApiUrl", url + "api/");
             try
             {
-                var client = new PixabayClient();
+                using (Form owner = new Form())
+                {
+                    PlaylistItemUC uc = new PlaylistItemUC();
+                    owner.Controls.Add(uc);
+                    owner.Show();
+                    uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Image, ItemName = "x" }, new PlaylistData(), new RepositoryData(), false, new UserData(), null, "3.30");
+                    PlayerPageTestBase.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null && !owner.IsDisposed);
+                    PlayerPageTestBase.Answer<frmImageBrowser>(dialog =>
+                    {
+                        PixabayBrowserUC browser = UiCollection.Field<PixabayBrowserUC>(dialog, "pixabayBrowserUC1");
+                        Button search = (Button)dialog.Controls.Find("btSearch", true).Single();
+                        dialog.Controls.Find("teSearch", true).Single().Text = "e";
+                        search.PerformClick();
+                        Assert.Equal(Enumerable.Range(101, 12), browser.hits.Select(h => h.id).OrderBy(id => id));
+                        ((ComboBoxEdit)dialog.Controls.Find("cbeColors", true).Single()).SelectedIndex = 7;
+                        search.PerformClick();
+                        Assert.Equal(103, Assert.Single(browser.hits).id);
+                        ((Button)dialog.Controls.Find("sbOK", true).Single()).PerformClick();
+                    });
+                    ButtonEdit field = (ButtonEdit)uc.Controls.Find("edFilename", true).Single();
+                    field.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).Single(b => b.Text == "?").PerformClick();
 
-                // as PixabayBrowserUC passes the colour combo's index
-                var turquoise = client.SearchPhoto("", 1, PixabayImageType.ALL, PixabayOrientation.ALL, (PixabayColors)7, PixabayOrder.popular, 0, 0).Result;
-                var anyColour = client.SearchPhoto("flower", 1, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
-                var pastTheEnd = client.SearchPhoto("flower", 2, PixabayImageType.ALL, PixabayOrientation.ALL, PixabayColors.ALL, PixabayOrder.popular, 0, 0).Result;
-
-                Assert.Equal(103, Assert.Single(turquoise.hits).id);
-                Assert.Equal(4, anyColour.totalHits);
-                Assert.Null(pastTheEnd);
+                    Assert.Equal(file, uc.GetData().FileName);
+                    Assert.True(File.Exists(file));
+                }
             }
             finally
             {
+                File.Delete(file);
                 MainWindowTests.SetAppSetting("PixabayApiUrl", null);
             }
         }
