@@ -472,26 +472,30 @@ namespace ZenlaRix.Tests
                     string connected = ZenlaRix.Utils.LangUtils.GetEnumDescription(StatusEnum.Connected);
                     string[] shown = new string[2];
                     // OK with the ID empty, the "Enter the ID." message answered, then the dialog shown
-                    // again tests the player directly and through the relay, and is cancelled.
+                    // again tests the player through the relay and directly, and is cancelled.
                     UiCollection.Answer<FlyoutDialog>(refused =>
                     {
-                        UiCollection.Answer<FlyoutDialog>(message => UiCollection.Answer<FlyoutDialog>(again =>
+                        UiCollection.Answer<FlyoutDialog>(message =>
                         {
-                            NewConnectionUC uc = (NewConnectionUC)again.FlyoutControl;
-                            DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
-                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
-                            UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
-                            UiCollection.Call(uc, "sbdirectTestConnection_Click", uc, EventArgs.Empty);
-                            UiCollection.WaitFor(() => status.Text == connected);
-                            shown[0] = status.Text;
-                            bool left = false;
-                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teServerId").Text = "123456789";
-                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "tePassword").Text = "relay-pw";
-                            UiCollection.Call(uc, "sbConnectServer_Click", uc, EventArgs.Empty);
-                            UiCollection.WaitFor(() => (left |= status.Text != connected) && status.Text == connected && uc.IsConnectionToServer);
-                            shown[1] = left ? status.Text : null;
-                            again.DialogResult = DialogResult.Cancel;
-                        }, again => again.FlyoutControl is NewConnectionUC), message => message.Action?.Description == Translator.Instance.Translate("EmptyIDMsg"));
+                            UiCollection.Answer<FlyoutDialog>(again =>
+                            {
+                                NewConnectionUC uc = (NewConnectionUC)again.FlyoutControl;
+                                DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
+                                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teServerId").Text = "123456789";
+                                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "tePassword").Text = "relay-pw";
+                                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
+                                UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
+                                for (int i = 0; i < 2; i++)
+                                {
+                                    bool relay = i == 0;
+                                    UiCollection.Call(uc, relay ? "sbConnectServer_Click" : "sbdirectTestConnection_Click", uc, EventArgs.Empty);
+                                    UiCollection.WaitFor(() => uc.IsConnectionToServer == relay && uc.Status == StatusEnum.Connected && status.Text == connected);
+                                    shown[i] = uc.IsConnectionToServer == relay && uc.Status == StatusEnum.Connected ? status.Text : null;
+                                }
+                                again.DialogResult = DialogResult.Cancel;
+                            }, again => again.FlyoutControl is NewConnectionUC);
+                            message.DialogResult = DialogResult.OK;
+                        }, message => message.Action?.Description == Translator.Instance.Translate("EmptyIDMsg"));
                         refused.DialogResult = DialogResult.OK;
                     });
                     UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);

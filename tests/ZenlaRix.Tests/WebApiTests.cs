@@ -63,6 +63,7 @@ namespace ZenlaRix.Tests
             {
                 CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
                 using (Form owner = new Form())
+                using (UiCollection.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null))
                 {
                     owner.Show();
                     UiCollection.Answer<FlyoutDialog>(dialog =>
@@ -93,10 +94,10 @@ namespace ZenlaRix.Tests
             try
             {
                 using (Form owner = new Form())
+                using (UiCollection.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null))
                 {
                     owner.Show();
-                    PlayerPageTestBase.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null && !owner.IsDisposed);
-                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    UiCollection.Answer<FlyoutDialog>(dialog =>
                     {
                         dialog.FlyoutControl.Controls.Find("teCountry", true).Single().Text = "PL";
                         dialog.FlyoutControl.Controls.Find("teSearch", true).Single().Text = "nowy";
@@ -125,10 +126,10 @@ namespace ZenlaRix.Tests
             try
             {
                 using (Form owner = new Form())
+                using (UiCollection.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null))
                 {
                     owner.Show();
-                    PlayerPageTestBase.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null && !owner.IsDisposed);
-                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    UiCollection.Answer<FlyoutDialog>(dialog =>
                     {
                         ListBox found = (ListBox)dialog.FlyoutControl.Controls.Find("lbFound", true).Single();
                         UiCollection.Pump(() => found.Items.Count == 5);
@@ -156,9 +157,10 @@ namespace ZenlaRix.Tests
             try
             {
                 using (Form owner = new Form())
+                using (UiCollection.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null))
                 {
                     owner.Show();
-                    PlayerPageTestBase.Answer<FlyoutDialog>(dialog =>
+                    UiCollection.Answer<FlyoutDialog>(dialog =>
                     {
                         ComboBoxEdit stations = dialog.Controls.OfType<ComboBoxEdit>().Single();
                         stations.SelectedIndex = stations.Properties.Items.IndexOf("Warszawa, al. Niepodleglosci 227/233 - 530");
@@ -184,30 +186,33 @@ namespace ZenlaRix.Tests
         {
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Downloads", "30C0B0.png");
             MainWindowTests.SetAppSetting("PixabayApiUrl", url + "api/");
+            int[] anyColour = null, turquoise = null;
             try
             {
                 using (Form owner = new Form())
+                using (UiCollection.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null))
                 {
                     PlaylistItemUC uc = new PlaylistItemUC();
                     owner.Controls.Add(uc);
                     owner.Show();
                     uc.SetData(new PlaylistItem { PlaylistItemType = PlaylistItemType.Image, ItemName = "x" }, new PlaylistData(), new RepositoryData(), false, new UserData(), null, "3.30");
-                    PlayerPageTestBase.Answer<FlyoutDialog>(message => message.DialogResult = DialogResult.OK, message => message.FlyoutControl == null && !owner.IsDisposed);
-                    PlayerPageTestBase.Answer<frmImageBrowser>(dialog =>
+                    UiCollection.Answer<frmImageBrowser>(dialog =>
                     {
                         PixabayBrowserUC browser = UiCollection.Field<PixabayBrowserUC>(dialog, "pixabayBrowserUC1");
                         Button search = (Button)dialog.Controls.Find("btSearch", true).Single();
                         dialog.Controls.Find("teSearch", true).Single().Text = "e";
                         search.PerformClick();
-                        Assert.Equal(Enumerable.Range(101, 12), browser.hits.Select(h => h.id).OrderBy(id => id));
+                        anyColour = browser.hits.Select(h => h.id).OrderBy(id => id).ToArray();
                         ((ComboBoxEdit)dialog.Controls.Find("cbeColors", true).Single()).SelectedIndex = 7;
                         search.PerformClick();
-                        Assert.Equal(103, Assert.Single(browser.hits).id);
+                        turquoise = browser.hits.Select(h => h.id).ToArray();
                         ((Button)dialog.Controls.Find("sbOK", true).Single()).PerformClick();
                     });
                     ButtonEdit field = (ButtonEdit)uc.Controls.Find("edFilename", true).Single();
                     field.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).Single(b => b.Text == "?").PerformClick();
 
+                    Assert.Equal(Enumerable.Range(101, 12), anyColour);
+                    Assert.Equal(new[] { 103 }, turquoise);
                     Assert.Equal(file, uc.GetData().FileName);
                     Assert.True(File.Exists(file));
                 }
