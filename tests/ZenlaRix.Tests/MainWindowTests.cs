@@ -100,6 +100,29 @@ namespace ZenlaRix.Tests
         }
     }
 
+    /// <summary>
+    /// The relay on 127.0.0.1:6004 (the port the program always dials), set as the program's relay
+    /// address, with the player registered under 123456789 / relay-pw; disposing restores the address.
+    /// </summary>
+    public sealed class TestRelay : IDisposable
+    {
+        private readonly RelayServer relay = new RelayServer();
+        private readonly string address = RegistrySettings.ServerAddress;
+
+        public TestRelay(PlayerServer player)
+        {
+            relay.Start(6004);
+            RegistrySettings.ServerAddress = "127.0.0.1";
+            player.RegisterWithRelay("127.0.0.1", 6004, 123456789, "relay-pw");
+        }
+
+        public void Dispose()
+        {
+            RegistrySettings.ServerAddress = address ?? "";
+            relay.Stop();
+        }
+    }
+
     [Collection("ZenlaRix UI")]
     public class MainWindowTests : IDisposable
     {
@@ -456,59 +479,48 @@ namespace ZenlaRix.Tests
         [Fact]
         public void ConnectionDialogShownAgainAfterARefusedOkReportsItsTests()
         {
-            RelayServer relay = new RelayServer();
-            relay.Start(6004);
-            string address = RegistrySettings.ServerAddress;
-            RegistrySettings.ServerAddress = "127.0.0.1";
-            try
+            using (new TestRelay(server))
+            using (MainForm form = new MainForm())
             {
-                server.RegisterWithRelay("127.0.0.1", 6004, 123456789, "relay-pw");
-                using (MainForm form = new MainForm())
+                form.Show();
+                MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true };
+                form.AddConnection(player);
+                ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
+                string connected = ZenlaRix.Utils.LangUtils.GetEnumDescription(StatusEnum.Connected);
+                string[] shown = new string[2];
+                // OK with the ID empty, the "Enter the ID." message answered, then the dialog shown
+                // again tests the player through the relay and directly, and is cancelled.
+                UiCollection.Answer<FlyoutDialog>(refused =>
                 {
-                    form.Show();
-                    MonitorData player = new MonitorData { Name = "Hall", IpAddress = "127.0.0.1", IpPort = server.Port, DefaultConnectionByIp = true };
-                    form.AddConnection(player);
-                    ZenlaRix.UI.MainUserControls.PlayerListUC list = UiCollection.Field<ZenlaRix.UI.MainUserControls.PlayerListUC>(form, "playerListUC");
-                    string connected = ZenlaRix.Utils.LangUtils.GetEnumDescription(StatusEnum.Connected);
-                    string[] shown = new string[2];
-                    // OK with the ID empty, the "Enter the ID." message answered, then the dialog shown
-                    // again tests the player through the relay and directly, and is cancelled.
-                    UiCollection.Answer<FlyoutDialog>(refused =>
+                    UiCollection.Answer<FlyoutDialog>(message =>
                     {
-                        UiCollection.Answer<FlyoutDialog>(message =>
+                        UiCollection.Answer<FlyoutDialog>(again =>
                         {
-                            UiCollection.Answer<FlyoutDialog>(again =>
+                            NewConnectionUC uc = (NewConnectionUC)again.FlyoutControl;
+                            DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
+                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teServerId").Text = "123456789";
+                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "tePassword").Text = "relay-pw";
+                            UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
+                            UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
+                            for (int i = 0; i < 2; i++)
                             {
-                                NewConnectionUC uc = (NewConnectionUC)again.FlyoutControl;
-                                DevExpress.XtraEditors.LabelControl status = UiCollection.Field<DevExpress.XtraEditors.LabelControl>(uc, "lcStatus");
-                                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teServerId").Text = "123456789";
-                                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "tePassword").Text = "relay-pw";
-                                UiCollection.Field<DevExpress.XtraEditors.TextEdit>(uc, "teAddressIp").Text = "127.0.0.1";
-                                UiCollection.Field<DevExpress.XtraEditors.SpinEdit>(uc, "teTcpPort").Value = server.Port;
-                                for (int i = 0; i < 2; i++)
-                                {
-                                    bool relay = i == 0;
-                                    UiCollection.Call(uc, relay ? "sbConnectServer_Click" : "sbdirectTestConnection_Click", uc, EventArgs.Empty);
-                                    UiCollection.WaitFor(() => uc.IsConnectionToServer == relay && uc.Status == StatusEnum.Connected && status.Text == connected);
-                                    shown[i] = uc.IsConnectionToServer == relay && uc.Status == StatusEnum.Connected ? status.Text : null;
-                                }
-                                again.DialogResult = DialogResult.Cancel;
-                            }, again => again.FlyoutControl is NewConnectionUC);
-                            message.DialogResult = DialogResult.OK;
-                        }, message => message.Action?.Description == Translator.Instance.Translate("EmptyIDMsg"));
-                        refused.DialogResult = DialogResult.OK;
-                    });
-                    UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);
+                                bool relay = i == 0;
+                                UiCollection.Call(uc, relay ? "sbConnectServer_Click" : "sbdirectTestConnection_Click", uc, EventArgs.Empty);
+                                Func<bool> reached = () => uc.IsConnectionToServer == relay && uc.Status == StatusEnum.Connected;
+                                UiCollection.WaitFor(() => reached() && status.Text == connected);
+                                shown[i] = reached() ? status.Text : null;
+                            }
+                            again.DialogResult = DialogResult.Cancel;
+                        }, again => again.FlyoutControl is NewConnectionUC);
+                        message.DialogResult = DialogResult.OK;
+                    }, message => message.Action?.Description == Translator.Instance.Translate("EmptyIDMsg"));
+                    refused.DialogResult = DialogResult.OK;
+                });
+                UiCollection.Call(list, "sbAddPlayer_Click", list, EventArgs.Empty);
 
-                    Assert.Equal(new[] { connected, connected }, shown);
-                    Assert.NotEqual(StatusEnum.Connected, player.Status);
-                    form.DeleteMonitor(player);
-                }
-            }
-            finally
-            {
-                RegistrySettings.ServerAddress = address ?? "";
-                relay.Stop();
+                Assert.Equal(new[] { connected, connected }, shown);
+                Assert.NotEqual(StatusEnum.Connected, player.Status);
+                form.DeleteMonitor(player);
             }
         }
 

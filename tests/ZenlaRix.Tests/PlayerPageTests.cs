@@ -205,25 +205,20 @@ namespace ZenlaRix.Tests
         [Fact]
         public void LogsInThroughTheRelay()
         {
-            // The page always dials the relay on port 6004, at the address set in the settings.
-            RelayServer relay = new RelayServer();
-            relay.Start(6004);
-            string address = RegistrySettings.ServerAddress;
-            RegistrySettings.ServerAddress = "127.0.0.1";
-            try
+            using (new TestRelay(server))
             {
-                server.RegisterWithRelay("127.0.0.1", 6004, 123456789, "relay-pw");
-                page.MonitorData = new MonitorData { Name = "Remote", ServerId = 123456789, ServerPassword = "relay-pw", PlayerUser = "admin", PlayerPassword = "secret" };
-                LogIn();
-                Assert.True(page.IsConnectionToServer);
-                Assert.Equal(123456789, page.statusResponse.ServerId);
-                Assert.Equal(Translator.Instance.Translate("Hello") + " admin", UiCollection.Field<TileNavCategory>(page, "tncHelloUser").Caption);
-            }
-            finally
-            {
-                page.StopConnection();
-                RegistrySettings.ServerAddress = address ?? "";
-                relay.Stop();
+                try
+                {
+                    page.MonitorData = new MonitorData { Name = "Remote", ServerId = 123456789, ServerPassword = "relay-pw", PlayerUser = "admin", PlayerPassword = "secret" };
+                    LogIn();
+                    Assert.True(page.IsConnectionToServer);
+                    Assert.Equal(123456789, page.statusResponse.ServerId);
+                    Assert.Equal(Translator.Instance.Translate("Hello") + " admin", UiCollection.Field<TileNavCategory>(page, "tncHelloUser").Caption);
+                }
+                finally
+                {
+                    page.StopConnection();
+                }
             }
         }
 

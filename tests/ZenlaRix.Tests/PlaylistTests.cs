@@ -64,6 +64,15 @@ namespace ZenlaRix.Tests
             return Assert.IsType<T>(reply);
         }
 
+        /// <summary>Region 1's Content page, shown, with its reads of the player sent (their replies come in as messages are handled).</summary>
+        protected PlayerRegionPlaylistUC ContentPage()
+        {
+            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
+            form.Controls.Add(uc);
+            uc.RefreshRegion();
+            return uc;
+        }
+
         protected List<PlaylistItem> Playlist(int region, int playlist)
         {
             return Ask<PlaylistResponse>(new PlaylistRequest { Region = region, Playlist = playlist }).PlaylistData.Items;
@@ -101,10 +110,8 @@ namespace ZenlaRix.Tests
         [Fact]
         public void UploadCancelledFromTheWaitPanelLeavesItsItemOut()
         {
-            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
-            form.Controls.Add(uc);
+            PlayerRegionPlaylistUC uc = ContentPage();
             RepositoryData before = UiCollection.Field<RepositoryData>(uc, "repositoryData");
-            uc.RefreshRegion();
             // The page is read first: a reply during the upload would end its wait panel.
             UiCollection.Pump(() => UiCollection.Field<RepositoryData>(uc, "repositoryData") != before);
             ListView items = UiCollection.Find<ListView>(uc, "lvItems");
@@ -133,9 +140,7 @@ namespace ZenlaRix.Tests
         [Fact]
         public void EditedItemIsSentWithTheEditorsStamp()
         {
-            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
-            form.Controls.Add(uc);
-            uc.RefreshRegion();
+            PlayerRegionPlaylistUC uc = ContentPage();
             uc.ItemAdd(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, ItemName = "Welcome" });
             ListView items = UiCollection.Find<ListView>(uc, "lvItems");
             UiCollection.Pump(() => Playlist(1, 1).Count == 1 && items.Items.Count == 1);
@@ -156,9 +161,7 @@ namespace ZenlaRix.Tests
         [Fact]
         public void UserWhoMayChangeOnlyOwnContentCannotDeleteAnothersItem()
         {
-            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
-            form.Controls.Add(uc);
-            uc.RefreshRegion();
+            PlayerRegionPlaylistUC uc = ContentPage();
             PlaylistItem item = new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, Created = new TimeUserStamp() };
             item.Created.Set(manager.UserData);
             uc.ItemAdd(item);
@@ -178,9 +181,7 @@ namespace ZenlaRix.Tests
         [Fact]
         public void RegionSettingsAreSentAndKept()
         {
-            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
-            form.Controls.Add(uc);
-            uc.RefreshRegion();
+            PlayerRegionPlaylistUC uc = ContentPage();
             UiCollection.Answer<FlyoutDialog>(dialog =>
             {
                 UiCollection.Find<CheckEdit>(dialog, "ceSaveFilesToRepositoryByDefault").Checked = true;
@@ -199,9 +200,7 @@ namespace ZenlaRix.Tests
             repository.Items.Add(new PlaylistItem { PlaylistItemType = PlaylistItemType.Text, ItemName = "Hours" });
             repository.Items.Add(new PlaylistItem { PlaylistItemType = PlaylistItemType.Weather, ItemName = "Warsaw", ExtraDataString = "52.2;21.0" });
             Ask<PlaylistSetResponse>(new PlaylistSetRequest { Region = 1, Playlist = 0, PlaylistData = repository });
-            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
-            form.Controls.Add(uc);
-            uc.RefreshRegion();
+            PlayerRegionPlaylistUC uc = ContentPage();
             UiCollection.Pump(() => UiCollection.Field<RepositoryData>(uc, "repositoryData").PlaylistData.Items.Count == 2);
 
             string message = null;
@@ -228,9 +227,7 @@ namespace ZenlaRix.Tests
         [Fact]
         public void WebPageItemIsKeptByItsAddress()
         {
-            PlayerRegionPlaylistUC uc = new PlayerRegionPlaylistUC { Dock = DockStyle.Fill, ManagerUC = manager, Region = 1 };
-            form.Controls.Add(uc);
-            uc.RefreshRegion();
+            PlayerRegionPlaylistUC uc = ContentPage();
             UiCollection.Answer<PlaylistItemForm>(dialog =>
             {
                 UiCollection.Find<TextEdit>(dialog, "teYourItemName").Text = "News";
