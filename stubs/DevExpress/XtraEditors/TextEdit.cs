@@ -104,6 +104,13 @@ namespace DevExpress.XtraEditors
             return new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
         }
 
+        /// <summary>Mono gives a TextBox one line's height when its window is made: the docked box is laid out again.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemMemoEdit();

@@ -279,6 +279,12 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 45);
         }
 
+        /// <summary>As in the suite (AutoSize), the slider keeps the height its bar needs.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, bar == null ? height : bar.PreferredSize.Height, specified);
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemTrackBar();
