@@ -276,7 +276,7 @@ namespace DevExpress.XtraEditors
             };
             AttachInner(bar);
             Controls.Add(bar);
-            Size = new Size(100, 45);
+            Width = 100;
         }
 
         /// <summary>As in the suite (AutoSize), the slider keeps the height its bar needs.</summary>
