@@ -386,6 +386,7 @@ namespace ZenlaRix.UI.PlayerViews
             if (dlg.DialogResult != DialogResult.OK) return;
 
             dlg.textSurfaceDataConfigUC().GetData();
+            SetEdited(true);
         }
 
         private void teLogoFileName_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
