@@ -250,6 +250,9 @@ namespace ZenlaRix.UI.PlayerViews
 
         private void btSettings_Click(object sender, EventArgs e)
         {
+            if (ManagerUC.regionsInfoData == null)
+                return;
+
             ManagerUC.ShowLayoutTab(ManagerUC.regionsInfoData.LayoutNumer);
         }
     }
