@@ -385,7 +385,15 @@ namespace ZenlaRix.Utils
 			{
 				timer.Enabled = true;
 			};
-			FlyoutUtils.ShowCore(dialog);
+			try
+			{
+				FlyoutUtils.ShowCore(dialog);
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+			}
 		}
 
 		public static DialogResult FlyoutMessage(this Form form, string caption, string message, Dictionary<DialogResult, string> buttons, object? tag = null)
