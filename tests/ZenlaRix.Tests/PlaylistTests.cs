@@ -191,6 +191,10 @@ namespace ZenlaRix.Tests
 
             UiCollection.Pump(() => Ask<RegionsInfoResponse>(new RegionsInfoRequest { LayoutNumber = -1 }).RegionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
             Assert.True(manager.regionsInfoData.RegionsInfo[0].RegionData.SaveFilesToRepositoryByDefault);
+
+            // Setting a layout as default drops the regions info until the player sends it again; Settings then waits.
+            manager.regionsInfoData = null;
+            UiCollection.Find<SimpleButton>(uc, "sbSettings").PerformClick();
         }
 
         [Fact]

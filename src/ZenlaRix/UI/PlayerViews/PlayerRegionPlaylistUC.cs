@@ -199,6 +199,9 @@ namespace ZenlaRix.UI.PlayerViews
         /// <summary>Edits a copy of the region's settings and sends it on OK.</summary>
         private void sbSettings_Click(object sender, EventArgs e)
         {
+            if (ManagerUC.regionsInfoData == null)
+                return;
+
             RegionSettingsUC uc = new RegionSettingsUC(0, RegionLayout() ?? new RegionLayoutData());
             uc.ManagerUC = ManagerUC;
             uc.SetData(Copy(regionData), repositoryData, ManagerUC.regionsInfoData);
