@@ -17,7 +17,7 @@ using EltenoCommonXam.XmlTypes;
 namespace ZenlaRix.UI.PlayerViews
 {
     /// <summary>
-    /// Second part of PlayerConfigUC: reading the edits back, saving them to the player, and the
+    /// The part of PlayerConfigUC for reading the edits back, saving them to the player, and the
     /// handlers the designer wires (FTP test, location on the map, Artnet and turn-off mode).
     /// </summary>
     public partial class PlayerConfigUC
