@@ -352,8 +352,7 @@ namespace ZenlaRix.Utils
 
 		public static void FlyoutAutoClosingMessage(this Form form, string caption, string message)
 		{
-			// 3 matches AutoClosingTimeSec.
-			form.FlyoutAutoClosingMessage(caption, message, 3);
+			form.FlyoutAutoClosingMessage(caption, message, AutoClosingTimeSec);
 		}
 
 		public static void FlyoutAutoClosingMessage(this Form form, string caption, string message, int secToClose)
