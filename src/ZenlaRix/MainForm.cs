@@ -251,7 +251,7 @@ namespace ZenlaRix
             IGettingFocusControl gettingFocusControl = null;
             // Checks that the page has a child control before reading Controls[0], so an empty
             // page does not throw.
-            if ((tileTagData.navigationPageBase as Control)?.Controls?.Cast<Control>()?.Any() ?? false)
+            if (tileTagData.navigationPageBase?.Controls?.Cast<Control>()?.Any() ?? false)
             {
                 gettingFocusControl = tileTagData.navigationPageBase.Controls[0] as IGettingFocusControl;
             }
@@ -330,9 +330,9 @@ namespace ZenlaRix
             SelectTileItem(tileItem);
 
             NavigationPageBase page = (tileItem.Tag as TileTagData).navigationPageBase;
-            navigationFrame.SelectedPage = page as INavigationPage;
+            navigationFrame.SelectedPage = page;
             UserControl uc = null;
-            if ((page as Control)?.Controls?.Cast<Control>()?.Any() ?? false)
+            if (page?.Controls?.Cast<Control>()?.Any() ?? false)
             {
                 uc = page.Controls[0] as UserControl;
             }
@@ -445,7 +445,7 @@ namespace ZenlaRix
             NavigationPageBase page = tag.navigationPageBase;
 
             UserControl uc = null;
-            if ((page as Control)?.Controls?.Cast<Control>()?.Any() ?? false)
+            if (page?.Controls?.Cast<Control>()?.Any() ?? false)
             {
                 uc = page.Controls[0] as UserControl;
             }

@@ -133,7 +133,7 @@ namespace ZenlaRix
                 ToolStripMenuItem item = component as ToolStripMenuItem;
                 item.Text = GetString(item.Name, item.Name);
 
-                foreach (var inn in (component as ToolStripMenuItem).DropDownItems)
+                foreach (var inn in item.DropDownItems)
                 {
                     if (inn is ToolStripMenuItem)
                     {
@@ -158,7 +158,7 @@ namespace ZenlaRix
             if (component is XtraReport)
             {
                 XtraReport report = component as XtraReport;
-                foreach (Band band in (component as XtraReport).Bands)
+                foreach (Band band in report.Bands)
                 {
                     foreach (XRControl control in band.Controls)
                     {
@@ -169,7 +169,7 @@ namespace ZenlaRix
             if (component is XRLabel)
             {
                 XRLabel label = component as XRLabel;
-                (component as XRLabel).Text = GetString(label.Name, label.Text);
+                label.Text = GetString(label.Name, label.Text);
             }
         }
 

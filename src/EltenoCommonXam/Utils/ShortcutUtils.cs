@@ -8,8 +8,8 @@ namespace EltenoCommonXam.Utils
         public static string GetString(Keys key)
         {
             if (key == Keys.None) return "";
-            if (key >= Keys.D0 && key <= Keys.D9) return ((int)(key - Keys.D0)).ToString();
-            if (key >= Keys.NumPad0 && key <= Keys.NumPad9) return ((int)(key - Keys.NumPad0)).ToString();
+            if (key >= Keys.D0 && key <= Keys.D9) return (key - Keys.D0).ToString();
+            if (key >= Keys.NumPad0 && key <= Keys.NumPad9) return (key - Keys.NumPad0).ToString();
             return key.ToString();
         }
     }

@@ -198,7 +198,7 @@ namespace ZenlaRix.UI.PlayerViews
             // index equals the enum value. SetData relies on this when it assigns (int)FtpSyncType
             // to SelectedIndex. Every integer in that range is given an entry whether or not a
             // member is defined for it.
-            int max = ((EltenoCommonXam.Enums.FtpSyncType[])Enum.GetValues(typeof(EltenoCommonXam.Enums.FtpSyncType))).Cast<int>().Max();
+            int max = Enum.GetValues(typeof(EltenoCommonXam.Enums.FtpSyncType)).Cast<int>().Max();
             for (int i = 0; i <= max; i++)
             {
                 cbFtpSyncType.Properties.Items.Add(ZenlaRix.Utils.LangUtils.GetEnumDescription((EltenoCommonXam.Enums.FtpSyncType)i));
@@ -206,7 +206,7 @@ namespace ZenlaRix.UI.PlayerViews
 
             // Same index-equals-value rule for FtpProtocolType, which SetData relies on when it
             // assigns cbFtpProtocolType.SelectedIndex.
-            max = ((EltenoCommonXam.Enums.FtpProtocolType[])Enum.GetValues(typeof(EltenoCommonXam.Enums.FtpProtocolType))).Cast<int>().Max();
+            max = Enum.GetValues(typeof(EltenoCommonXam.Enums.FtpProtocolType)).Cast<int>().Max();
             for (int i = 0; i <= max; i++)
             {
                 cbFtpProtocolType.Properties.Items.Add(ZenlaRix.Utils.LangUtils.GetEnumDescription((EltenoCommonXam.Enums.FtpProtocolType)i));

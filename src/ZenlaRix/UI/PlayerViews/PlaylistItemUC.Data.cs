@@ -424,7 +424,7 @@ namespace ZenlaRix.UI.PlayerViews
             playlistItem.InteractiveAutoPlay = this.cbInteractiveScreensaver.Checked;
             playlistItem.InteractiveMenuHide = this.cbInteractiveMenuHide.Checked;
             // This is the inverse of the load in SetData, so 0:02:05 is stored as 125 seconds.
-            playlistItem.StaticDisplayTimeSec = (int)teStaticDisplayTimeSec.Time.Hour * 3600 + (int)teStaticDisplayTimeSec.Time.Minute * 60 + (int)teStaticDisplayTimeSec.Time.Second;
+            playlistItem.StaticDisplayTimeSec = teStaticDisplayTimeSec.Time.Hour * 3600 + teStaticDisplayTimeSec.Time.Minute * 60 + teStaticDisplayTimeSec.Time.Second;
             playlistItem.MainContentMargin = (int)seMainContentMargin.Value;
 
             playlistItem.DateFrom = deFrom.DateTime;
@@ -437,7 +437,7 @@ namespace ZenlaRix.UI.PlayerViews
             playlistItem.NumberOfPlaysLimit = (int)seNumberOfPlays.Value;
             // This uses the same hours, minutes and seconds encoding as StaticDisplayTimeSec. For
             // example, 0:10:00 is stored as 600.
-            playlistItem.PlaybackFrequency = (int)tePlaybackFrequency.Time.Hour * 3600 + (int)tePlaybackFrequency.Time.Minute * 60 + (int)tePlaybackFrequency.Time.Second;
+            playlistItem.PlaybackFrequency = tePlaybackFrequency.Time.Hour * 3600 + tePlaybackFrequency.Time.Minute * 60 + tePlaybackFrequency.Time.Second;
             playlistItem.ArtnetUniverse = (int)seUniverse.Value;
             playlistItem.ArtnetChannel = (int)seChannel.Value;
 

@@ -104,7 +104,7 @@ namespace ZenlaRix.UI.PlayerViews
             cbAutoAddFilesFromDirToPlaylist.Checked = regionData.AutoAddFilesFromDirToPlaylist;
 
             //typy animacji
-            maxEnum = (int)Enum.GetValues(typeof(AnimationType)).Cast<int>().Max();
+            maxEnum = Enum.GetValues(typeof(AnimationType)).Cast<int>().Max();
             // Items are added for every integer from 0 to the largest AnimationType value, so an
             // item's index equals its enum value. Both SelectedIndex here and the cast in GetData
             // rely on this, so the enum values must stay 0..n with no gaps.
@@ -136,7 +136,7 @@ namespace ZenlaRix.UI.PlayerViews
 
             // The same rule as for animations applies: the item index is the RegionType value, and
             // cbRegionType_EditValueChanging uses it too.
-            maxEnum = (int)Enum.GetValues(typeof(RegionType)).Cast<int>().Max();
+            maxEnum = Enum.GetValues(typeof(RegionType)).Cast<int>().Max();
             for (int i = 0; i <= maxEnum; i++)
             {
                 cbRegionType.Properties.Items.Add(LangUtils.GetEnumDescription((RegionType)i));

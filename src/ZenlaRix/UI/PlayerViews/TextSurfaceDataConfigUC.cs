@@ -251,7 +251,7 @@ namespace ZenlaRix.UI.PlayerViews
             // Returns -1 when nothing is selected, for example when a stored index was out of
             // range.
             textSurfaceLayoutData.ButtonAlignmentParam = cbbuttontextAlignment.SelectedIndex;
-            textSurfaceLayoutData.CapitalsSmallCaps = ceCapitalsSmallCaps.Checked? true : false;
+            textSurfaceLayoutData.CapitalsSmallCaps = ceCapitalsSmallCaps.Checked;
             textSurfaceLayoutData.UseThisInsteadDefaults = radioGroup1.SelectedIndex == 1;
             textSurfaceLayoutData.ButtonHeight = (int)seHeightPx.Value;
             textSurfaceLayoutData.ButtonWidth = (int)seWidthPx.Value;
