@@ -55,8 +55,7 @@ namespace ZenlaRix
                 langCode = CultureInfo.CurrentCulture.Name;
             }
             // The saved choice is applied in both cases: pl-PL, or English for any other code.
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(langCode.Equals("pl-PL") ? "pl-PL" : "en-US");
-            Thread.CurrentThread.CurrentUICulture = ci;
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture(langCode.Equals("pl-PL") ? "pl-PL" : "en-US");
             EltenoCommon.Config.RegistrySettings.LangCode = langCode;
         }
         public string GetLang()
@@ -69,8 +68,7 @@ namespace ZenlaRix
         }
         public void SetLang(string langCode)
         {
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(langCode);
-            Thread.CurrentThread.CurrentUICulture = ci;
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture(langCode);
             EltenoCommon.Config.RegistrySettings.LangCode = langCode;
         }
 

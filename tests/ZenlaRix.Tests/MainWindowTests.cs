@@ -229,7 +229,7 @@ namespace ZenlaRix.Tests
         [Fact]
         public void ExportedListImportsBackWithoutDuplicates()
         {
-            string file = Path.Combine(dir + "-export.xml");
+            string file = dir + "-export.xml";
             MonitorData player = new MonitorData { Name = "Shop", IpAddress = "127.0.0.1", IpPort = 6003, DefaultConnectionByIp = true, UserPlayerOid = 7 };
             MonitorsData.Instance.Players.Add(player);
             try

@@ -70,8 +70,7 @@ namespace ZenlaRix.Config
         /// With serverId 0 this returns the first player that has no server id.
         /// </summary>
         public MonitorData GetMonitor(int serverId) {
-            var data = Players.FirstOrDefault(x => x.ServerId == serverId);
-            return data;
+            return Players.FirstOrDefault(x => x.ServerId == serverId);
         }
 
         public void DeleteAll() {
@@ -117,8 +116,7 @@ namespace ZenlaRix.Config
 
         public void SetLastError(int serverId, string address, int port, string lastError) {
             try {
-                var player = GetMonitorData(serverId, address, port);
-                SetLastError(player, lastError);
+                SetLastError(GetMonitorData(serverId, address, port), lastError);
             } catch (Exception) {
             }
         }
@@ -153,8 +151,7 @@ namespace ZenlaRix.Config
 
         public void SetStatus(int serverId, string address, int port, StatusEnum status) {
             try {
-                var player = GetMonitorData(serverId, address, port);
-                SetStatus(player, status);
+                SetStatus(GetMonitorData(serverId, address, port), status);
             } catch (Exception) {
             }
         }

@@ -83,9 +83,8 @@ namespace DevExpress.XtraBars.Docking2010
         void Rebuild()
         {
             Controls.Clear();
-            foreach (var item in Buttons)
+            foreach (var b in Buttons)
             {
-                var b = item;
                 if (b is WindowsUISeparator)
                 {
                     Controls.Add(new Label { Width = 2, Height = Math.Max(8, Height - 8), BorderStyle = BorderStyle.Fixed3D });

@@ -153,10 +153,9 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             if (!ShowsButtons) return;
             buttonPanel.Controls.Clear();
-            foreach (var editorButton in Properties.Buttons)
+            foreach (var b in Properties.Buttons)
             {
-                if (!editorButton.Visible) continue;
-                var b = editorButton;
+                if (!b.Visible) continue;
                 var button = new Button
                 {
                     Text = b.Caption.Length > 0 ? b.Caption : GlyphOf(b.Kind),

@@ -78,9 +78,8 @@ namespace DevExpress.XtraTab
             header.Visible = showTabHeader != DefaultBoolean.False;
             header.Controls.Clear();
             if (!header.Visible) return;
-            foreach (var page in TabPages)
+            foreach (var p in TabPages)
             {
-                var p = page;
                 var tab = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Text = p.Text, Checked = p == selectedTabPage };
                 tab.Click += (s, e) => SelectedTabPage = p;
                 header.Controls.Add(tab);

@@ -279,8 +279,7 @@ namespace ZenlaRix.UI.PlayerViews
                 RegionsInfoData info = ManagerUC.regionsInfoData;
                 if (info != null && info.RegionsInfo != null && Region <= info.RegionsInfo.Count)
                     info.RegionsInfo[Region - 1].RegionData = regionData;
-                int playlist = Playlist;
-                FillPlaylists(playlist);
+                FillPlaylists(Playlist);
             }
         }
     }

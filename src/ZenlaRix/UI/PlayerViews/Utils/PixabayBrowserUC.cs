@@ -223,9 +223,7 @@ namespace ZenlaRix.UI.PlayerViews.Utils
             var pexelsClient = new PexelsDotNetSDK.Api.PexelsClient("YOUR_PEXELS_API_KEY");
             try
             {
-                var result = await pexelsClient.SearchPhotosAsync(query, "", "", "", "", 1, 15);
-
-                return result;
+                return await pexelsClient.SearchPhotosAsync(query, "", "", "", "", 1, 15);
             }
             catch (Exception)
             {
