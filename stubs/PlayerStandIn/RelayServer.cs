@@ -135,7 +135,7 @@ namespace PlayerStandIn
             if (registration.Password != (hello.ServerPassword ?? ""))
             {
                 Log.Write("relay: wrong password for player " + hello.ServerId);
-                MessageCodec.WritePlain(stream, new RelayReply { Error = "InvalidLoginOrPasswordException" });
+                MessageCodec.WritePlain(stream, new RelayReply { Error = Player.WrongLogin });
                 client.Close();
                 return;
             }

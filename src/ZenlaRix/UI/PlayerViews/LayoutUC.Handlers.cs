@@ -582,10 +582,10 @@ namespace ZenlaRix.UI.PlayerViews
                 ManagerUC.SendGeneralConfigData();
             }
 
-            // The cached layout info is dropped and the list rebuilt with 20 rows, whether or not
+            // The cached layout info is dropped and the list rebuilt with a row per layout, whether or not
             // the user confirmed.
             ManagerUC.regionsInfoData = null;
-            this.sourceLayoutConfig.Reset(20);
+            this.sourceLayoutConfig.Reset(RegionsInfoData.LayoutCount);
         }
 
 

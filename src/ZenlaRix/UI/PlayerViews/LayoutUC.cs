@@ -63,8 +63,8 @@ namespace ZenlaRix.UI.PlayerViews
                 t3TickerType.Properties.Items.Add(((TickerType)i).GetEnumDescription());
                 t4TickerType.Properties.Items.Add(((TickerType)i).GetEnumDescription());
             }
-            // 20 matches the largest region count that sbRegionsCount_Click accepts.
-            sourceLayoutConfig.Count = 20;
+            // One row for each layout the player keeps.
+            sourceLayoutConfig.Count = EltenoCommonXam.XmlTypes.RegionsInfoData.LayoutCount;
             // Translation runs last so it also covers the group text and items added above.
             Translator.Instance.Translate(this, false);
         }
@@ -289,13 +289,13 @@ namespace ZenlaRix.UI.PlayerViews
         {
             // The current tile count is offered as the starting value.
             string s = tbRegions.Groups[0].Items.Count().ToString();
-            if (FlyoutUtils.FlyoutInputDef(ParentForm, Translator.Instance.Translate("EnterRegionsQuantity","EnterRegionsQuantity") + " (" + Translator.Instance.Translate("Max", "Max") + " " + 20 + ")", 
+            if (FlyoutUtils.FlyoutInputDef(ParentForm, Translator.Instance.Translate("EnterRegionsQuantity","EnterRegionsQuantity") + " (" + Translator.Instance.Translate("Max", "Max") + " " + LayoutData.MaxRegions + ")", 
                 Translator.Instance.Translate("strSave", "Save"),Translator.Instance.Translate("strCancel", "Cancel"), ref s) )
             {
                 int? n = StringUtils.AsInt32(s);
-                // Only whole numbers from 1 to 20 are accepted. Anything else shows a message and
+                // Only whole numbers from 1 to MaxRegions are accepted. Anything else shows a message and
                 // changes nothing.
-                if (!n.HasValue || n.Value > 20 || n.Value < 1)
+                if (!n.HasValue || n.Value > LayoutData.MaxRegions || n.Value < 1)
                 {
                     FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("IncorrectValue", "IncorrectValue"), Translator.Instance.Translate("OK", "OK"));
                     return;

@@ -198,7 +198,7 @@ namespace ZenlaRix.UI.PlayerViews
 
             // 21 rows: row 0 is the default layout and rows 1..20 are layouts 0..19. The row
             // number is the value stored in the Layout column.
-            sourceLayoutConfig.Count = 21;
+            sourceLayoutConfig.Count = RegionsInfoData.LayoutCount + 1;
 
             // Row 0 is "Default" and rows 1..19 are playlists of the linked region. The row number
             // is the value stored in the RegionNPlaylist column.

@@ -86,31 +86,31 @@ namespace ZenlaRix.UI.PlayerViews
             if (textSurfaceLayoutData.TitleFont == null)
             {
                 textSurfaceLayoutData.TitleFont = new EltenoCommonXam.XmlTypes.FontData();
-                textSurfaceLayoutData.TitleFont.Color = "#FFFF6600";
+                textSurfaceLayoutData.TitleFont.Color = TextSurfaceLayoutData.DEF_TitleColor;
             }
 
             if (textSurfaceLayoutData.SubTitleFont == null)
             {
                 textSurfaceLayoutData.SubTitleFont = new EltenoCommonXam.XmlTypes.FontData();
-                textSurfaceLayoutData.SubTitleFont.Color = "#FFFF6600";
+                textSurfaceLayoutData.SubTitleFont.Color = TextSurfaceLayoutData.DEF_TitleColor;
             }
 
             if (textSurfaceLayoutData.DescriptionFont == null)
             {
                 textSurfaceLayoutData.DescriptionFont = new EltenoCommonXam.XmlTypes.FontData();
-                textSurfaceLayoutData.DescriptionFont.Color = "#FFFCFCFC";
+                textSurfaceLayoutData.DescriptionFont.Color = TextSurfaceLayoutData.DEF_DescColor;
             }
 
             if (textSurfaceLayoutData.ButtonTitleFont == null)
             {
                 textSurfaceLayoutData.ButtonTitleFont = new EltenoCommonXam.XmlTypes.FontData();
-                textSurfaceLayoutData.ButtonTitleFont.Color = "#FFFF6600";
+                textSurfaceLayoutData.ButtonTitleFont.Color = TextSurfaceLayoutData.DEF_TitleColor;
             }
 
             if (textSurfaceLayoutData.ButtonDescriptionFont == null)
             {
                 textSurfaceLayoutData.ButtonDescriptionFont = new EltenoCommonXam.XmlTypes.FontData();
-                textSurfaceLayoutData.ButtonDescriptionFont.Color = "#FFFCFCFC";
+                textSurfaceLayoutData.ButtonDescriptionFont.Color = TextSurfaceLayoutData.DEF_DescColor;
             }
 
             // The Color passed to FromString is the colour shown when the stored string gives
@@ -263,8 +263,8 @@ namespace ZenlaRix.UI.PlayerViews
             textSurfaceLayoutData.AspectRatioType = (AspectRatioType)cbAspectRatio.SelectedIndex;
             textSurfaceLayoutData.ImageAnimationsV2 = (ImageAnimationType)cbImageAnimations.SelectedIndex;
             // The older boolean is derived from the new type: it is true for any animation type
-            // whose value is not 0.
-            textSurfaceLayoutData.ImageAnimations = (int)textSurfaceLayoutData.ImageAnimationsV2 != 0;
+            // other than None.
+            textSurfaceLayoutData.ImageAnimations = textSurfaceLayoutData.ImageAnimationsV2 != ImageAnimationType.None;
             textSurfaceLayoutData.AutoBackground = ceAutoBackground.Checked;
 
             textSurfaceLayoutData.TableRowHeigth = (int)seTableRowHeigth.Value;
