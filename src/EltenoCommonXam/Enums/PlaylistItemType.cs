@@ -73,7 +73,7 @@ namespace EltenoCommonXam.Enums
         [Description("Zabawa")] Zabawa,
         [Description("Karaoke")] Karaoke,
 
-        // Other names of the types above (notes: one concept, several names in the views).
+        // Other names of the types above (one concept, several names in the views).
         [Description("Image")] ImageFile = Image,
         [Description("Video")] VideoFile = Video,
         [Description("WebPage")] WebUrl = WebPage,

@@ -76,8 +76,8 @@ namespace ZenlaRix.UI.PlayerViews
                 case PlaylistItemType.HDMI:
                     // For these types the value is kept in ExtraDataString. When that is empty,
                     // the value held in FileName is moved there and FileName is cleared. The
-                    // passed item itself is changed, before any editor is filled from it at 168
-                    // and 196.
+                    // passed item itself is changed, before edFilename and edExtraData are filled
+                    // from it below.
                     if (string.IsNullOrEmpty(playlistItem.ExtraDataString))
                     {
                         playlistItem.ExtraDataString = playlistItem.FileName;
@@ -413,7 +413,7 @@ namespace ZenlaRix.UI.PlayerViews
             playlistItem.TextToRead = memTextToRead.Text.Trim();
             playlistItem.Enabled = cbEnabledM.Checked;
             playlistItem.RunOnlyOnDemand = cbRunOnlyOnDemand.Checked;
-            // Approval overrides the checkbox, so this must stay after line 383. Any user who
+            // Approval overrides the checkbox, so this must stay after the Enabled line above. Any user who
             // needs approval always saves the item disabled.
             if (userData != null && userData.ApprovalRequired)
             {
