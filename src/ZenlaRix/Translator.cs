@@ -131,21 +131,21 @@ namespace ZenlaRix
                 ToolStripMenuItem item = component as ToolStripMenuItem;
                 item.Text = GetString(item.Name, item.Name);
 
-                foreach (var inn in item.DropDownItems)
+                foreach (var subItem in item.DropDownItems)
                 {
-                    if (inn is ToolStripMenuItem)
+                    if (subItem is ToolStripMenuItem)
                     {
-                        TranslateComponent(inn as ToolStripMenuItem);
+                        TranslateComponent(subItem as ToolStripMenuItem);
                     }
                 }
             }
             if (component is ContextMenuStrip)
             {
-                foreach (var inn in (component as ContextMenuStrip).Items)
+                foreach (var subItem in (component as ContextMenuStrip).Items)
                 {
-                    if (inn is ToolStripMenuItem)
+                    if (subItem is ToolStripMenuItem)
                     {
-                        TranslateComponent(inn as ToolStripMenuItem);
+                        TranslateComponent(subItem as ToolStripMenuItem);
                     }
                 }
             }

@@ -305,12 +305,12 @@ namespace ZenlaRix.Config
             // Players is cleared first, so a root without a Players element throws below and
             // leaves the list empty.
             this.Players.Clear();
-            XmlNodeList noteList = node["Players"].ChildNodes;
-            for (int i = 0; i <= noteList.Count - 1; i++) {
-                XmlNode noteNode = noteList[i];
-                MonitorData note = new MonitorData();
-                note.FromXml(noteNode);
-                Players.Add(note);
+            XmlNodeList playerNodes = node["Players"].ChildNodes;
+            for (int i = 0; i <= playerNodes.Count - 1; i++) {
+                XmlNode playerNode = playerNodes[i];
+                MonitorData player = new MonitorData();
+                player.FromXml(playerNode);
+                Players.Add(player);
             }
         }
 
@@ -328,10 +328,10 @@ namespace ZenlaRix.Config
 
         public void ToXml(XmlNode node, bool clearUserPlayerOid)
         {
-            XmlNode nodeNodeList = XmlUtils.AddNode(node, "Players");
+            XmlNode playersNode = XmlUtils.AddNode(node, "Players");
             foreach (MonitorData item in Players) {
-                XmlNode nodenode = XmlUtils.AddNode(nodeNodeList, "MonitorData");
-                item.ToXml(nodenode, clearUserPlayerOid);
+                XmlNode playerNode = XmlUtils.AddNode(playersNode, "MonitorData");
+                item.ToXml(playerNode, clearUserPlayerOid);
             }
         }
 
@@ -346,11 +346,11 @@ namespace ZenlaRix.Config
 
             if (System.IO.File.Exists(FileName)) {
                 try {
-                    var test = new MonitorsData();
+                    var imported = new MonitorsData();
                     // FromFile catches its own errors, so an unreadable file adds nothing but is
                     // still followed by Save.
-                    test.FromFile(FileName);
-                    foreach (var impMonitorData in test.Players) {
+                    imported.FromFile(FileName);
+                    foreach (var impMonitorData in imported.Players) {
                         var found = Instance.Players.FirstOrDefault(x => (impMonitorData.ServerId > 0 && x.ServerId == impMonitorData.ServerId) || (x.ServerId == 0 && (x.IpAddress == impMonitorData.IpAddress && x.IpPort == impMonitorData.IpPort)));                        
                         if (found == null) {
                             impMonitorData.UserPlayerOid = 0;

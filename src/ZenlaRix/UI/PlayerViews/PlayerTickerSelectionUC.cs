@@ -28,7 +28,7 @@ namespace ZenlaRix.UI.PlayerViews
 
         public void RefreshView()
         {
-            // The edited flag is cleared first, so the SelectRegion call made by the refresh never
+            // The edited flag is cleared first, so the SelectTicker call made by the refresh never
             // asks to save.
             playerTickerUC1.ResetEdited();
 
@@ -40,7 +40,7 @@ namespace ZenlaRix.UI.PlayerViews
                 return;
             }
 
-            FillRegionsTiles();
+            FillTickersTiles();
         }
 
         //---------------------------------------------------------------------
@@ -65,45 +65,45 @@ namespace ZenlaRix.UI.PlayerViews
                 var mRes = (LayoutResponse)responce;
                 mRes.LayoutData.RefreshRegionCount();
                 ManagerUC.defLayoutData = mRes.LayoutData;
-                FillRegionsTiles();
+                FillTickersTiles();
             }
         }
 
         //---------------------------------------------------------------------
-        private void FillRegionsTiles()
+        private void FillTickersTiles()
         {
             LayoutData layoutData = ManagerUC.defLayoutData;
 
             if ( layoutData.RegionLayoutDataItems == null )
                 return;
 
-            // The selected tile's region is read before FillTickersTiles changes the items, so the
-            // same region can be reselected. It falls back to region 1.
-            int activeRegion = 1;
+            // The selected tile's ticker is read before RegionTiles.FillTickersTiles changes the items, so the
+            // same ticker can be reselected. It falls back to ticker 1.
+            int activeTicker = 1;
             if ( tbRegions.SelectedItem != null ) //сохраняем выбранный регион
                 if ( tbRegions.SelectedItem.Tag != null )
-                    activeRegion = (int)tbRegions.SelectedItem.Tag;
+                    activeTicker = (int)tbRegions.SelectedItem.Tag;
 
             Utils.RegionTiles.FillTickersTiles( layoutData, tbRegions.Groups[0] );
 
             foreach ( TileBarItem tButton in tbRegions.Groups[0].Items )
-                tButton.ItemClick += RegionTileClick;
+                tButton.ItemClick += TickerTileClick;
 
-            // If the remembered region has no tile, the first tile is used. Silent mode suppresses
+            // If the remembered ticker has no tile, the first tile is used. Silent mode suppresses
             // the access-denied message.
-            var regionTileItem = GetTileItem( activeRegion );
-            if ( regionTileItem == null )
+            var tickerTileItem = GetTileItem( activeTicker );
+            if ( tickerTileItem == null )
                 if ( tbRegions.Groups[0].Items.Count > 0 )
-                    regionTileItem = (TileBarItem)tbRegions.Groups[0].Items[0];
+                    tickerTileItem = (TileBarItem)tbRegions.Groups[0].Items[0];
 
             // With no active ticker there is nothing to edit, so the editor is hidden.
-            playerTickerUC1.Visible = regionTileItem != null;
-            if ( regionTileItem != null )
-                SelectRegion( regionTileItem, true );
+            playerTickerUC1.Visible = tickerTileItem != null;
+            if ( tickerTileItem != null )
+                SelectTicker( tickerTileItem, true );
         }
 
         //---------------------------------------------------------------------
-        private TileBarItem GetTileItem( int region )
+        private TileBarItem GetTileItem( int ticker )
         {
             foreach ( TileBarGroup group in tbRegions.Groups )
                 foreach ( TileBarItem item in group.Items )
@@ -111,7 +111,7 @@ namespace ZenlaRix.UI.PlayerViews
                     if ( item.Tag == null )
                         continue;
 
-                    if ( (int)item.Tag == region )
+                    if ( (int)item.Tag == ticker )
                         return item;
                 }
 
@@ -119,9 +119,9 @@ namespace ZenlaRix.UI.PlayerViews
         }
 
         //---------------------------------------------------------------------
-        void RegionTileClick( object sender, TileItemEventArgs e )
+        void TickerTileClick( object sender, TileItemEventArgs e )
         {
-            SelectRegion( sender as TileBarItem, false );
+            SelectTicker( sender as TileBarItem, false );
         }
 
         //---------------------------------------------------------------------
@@ -134,7 +134,7 @@ namespace ZenlaRix.UI.PlayerViews
         }
 
         //---------------------------------------------------------------------
-        void SelectRegion( TileBarItem tileItem, bool silent )
+        void SelectTicker( TileBarItem tileItem, bool silent )
         {
             // Tag must hold a boxed int. A null tile or tag throws here.
             int tickerIndex = (int)tileItem.Tag;
