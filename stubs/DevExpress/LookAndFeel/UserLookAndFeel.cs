@@ -36,8 +36,8 @@ namespace DevExpress.LookAndFeel
         public const string Basic = "Basic";
         public const string Bezier = "The Bezier";
         public const string WXI = "WXI";
-        public const string DarkBlue = "Office 2019 Black";
+        public const string Office2019Black = "Office 2019 Black";
 
-        public static readonly string[] All = { Default, Basic, Bezier, WXI, DarkBlue };
+        public static readonly string[] All = { Default, Basic, Bezier, WXI, Office2019Black };
     }
 }

@@ -511,7 +511,7 @@ namespace ZenlaRix.UI.PlayerViews
             this.bbiOutsideBorders.Id = 38;
             this.bbiOutsideBorders.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("bbiOutsideBorders.LargeGlyph")));
             this.bbiOutsideBorders.Name = "bbiOutsideBorders";
-            this.bbiOutsideBorders.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiInsedeBorders_ItemClick);
+            this.bbiOutsideBorders.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiOutsideBorders_ItemClick);
             // 
             // bbiInsideBorders
             // 

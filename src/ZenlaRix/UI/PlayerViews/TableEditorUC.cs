@@ -647,7 +647,7 @@ namespace ZenlaRix.UI.PlayerViews
         /// <summary>
         /// Wired to the outside-borders button. It draws only the outer edge of the selection.
         /// </summary>
-        private void bbiInsedeBorders_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void bbiOutsideBorders_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             spreadsheetSchedule.CloseCellEditor(CellEditorEnterValueMode.Default);
             if (spreadsheetSchedule.Selection != null)
