@@ -582,8 +582,8 @@ namespace ZenlaRix.UI.PlayerViews
                 ManagerUC.SendGeneralConfigData();
             }
 
-            // The cached layout info is dropped and the list rebuilt with a row per layout, whether or not
-            // the user confirmed.
+            // The cached layout info is dropped and the list rebuilt with a row per layout, whether
+            // or not the user confirmed.
             ManagerUC.regionsInfoData = null;
             this.sourceLayoutConfig.Reset(RegionsInfoData.LayoutCount);
         }

@@ -293,8 +293,8 @@ namespace ZenlaRix.UI.PlayerViews
                 Translator.Instance.Translate("strSave", "Save"),Translator.Instance.Translate("strCancel", "Cancel"), ref s) )
             {
                 int? n = StringUtils.AsInt32(s);
-                // Only whole numbers from 1 to MaxRegions are accepted. Anything else shows a message and
-                // changes nothing.
+                // Only whole numbers from 1 to MaxRegions are accepted. Anything else shows a message
+                // and changes nothing.
                 if (!n.HasValue || n.Value > LayoutData.MaxRegions || n.Value < 1)
                 {
                     FlyoutUtils.FlyoutMessage(ParentForm, Translator.Instance.Translate("IncorrectValue", "IncorrectValue"), Translator.Instance.Translate("OK", "OK"));

@@ -77,8 +77,8 @@ namespace ZenlaRix.UI.PlayerViews
             if ( layoutData.RegionLayoutDataItems == null )
                 return;
 
-            // The selected tile's ticker is read before RegionTiles.FillTickersTiles changes the items, so the
-            // same ticker can be reselected. It falls back to ticker 1.
+            // The selected tile's ticker is read before RegionTiles.FillTickersTiles changes the
+            // items, so the same ticker can be reselected. It falls back to ticker 1.
             int activeTicker = 1;
             if ( tbRegions.SelectedItem != null ) //сохраняем выбранный регион
                 if ( tbRegions.SelectedItem.Tag != null )

@@ -413,8 +413,8 @@ namespace ZenlaRix.UI.PlayerViews
             playlistItem.TextToRead = memTextToRead.Text.Trim();
             playlistItem.Enabled = cbEnabledM.Checked;
             playlistItem.RunOnlyOnDemand = cbRunOnlyOnDemand.Checked;
-            // Approval overrides the checkbox, so this must stay after the Enabled line above. Any user who
-            // needs approval always saves the item disabled.
+            // Approval overrides the checkbox, so this must stay after the Enabled line above. Any
+            // user who needs approval always saves the item disabled.
             if (userData != null && userData.ApprovalRequired)
             {
                 playlistItem.Enabled = false;
