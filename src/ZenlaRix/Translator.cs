@@ -129,7 +129,7 @@ namespace ZenlaRix
             if (component is ToolStripMenuItem)
             {
                 ToolStripMenuItem item = component as ToolStripMenuItem;
-                item.Text = GetString(item.Name, item.Name);
+                item.Text = GetString(item.Name, item.Text);
 
                 foreach (var subItem in item.DropDownItems)
                 {

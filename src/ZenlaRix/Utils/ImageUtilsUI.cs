@@ -6,10 +6,11 @@ namespace ZenlaRix.Utils
     {
         public static Icon ToIcon(this Image image)
         {
-            var bmp = image != null ? new Bitmap(image) : null;
-
-            // Null in gives null out.
-            return image != null ? Icon.FromHandle(bmp.GetHicon()) : null;
+            using (var bmp = image != null ? new Bitmap(image) : null)
+            {
+                // Null in gives null out.
+                return image != null ? Icon.FromHandle(bmp.GetHicon()) : null;
+            }
         }
     }
 }
